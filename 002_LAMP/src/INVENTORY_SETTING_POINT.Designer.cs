@@ -1,0 +1,904 @@
+namespace LAMP
+{
+    partial class INVENTORY_SETTING_POINT
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(INVENTORY_SETTING_POINT));
+            this.SOX = new System.Windows.Forms.Label();
+            this.CO_RATE = new System.Windows.Forms.TextBox();
+            this.pnlRATE = new System.Windows.Forms.Panel();
+            this.SOX_RATE = new System.Windows.Forms.TextBox();
+            this.NOX_RATE = new System.Windows.Forms.TextBox();
+            this.NH3_RATE = new System.Windows.Forms.TextBox();
+            this.PM10_RATE = new System.Windows.Forms.TextBox();
+            this.VOC_RATE = new System.Windows.Forms.TextBox();
+            this.PM2_5_RATE = new System.Windows.Forms.TextBox();
+            this.SOX_ = new System.Windows.Forms.Label();
+            this.NOX_ = new System.Windows.Forms.Label();
+            this.VOC_VALUE = new System.Windows.Forms.TextBox();
+            this.pnlVALUE = new System.Windows.Forms.Panel();
+            this.SOX_VALUE = new System.Windows.Forms.TextBox();
+            this.NOX_VALUE = new System.Windows.Forms.TextBox();
+            this.NH3_VALUE = new System.Windows.Forms.TextBox();
+            this.CO_VALUE = new System.Windows.Forms.TextBox();
+            this.PM10_VALUE = new System.Windows.Forms.TextBox();
+            this.PM2_5_VALUE = new System.Windows.Forms.TextBox();
+            this.NOX = new System.Windows.Forms.Label();
+            this.dgv = new System.Windows.Forms.DataGridView();
+            this.dgvModify = new System.Windows.Forms.DataGridView();
+            this.CO = new System.Windows.Forms.Label();
+            this.CO_ = new System.Windows.Forms.Label();
+            this.PM10 = new System.Windows.Forms.Label();
+            this.PM10_ = new System.Windows.Forms.Label();
+            this.PM2_5 = new System.Windows.Forms.Label();
+            this.PM2_5_ = new System.Windows.Forms.Label();
+            this.VOC = new System.Windows.Forms.Label();
+            this.VOC_ = new System.Windows.Forms.Label();
+            this.NH3 = new System.Windows.Forms.Label();
+            this.NH3_ = new System.Windows.Forms.Label();
+            this.AREA = new System.Windows.Forms.Button();
+            this.Search = new System.Windows.Forms.Button();
+            this.rbtRATE = new System.Windows.Forms.RadioButton();
+            this.rbtVALUE = new System.Windows.Forms.RadioButton();
+            this.Save = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.PictureBox();
+            this.CalRate = new System.Windows.Forms.Button();
+            this.CalcCencal = new System.Windows.Forms.Button();
+            this.DETAIL = new System.Windows.Forms.TextBox();
+            this.All = new System.Windows.Forms.TextBox();
+            this.All2 = new System.Windows.Forms.TextBox();
+            this.EMISSION_POINT = new System.Windows.Forms.Button();
+            this.Cancel = new System.Windows.Forms.Button();
+            this.lstArea = new System.Windows.Forms.ListBox();
+            this.lstEmission = new System.Windows.Forms.ListBox();
+            this.EXCEL = new System.Windows.Forms.Button();
+            this.webView21 = new Microsoft.Web.WebView2.WinForms.WebView2();
+            this.EXCEL_UP = new System.Windows.Forms.Button();
+            this.pnlRATE.SuspendLayout();
+            this.pnlVALUE.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvModify)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.webView21)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // SOX
+            // 
+            this.SOX.BackColor = System.Drawing.Color.Transparent;
+            this.SOX.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.SOX.ForeColor = System.Drawing.Color.Black;
+            this.SOX.Location = new System.Drawing.Point(200, 728);
+            this.SOX.Name = "SOX";
+            this.SOX.Size = new System.Drawing.Size(95, 26);
+            this.SOX.TabIndex = 11;
+            this.SOX.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // CO_RATE
+            // 
+            this.CO_RATE.BackColor = System.Drawing.Color.White;
+            this.CO_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.CO_RATE.ForeColor = System.Drawing.Color.Black;
+            this.CO_RATE.Location = new System.Drawing.Point(203, 12);
+            this.CO_RATE.Name = "CO_RATE";
+            this.CO_RATE.Size = new System.Drawing.Size(95, 24);
+            this.CO_RATE.TabIndex = 3;
+            this.CO_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // pnlRATE
+            // 
+            this.pnlRATE.BackColor = System.Drawing.Color.Transparent;
+            this.pnlRATE.Controls.Add(this.SOX_RATE);
+            this.pnlRATE.Controls.Add(this.NOX_RATE);
+            this.pnlRATE.Controls.Add(this.NH3_RATE);
+            this.pnlRATE.Controls.Add(this.CO_RATE);
+            this.pnlRATE.Controls.Add(this.PM10_RATE);
+            this.pnlRATE.Controls.Add(this.VOC_RATE);
+            this.pnlRATE.Controls.Add(this.PM2_5_RATE);
+            this.pnlRATE.Location = new System.Drawing.Point(197, 767);
+            this.pnlRATE.Name = "pnlRATE";
+            this.pnlRATE.Size = new System.Drawing.Size(702, 50);
+            this.pnlRATE.TabIndex = 22;
+            // 
+            // SOX_RATE
+            // 
+            this.SOX_RATE.BackColor = System.Drawing.Color.White;
+            this.SOX_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.SOX_RATE.ForeColor = System.Drawing.Color.Black;
+            this.SOX_RATE.Location = new System.Drawing.Point(3, 12);
+            this.SOX_RATE.Name = "SOX_RATE";
+            this.SOX_RATE.Size = new System.Drawing.Size(95, 24);
+            this.SOX_RATE.TabIndex = 1;
+            this.SOX_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // NOX_RATE
+            // 
+            this.NOX_RATE.BackColor = System.Drawing.Color.White;
+            this.NOX_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NOX_RATE.ForeColor = System.Drawing.Color.Black;
+            this.NOX_RATE.Location = new System.Drawing.Point(103, 12);
+            this.NOX_RATE.Name = "NOX_RATE";
+            this.NOX_RATE.Size = new System.Drawing.Size(95, 24);
+            this.NOX_RATE.TabIndex = 2;
+            this.NOX_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // NH3_RATE
+            // 
+            this.NH3_RATE.BackColor = System.Drawing.Color.White;
+            this.NH3_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NH3_RATE.ForeColor = System.Drawing.Color.Black;
+            this.NH3_RATE.Location = new System.Drawing.Point(603, 12);
+            this.NH3_RATE.Name = "NH3_RATE";
+            this.NH3_RATE.Size = new System.Drawing.Size(95, 24);
+            this.NH3_RATE.TabIndex = 7;
+            this.NH3_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // PM10_RATE
+            // 
+            this.PM10_RATE.BackColor = System.Drawing.Color.White;
+            this.PM10_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM10_RATE.ForeColor = System.Drawing.Color.Black;
+            this.PM10_RATE.Location = new System.Drawing.Point(303, 12);
+            this.PM10_RATE.Name = "PM10_RATE";
+            this.PM10_RATE.Size = new System.Drawing.Size(95, 24);
+            this.PM10_RATE.TabIndex = 4;
+            this.PM10_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // VOC_RATE
+            // 
+            this.VOC_RATE.BackColor = System.Drawing.Color.White;
+            this.VOC_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.VOC_RATE.ForeColor = System.Drawing.Color.Black;
+            this.VOC_RATE.Location = new System.Drawing.Point(503, 12);
+            this.VOC_RATE.Name = "VOC_RATE";
+            this.VOC_RATE.Size = new System.Drawing.Size(95, 24);
+            this.VOC_RATE.TabIndex = 6;
+            this.VOC_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // PM2_5_RATE
+            // 
+            this.PM2_5_RATE.BackColor = System.Drawing.Color.White;
+            this.PM2_5_RATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM2_5_RATE.ForeColor = System.Drawing.Color.Black;
+            this.PM2_5_RATE.Location = new System.Drawing.Point(403, 12);
+            this.PM2_5_RATE.Name = "PM2_5_RATE";
+            this.PM2_5_RATE.Size = new System.Drawing.Size(95, 24);
+            this.PM2_5_RATE.TabIndex = 5;
+            this.PM2_5_RATE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // SOX_
+            // 
+            this.SOX_.BackColor = System.Drawing.Color.Transparent;
+            this.SOX_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.SOX_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.SOX_.Location = new System.Drawing.Point(200, 882);
+            this.SOX_.Name = "SOX_";
+            this.SOX_.Size = new System.Drawing.Size(95, 26);
+            this.SOX_.TabIndex = 41;
+            this.SOX_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // NOX_
+            // 
+            this.NOX_.BackColor = System.Drawing.Color.Transparent;
+            this.NOX_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NOX_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.NOX_.Location = new System.Drawing.Point(300, 882);
+            this.NOX_.Name = "NOX_";
+            this.NOX_.Size = new System.Drawing.Size(95, 26);
+            this.NOX_.TabIndex = 42;
+            this.NOX_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // VOC_VALUE
+            // 
+            this.VOC_VALUE.BackColor = System.Drawing.Color.White;
+            this.VOC_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.VOC_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.VOC_VALUE.Location = new System.Drawing.Point(503, 12);
+            this.VOC_VALUE.Name = "VOC_VALUE";
+            this.VOC_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.VOC_VALUE.TabIndex = 6;
+            this.VOC_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // pnlVALUE
+            // 
+            this.pnlVALUE.BackColor = System.Drawing.Color.Transparent;
+            this.pnlVALUE.Controls.Add(this.SOX_VALUE);
+            this.pnlVALUE.Controls.Add(this.NOX_VALUE);
+            this.pnlVALUE.Controls.Add(this.NH3_VALUE);
+            this.pnlVALUE.Controls.Add(this.CO_VALUE);
+            this.pnlVALUE.Controls.Add(this.PM10_VALUE);
+            this.pnlVALUE.Controls.Add(this.PM2_5_VALUE);
+            this.pnlVALUE.Controls.Add(this.VOC_VALUE);
+            this.pnlVALUE.Enabled = false;
+            this.pnlVALUE.Location = new System.Drawing.Point(197, 820);
+            this.pnlVALUE.Name = "pnlVALUE";
+            this.pnlVALUE.Size = new System.Drawing.Size(702, 50);
+            this.pnlVALUE.TabIndex = 32;
+            // 
+            // SOX_VALUE
+            // 
+            this.SOX_VALUE.BackColor = System.Drawing.Color.White;
+            this.SOX_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.SOX_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.SOX_VALUE.Location = new System.Drawing.Point(3, 12);
+            this.SOX_VALUE.Name = "SOX_VALUE";
+            this.SOX_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.SOX_VALUE.TabIndex = 1;
+            this.SOX_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // NOX_VALUE
+            // 
+            this.NOX_VALUE.BackColor = System.Drawing.Color.White;
+            this.NOX_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NOX_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.NOX_VALUE.Location = new System.Drawing.Point(103, 12);
+            this.NOX_VALUE.Name = "NOX_VALUE";
+            this.NOX_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.NOX_VALUE.TabIndex = 2;
+            this.NOX_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // NH3_VALUE
+            // 
+            this.NH3_VALUE.BackColor = System.Drawing.Color.White;
+            this.NH3_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NH3_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.NH3_VALUE.Location = new System.Drawing.Point(603, 12);
+            this.NH3_VALUE.Name = "NH3_VALUE";
+            this.NH3_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.NH3_VALUE.TabIndex = 7;
+            this.NH3_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // CO_VALUE
+            // 
+            this.CO_VALUE.BackColor = System.Drawing.Color.White;
+            this.CO_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.CO_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.CO_VALUE.Location = new System.Drawing.Point(203, 12);
+            this.CO_VALUE.Name = "CO_VALUE";
+            this.CO_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.CO_VALUE.TabIndex = 3;
+            this.CO_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // PM10_VALUE
+            // 
+            this.PM10_VALUE.BackColor = System.Drawing.Color.White;
+            this.PM10_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM10_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.PM10_VALUE.Location = new System.Drawing.Point(303, 12);
+            this.PM10_VALUE.Name = "PM10_VALUE";
+            this.PM10_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.PM10_VALUE.TabIndex = 4;
+            this.PM10_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // PM2_5_VALUE
+            // 
+            this.PM2_5_VALUE.BackColor = System.Drawing.Color.White;
+            this.PM2_5_VALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM2_5_VALUE.ForeColor = System.Drawing.Color.Black;
+            this.PM2_5_VALUE.Location = new System.Drawing.Point(403, 12);
+            this.PM2_5_VALUE.Name = "PM2_5_VALUE";
+            this.PM2_5_VALUE.Size = new System.Drawing.Size(95, 24);
+            this.PM2_5_VALUE.TabIndex = 5;
+            this.PM2_5_VALUE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // 
+            // NOX
+            // 
+            this.NOX.BackColor = System.Drawing.Color.Transparent;
+            this.NOX.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NOX.ForeColor = System.Drawing.Color.Black;
+            this.NOX.Location = new System.Drawing.Point(300, 728);
+            this.NOX.Name = "NOX";
+            this.NOX.Size = new System.Drawing.Size(95, 26);
+            this.NOX.TabIndex = 12;
+            this.NOX.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // dgv
+            // 
+            this.dgv.AllowUserToAddRows = false;
+            this.dgv.AllowUserToDeleteRows = false;
+            this.dgv.AllowUserToResizeColumns = false;
+            this.dgv.AllowUserToResizeRows = false;
+            this.dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.dgv.BackgroundColor = System.Drawing.Color.White;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(246, 246, 246);
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("에스코어 드림 5 Medium", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgv.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgv.ColumnHeadersHeight = 35;
+            this.dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgv.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgv.EnableHeadersVisualStyles = false;
+            this.dgv.Location = new System.Drawing.Point(337, 278);
+            this.dgv.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.dgv.MultiSelect = false;
+            this.dgv.Name = "dgv";
+            this.dgv.ReadOnly = true;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle3.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("나눔스퀘어라운드 Bold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgv.RowHeadersDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgv.RowHeadersVisible = false;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle4.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("에스코어 드림 5 Medium", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle4.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            dataGridViewCellStyle4.NullValue = null;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.Color.FromArgb(231, 241, 254);
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            this.dgv.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgv.RowTemplate.Height = 35;
+            this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgv.Size = new System.Drawing.Size(703, 389);
+            this.dgv.TabIndex = 8;
+            this.dgv.Tag = "";
+            this.dgv.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgv_CellClick);
+            this.dgv.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgv_CellFormatting);
+            // 
+            // dgvModify
+            // 
+            this.dgvModify.AllowUserToAddRows = false;
+            this.dgvModify.AllowUserToDeleteRows = false;
+            this.dgvModify.AllowUserToResizeColumns = false;
+            this.dgvModify.AllowUserToResizeRows = false;
+            this.dgvModify.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.dgvModify.BackgroundColor = System.Drawing.Color.White;
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.FromArgb(246, 246, 246);
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("에스코어 드림 5 Medium", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle5.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvModify.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
+            this.dgvModify.ColumnHeadersHeight = 35;
+            this.dgvModify.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle6.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle6.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
+            dataGridViewCellStyle6.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle6.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle6.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle6.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvModify.DefaultCellStyle = dataGridViewCellStyle6;
+            this.dgvModify.EnableHeadersVisualStyles = false;
+            this.dgvModify.Location = new System.Drawing.Point(1062, 111);
+            this.dgvModify.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.dgvModify.MultiSelect = false;
+            this.dgvModify.Name = "dgvModify";
+            this.dgvModify.ReadOnly = true;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("나눔스퀘어라운드 Bold", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            dataGridViewCellStyle7.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle7.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvModify.RowHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.dgvModify.RowHeadersVisible = false;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle8.BackColor = System.Drawing.Color.White;
+            dataGridViewCellStyle8.Font = new System.Drawing.Font("에스코어 드림 5 Medium", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            dataGridViewCellStyle8.ForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            dataGridViewCellStyle8.NullValue = null;
+            dataGridViewCellStyle8.SelectionBackColor = System.Drawing.Color.FromArgb(231, 241, 254);
+            dataGridViewCellStyle8.SelectionForeColor = System.Drawing.Color.FromArgb(51, 51, 51);
+            this.dgvModify.RowsDefaultCellStyle = dataGridViewCellStyle8;
+            this.dgvModify.RowTemplate.Height = 35;
+            this.dgvModify.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.dgvModify.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvModify.Size = new System.Drawing.Size(836, 869);
+            this.dgvModify.TabIndex = 63;
+            this.dgvModify.Tag = "";
+            this.dgvModify.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvModify_CellFormatting);
+            // 
+            // CO
+            // 
+            this.CO.BackColor = System.Drawing.Color.Transparent;
+            this.CO.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.CO.ForeColor = System.Drawing.Color.Black;
+            this.CO.Location = new System.Drawing.Point(400, 728);
+            this.CO.Name = "CO";
+            this.CO.Size = new System.Drawing.Size(95, 26);
+            this.CO.TabIndex = 13;
+            this.CO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // CO_
+            // 
+            this.CO_.BackColor = System.Drawing.Color.Transparent;
+            this.CO_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.CO_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.CO_.Location = new System.Drawing.Point(400, 882);
+            this.CO_.Name = "CO_";
+            this.CO_.Size = new System.Drawing.Size(95, 26);
+            this.CO_.TabIndex = 43;
+            this.CO_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // PM10
+            // 
+            this.PM10.BackColor = System.Drawing.Color.Transparent;
+            this.PM10.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM10.ForeColor = System.Drawing.Color.Black;
+            this.PM10.Location = new System.Drawing.Point(500, 728);
+            this.PM10.Name = "PM10";
+            this.PM10.Size = new System.Drawing.Size(95, 26);
+            this.PM10.TabIndex = 14;
+            this.PM10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // PM10_
+            // 
+            this.PM10_.BackColor = System.Drawing.Color.Transparent;
+            this.PM10_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM10_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.PM10_.Location = new System.Drawing.Point(500, 882);
+            this.PM10_.Name = "PM10_";
+            this.PM10_.Size = new System.Drawing.Size(95, 26);
+            this.PM10_.TabIndex = 44;
+            this.PM10_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // PM2_5
+            // 
+            this.PM2_5.BackColor = System.Drawing.Color.Transparent;
+            this.PM2_5.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM2_5.ForeColor = System.Drawing.Color.Black;
+            this.PM2_5.Location = new System.Drawing.Point(600, 728);
+            this.PM2_5.Name = "PM2_5";
+            this.PM2_5.Size = new System.Drawing.Size(95, 26);
+            this.PM2_5.TabIndex = 15;
+            this.PM2_5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // PM2_5_
+            // 
+            this.PM2_5_.BackColor = System.Drawing.Color.Transparent;
+            this.PM2_5_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.PM2_5_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.PM2_5_.Location = new System.Drawing.Point(600, 882);
+            this.PM2_5_.Name = "PM2_5_";
+            this.PM2_5_.Size = new System.Drawing.Size(95, 26);
+            this.PM2_5_.TabIndex = 45;
+            this.PM2_5_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // VOC
+            // 
+            this.VOC.BackColor = System.Drawing.Color.Transparent;
+            this.VOC.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.VOC.ForeColor = System.Drawing.Color.Black;
+            this.VOC.Location = new System.Drawing.Point(700, 728);
+            this.VOC.Name = "VOC";
+            this.VOC.Size = new System.Drawing.Size(95, 26);
+            this.VOC.TabIndex = 16;
+            this.VOC.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // VOC_
+            // 
+            this.VOC_.BackColor = System.Drawing.Color.Transparent;
+            this.VOC_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.VOC_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.VOC_.Location = new System.Drawing.Point(700, 882);
+            this.VOC_.Name = "VOC_";
+            this.VOC_.Size = new System.Drawing.Size(95, 26);
+            this.VOC_.TabIndex = 46;
+            this.VOC_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // NH3
+            // 
+            this.NH3.BackColor = System.Drawing.Color.Transparent;
+            this.NH3.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NH3.ForeColor = System.Drawing.Color.Black;
+            this.NH3.Location = new System.Drawing.Point(800, 728);
+            this.NH3.Name = "NH3";
+            this.NH3.Size = new System.Drawing.Size(95, 26);
+            this.NH3.TabIndex = 17;
+            this.NH3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // NH3_
+            // 
+            this.NH3_.BackColor = System.Drawing.Color.Transparent;
+            this.NH3_.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.NH3_.ForeColor = System.Drawing.Color.FromArgb(255, 216, 0);
+            this.NH3_.Location = new System.Drawing.Point(800, 882);
+            this.NH3_.Name = "NH3_";
+            this.NH3_.Size = new System.Drawing.Size(95, 26);
+            this.NH3_.TabIndex = 47;
+            this.NH3_.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // AREA
+            // 
+            this.AREA.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_choice_s;
+            this.AREA.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.AREA.FlatAppearance.BorderSize = 0;
+            this.AREA.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.AREA.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.AREA.ForeColor = System.Drawing.Color.Black;
+            this.AREA.Location = new System.Drawing.Point(202, 25);
+            this.AREA.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.AREA.Name = "AREA";
+            this.AREA.Size = new System.Drawing.Size(60, 20);
+            this.AREA.TabIndex = 1;
+            this.AREA.UseVisualStyleBackColor = false;
+            this.AREA.Click += new System.EventHandler(this.POP_Click);
+            // 
+            // Search
+            // 
+            this.Search.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_search_l;
+            this.Search.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Search.FlatAppearance.BorderSize = 0;
+            this.Search.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Search.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.Search.ForeColor = System.Drawing.Color.Black;
+            this.Search.Location = new System.Drawing.Point(881, 129);
+            this.Search.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.Search.Name = "Search";
+            this.Search.Size = new System.Drawing.Size(150, 41);
+            this.Search.TabIndex = 5;
+            this.Search.UseVisualStyleBackColor = false;
+            this.Search.Click += new System.EventHandler(this.Search_Click);
+            // 
+            // rbtRATE
+            // 
+            this.rbtRATE.AutoSize = true;
+            this.rbtRATE.BackColor = System.Drawing.Color.Transparent;
+            this.rbtRATE.Checked = true;
+            this.rbtRATE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.rbtRATE.Location = new System.Drawing.Point(19, 779);
+            this.rbtRATE.Name = "rbtRATE";
+            this.rbtRATE.Size = new System.Drawing.Size(111, 23);
+            this.rbtRATE.TabIndex = 20;
+            this.rbtRATE.TabStop = true;
+            this.rbtRATE.Text = "                     ";
+            this.rbtRATE.UseVisualStyleBackColor = false;
+            this.rbtRATE.CheckedChanged += new System.EventHandler(this.rbtRATE_CheckedChanged);
+            // 
+            // rbtVALUE
+            // 
+            this.rbtVALUE.AutoSize = true;
+            this.rbtVALUE.BackColor = System.Drawing.Color.Transparent;
+            this.rbtVALUE.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.rbtVALUE.Location = new System.Drawing.Point(21, 831);
+            this.rbtVALUE.Name = "rbtVALUE";
+            this.rbtVALUE.Size = new System.Drawing.Size(111, 23);
+            this.rbtVALUE.TabIndex = 30;
+            this.rbtVALUE.Text = "                     ";
+            this.rbtVALUE.UseVisualStyleBackColor = false;
+            this.rbtVALUE.CheckedChanged += new System.EventHandler(this.rbtVALUE_CheckedChanged);
+            // 
+            // Save
+            // 
+            this.Save.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_reg;
+            this.Save.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Save.FlatAppearance.BorderSize = 0;
+            this.Save.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Save.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.Save.ForeColor = System.Drawing.Color.Black;
+            this.Save.Location = new System.Drawing.Point(908, 938);
+            this.Save.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.Save.Name = "Save";
+            this.Save.Size = new System.Drawing.Size(120, 38);
+            this.Save.TabIndex = 62;
+            this.Save.UseVisualStyleBackColor = false;
+            this.Save.Click += new System.EventHandler(this.Save_Click);
+            // 
+            // btnExit
+            // 
+            this.btnExit.BackColor = System.Drawing.Color.Transparent;
+            this.btnExit.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_del_l;
+            this.btnExit.Location = new System.Drawing.Point(1853, 17);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(40, 40);
+            this.btnExit.TabIndex = 213;
+            this.btnExit.TabStop = false;
+            this.btnExit.Visible = false;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            // 
+            // CalRate
+            // 
+            this.CalRate.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_calculate;
+            this.CalRate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.CalRate.FlatAppearance.BorderSize = 0;
+            this.CalRate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.CalRate.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.CalRate.ForeColor = System.Drawing.Color.Black;
+            this.CalRate.Location = new System.Drawing.Point(908, 777);
+            this.CalRate.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.CalRate.Name = "CalRate";
+            this.CalRate.Size = new System.Drawing.Size(120, 46);
+            this.CalRate.TabIndex = 50;
+            this.CalRate.UseVisualStyleBackColor = false;
+            this.CalRate.Click += new System.EventHandler(this.CalRate_Click);
+            // 
+            // CalcCencal
+            // 
+            this.CalcCencal.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_reset_s;
+            this.CalcCencal.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.CalcCencal.FlatAppearance.BorderSize = 0;
+            this.CalcCencal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.CalcCencal.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.CalcCencal.ForeColor = System.Drawing.Color.Black;
+            this.CalcCencal.Location = new System.Drawing.Point(908, 828);
+            this.CalcCencal.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.CalcCencal.Name = "CalcCencal";
+            this.CalcCencal.Size = new System.Drawing.Size(121, 31);
+            this.CalcCencal.TabIndex = 51;
+            this.CalcCencal.UseVisualStyleBackColor = false;
+            this.CalcCencal.Click += new System.EventHandler(this.CalcCencal_Click);
+            // 
+            // DETAIL
+            // 
+            this.DETAIL.BackColor = System.Drawing.Color.White;
+            this.DETAIL.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.DETAIL.ForeColor = System.Drawing.Color.Black;
+            this.DETAIL.Location = new System.Drawing.Point(105, 938);
+            this.DETAIL.Multiline = true;
+            this.DETAIL.Name = "DETAIL";
+            this.DETAIL.Size = new System.Drawing.Size(802, 38);
+            this.DETAIL.TabIndex = 61;
+            // 
+            // All
+            // 
+            this.All.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.All.ForeColor = System.Drawing.Color.Black;
+            this.All.Location = new System.Drawing.Point(127, 780);
+            this.All.Name = "All";
+            this.All.Size = new System.Drawing.Size(64, 24);
+            this.All.TabIndex = 21;
+            this.All.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.All.TextChanged += new System.EventHandler(this.All_TextChanged);
+            // 
+            // All2
+            // 
+            this.All2.Enabled = false;
+            this.All2.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.All2.ForeColor = System.Drawing.Color.Black;
+            this.All2.Location = new System.Drawing.Point(127, 832);
+            this.All2.Name = "All2";
+            this.All2.Size = new System.Drawing.Size(64, 24);
+            this.All2.TabIndex = 31;
+            this.All2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.All2.Click += new System.EventHandler(this.All_TextChanged);
+            this.All2.TextChanged += new System.EventHandler(this.All_TextChanged);
+            // 
+            // EMISSION_POINT
+            // 
+            this.EMISSION_POINT.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_choice_s;
+            this.EMISSION_POINT.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.EMISSION_POINT.FlatAppearance.BorderSize = 0;
+            this.EMISSION_POINT.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.EMISSION_POINT.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.EMISSION_POINT.ForeColor = System.Drawing.Color.Black;
+            this.EMISSION_POINT.Location = new System.Drawing.Point(620, 25);
+            this.EMISSION_POINT.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.EMISSION_POINT.Name = "EMISSION_POINT";
+            this.EMISSION_POINT.Size = new System.Drawing.Size(60, 20);
+            this.EMISSION_POINT.TabIndex = 2;
+            this.EMISSION_POINT.UseVisualStyleBackColor = false;
+            this.EMISSION_POINT.Click += new System.EventHandler(this.POP_Click);
+            // 
+            // Cancel
+            // 
+            this.Cancel.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop_btn_reset;
+            this.Cancel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.Cancel.FlatAppearance.BorderSize = 0;
+            this.Cancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Cancel.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.Cancel.ForeColor = System.Drawing.Color.Black;
+            this.Cancel.Location = new System.Drawing.Point(881, 175);
+            this.Cancel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.Cancel.Name = "Cancel";
+            this.Cancel.Size = new System.Drawing.Size(150, 41);
+            this.Cancel.TabIndex = 6;
+            this.Cancel.UseVisualStyleBackColor = false;
+            this.Cancel.Click += new System.EventHandler(this.Cancel_Click);
+            // 
+            // lstArea
+            // 
+            this.lstArea.Font = new System.Drawing.Font("에스코어 드림 5 Medium", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lstArea.ForeColor = System.Drawing.Color.Black;
+            this.lstArea.FormattingEnabled = true;
+            this.lstArea.ItemHeight = 18;
+            this.lstArea.Location = new System.Drawing.Point(134, 50);
+            this.lstArea.Name = "lstArea";
+            this.lstArea.Size = new System.Drawing.Size(200, 166);
+            this.lstArea.TabIndex = 3;
+            // 
+            // lstEmission
+            // 
+            this.lstEmission.Font = new System.Drawing.Font("에스코어 드림 5 Medium", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lstEmission.ForeColor = System.Drawing.Color.Black;
+            this.lstEmission.FormattingEnabled = true;
+            this.lstEmission.ItemHeight = 18;
+            this.lstEmission.Location = new System.Drawing.Point(337, 50);
+            this.lstEmission.Name = "lstEmission";
+            this.lstEmission.Size = new System.Drawing.Size(538, 166);
+            this.lstEmission.TabIndex = 4;
+            // 
+            // EXCEL
+            // 
+            this.EXCEL.BackgroundImage = global::LAMP.Properties.Resources._03_op_btn_down_xls;
+            this.EXCEL.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.EXCEL.FlatAppearance.BorderSize = 0;
+            this.EXCEL.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.EXCEL.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.EXCEL.ForeColor = System.Drawing.Color.Black;
+            this.EXCEL.Location = new System.Drawing.Point(881, 240);
+            this.EXCEL.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.EXCEL.Name = "EXCEL";
+            this.EXCEL.Size = new System.Drawing.Size(150, 30);
+            this.EXCEL.TabIndex = 226;
+            this.EXCEL.UseVisualStyleBackColor = false;
+            this.EXCEL.Click += new System.EventHandler(this.EXCEL_Click);
+            // 
+            // webView21
+            // 
+            this.webView21.AllowExternalDrop = true;
+            this.webView21.CreationProperties = null;
+            this.webView21.DefaultBackgroundColor = System.Drawing.Color.White;
+            this.webView21.Location = new System.Drawing.Point(12, 278);
+            this.webView21.Name = "webView21";
+            this.webView21.Size = new System.Drawing.Size(319, 389);
+            this.webView21.TabIndex = 227;
+            this.webView21.ZoomFactor = 1D;
+            // 
+            // EXCEL_UP
+            // 
+            this.EXCEL_UP.BackgroundImage = global::LAMP.Properties.Resources._03_op_btn_up_xls;
+            this.EXCEL_UP.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.EXCEL_UP.FlatAppearance.BorderSize = 0;
+            this.EXCEL_UP.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.EXCEL_UP.Font = new System.Drawing.Font("에스코어 드림 6 Bold", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.EXCEL_UP.ForeColor = System.Drawing.Color.Black;
+            this.EXCEL_UP.Location = new System.Drawing.Point(728, 240);
+            this.EXCEL_UP.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.EXCEL_UP.Name = "EXCEL_UP";
+            this.EXCEL_UP.Size = new System.Drawing.Size(150, 30);
+            this.EXCEL_UP.TabIndex = 228;
+            this.EXCEL_UP.UseVisualStyleBackColor = false;
+            // 
+            // INVENTORY_SETTING_POINT
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackgroundImage = global::LAMP.Properties.Resources._03_op_pop3_1_body_bg;
+            this.ClientSize = new System.Drawing.Size(1910, 998);
+            this.Controls.Add(this.EXCEL_UP);
+            this.Controls.Add(this.webView21);
+            this.Controls.Add(this.EXCEL);
+            this.Controls.Add(this.lstEmission);
+            this.Controls.Add(this.lstArea);
+            this.Controls.Add(this.Cancel);
+            this.Controls.Add(this.EMISSION_POINT);
+            this.Controls.Add(this.All2);
+            this.Controls.Add(this.All);
+            this.Controls.Add(this.DETAIL);
+            this.Controls.Add(this.CalcCencal);
+            this.Controls.Add(this.CalRate);
+            this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.Save);
+            this.Controls.Add(this.rbtVALUE);
+            this.Controls.Add(this.rbtRATE);
+            this.Controls.Add(this.Search);
+            this.Controls.Add(this.AREA);
+            this.Controls.Add(this.NH3_);
+            this.Controls.Add(this.NH3);
+            this.Controls.Add(this.VOC_);
+            this.Controls.Add(this.VOC);
+            this.Controls.Add(this.PM2_5_);
+            this.Controls.Add(this.PM2_5);
+            this.Controls.Add(this.PM10_);
+            this.Controls.Add(this.PM10);
+            this.Controls.Add(this.CO_);
+            this.Controls.Add(this.CO);
+            this.Controls.Add(this.NOX_);
+            this.Controls.Add(this.NOX);
+            this.Controls.Add(this.SOX_);
+            this.Controls.Add(this.SOX);
+            this.Controls.Add(this.dgvModify);
+            this.Controls.Add(this.dgv);
+            this.Controls.Add(this.pnlVALUE);
+            this.Controls.Add(this.pnlRATE);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "INVENTORY_SETTING_POINT";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "배출량 설정";
+            this.Load += new System.EventHandler(this.INVENTORY_SETTING_Load);
+            this.pnlRATE.ResumeLayout(false);
+            this.pnlRATE.PerformLayout();
+            this.pnlVALUE.ResumeLayout(false);
+            this.pnlVALUE.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvModify)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnExit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.webView21)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label SOX;
+        private System.Windows.Forms.TextBox CO_RATE;
+        private System.Windows.Forms.Panel pnlRATE;
+        private System.Windows.Forms.TextBox SOX_RATE;
+        private System.Windows.Forms.TextBox NOX_RATE;
+        private System.Windows.Forms.TextBox NH3_RATE;
+        private System.Windows.Forms.TextBox PM10_RATE;
+        private System.Windows.Forms.TextBox VOC_RATE;
+        private System.Windows.Forms.TextBox PM2_5_RATE;
+        private System.Windows.Forms.Label SOX_;
+        private System.Windows.Forms.Label NOX_;
+        private System.Windows.Forms.TextBox VOC_VALUE;
+        private System.Windows.Forms.Panel pnlVALUE;
+        private System.Windows.Forms.TextBox SOX_VALUE;
+        private System.Windows.Forms.TextBox NOX_VALUE;
+        private System.Windows.Forms.TextBox NH3_VALUE;
+        private System.Windows.Forms.TextBox CO_VALUE;
+        private System.Windows.Forms.TextBox PM10_VALUE;
+        private System.Windows.Forms.TextBox PM2_5_VALUE;
+        private System.Windows.Forms.Label NOX;
+        private System.Windows.Forms.DataGridView dgv;
+        private System.Windows.Forms.DataGridView dgvModify;
+        private System.Windows.Forms.Label CO;
+        private System.Windows.Forms.Label CO_;
+        private System.Windows.Forms.Label PM10;
+        private System.Windows.Forms.Label PM10_;
+        private System.Windows.Forms.Label PM2_5;
+        private System.Windows.Forms.Label PM2_5_;
+        private System.Windows.Forms.Label VOC;
+        private System.Windows.Forms.Label VOC_;
+        private System.Windows.Forms.Label NH3;
+        private System.Windows.Forms.Label NH3_;
+        private System.Windows.Forms.Button AREA;
+        private System.Windows.Forms.Button Search;
+        private System.Windows.Forms.RadioButton rbtRATE;
+        private System.Windows.Forms.RadioButton rbtVALUE;
+        private System.Windows.Forms.Button Save;
+        private System.Windows.Forms.PictureBox btnExit;
+        private System.Windows.Forms.Button CalRate;
+        private System.Windows.Forms.Button CalcCencal;
+        private System.Windows.Forms.TextBox DETAIL;
+        private System.Windows.Forms.TextBox All;
+        private System.Windows.Forms.TextBox All2;
+        private System.Windows.Forms.Button EMISSION_POINT;
+        private System.Windows.Forms.Button Cancel;
+        private System.Windows.Forms.ListBox lstArea;
+        private System.Windows.Forms.ListBox lstEmission;
+        private System.Windows.Forms.Button EXCEL;
+        private Microsoft.Web.WebView2.WinForms.WebView2 webView21;
+        private System.Windows.Forms.Button EXCEL_UP;
+    }
+}
