@@ -124,7 +124,7 @@ namespace LAMP
         private void updateScenario()
         {
             dgvScenario.DataSource = null;
-            string strSQL = $"SELECT SCENARIO_INFO.SCENARIO_CD, SCENARIO_NAME AS '시나리오 이름', INVENTORY_INFO.INVENTORY_NAME AS '사용자 정의\r\n배출량 이름', DATE_FORMAT(SCENARIO_UPDATE_DATE, '%Y-%m-%d') AS '시나리오 생성일',\n";
+            string strSQL = $"SELECT SCENARIO_INFO.SCENARIO_CD, SCENARIO_INFO.INVENTORY_CD, SCENARIO_NAME AS '시나리오 이름', INVENTORY_INFO.INVENTORY_NAME AS '사용자 정의\r\n배출량 이름', DATE_FORMAT(SCENARIO_UPDATE_DATE, '%Y-%m-%d') AS '시나리오 생성일',\n";
             // With no '11001' log row, the LEFT JOIN leaves the status NULL and the scenario shows
             // '미수행'. For code '10001' the label is the latest sub-model row's date and status. For
             // '10002' it is the main row's END_DATE and status. The date is printed as yyyyMMdd
@@ -179,6 +179,7 @@ namespace LAMP
             }
 
             dgvScenario.Columns["SCENARIO_CD"].Visible = false;
+            dgvScenario.Columns["INVENTORY_CD"].Visible = false;
 
             foreach (DataGridViewColumn column in dgvScenario.Columns)
             {
@@ -267,13 +268,13 @@ namespace LAMP
         {
             // The chosen codes go into static MainForm fields that the rest of the program reads.
             MainForm.EPISODE_CD = dgvProject.SelectedRows[0].Cells["EPISODE_CD"].Value.ToString();
-            MainForm.project_name = dgvProject.SelectedRows[0].Cells["프로젝트명"].Value.ToString();
+            MainForm.project_name = dgvProject.SelectedRows[0].Cells["프로젝트 이름"].Value.ToString();
             pnlProject.BackgroundImage = LAMP.Properties.Resources._00_stepbox_1_on;
         }
 
         private void btnProjectDel_Click(object sender, EventArgs e)
         {
-            string kor = dgvProject.SelectedRows[0].Cells["프로젝트명"].Value.ToString();
+            string kor = dgvProject.SelectedRows[0].Cells["프로젝트 이름"].Value.ToString();
             string eng = dgvProject.SelectedRows[0].Cells["EPISODE_CD"].Value.ToString();
 
             if (MessageBox.Show($"{kor}을 삭제하겠습니까?", "프로젝트 삭제", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -299,13 +300,13 @@ namespace LAMP
         private void btnEmissionApply_Click(object sender, EventArgs e)
         {
             MainForm.SCENARIO_CD = dgvScenario.SelectedRows[0].Cells["SCENARIO_CD"].Value.ToString();
-            MainForm.inventory_name = dgvScenario.SelectedRows[0].Cells["배출량 명칭"].Value.ToString();
+            MainForm.inventory_name = dgvScenario.SelectedRows[0].Cells["사용자 정의\r\n배출량 이름"].Value.ToString();
             pnlInventory.BackgroundImage = LAMP.Properties.Resources._00_stepbox_2_on;
         }
 
         private void btnEmissionDel_Click(object sender, EventArgs e)
         {
-            string kor = dgvScenario.SelectedRows[0].Cells["배출량 명칭"].Value.ToString();
+            string kor = dgvScenario.SelectedRows[0].Cells["사용자 정의\r\n배출량 이름"].Value.ToString();
             string eng = dgvScenario.SelectedRows[0].Cells["INVENTORY_CD"].Value.ToString();
 
             if (MessageBox.Show($"{kor}을 삭제하겠습니까?", "배출량 삭제", MessageBoxButtons.YesNo) == DialogResult.Yes)

@@ -1,4 +1,3 @@
-using LAMP.DATA;
 using MySqlConnector;
 using System;
 using System.Collections.Generic;
