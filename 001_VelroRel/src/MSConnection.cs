@@ -284,10 +284,10 @@ namespace VelroRel
             try
             {
                 string query = "SELECT * FROM " + table + "\n";
-
+                int head = query.Length;
                 for (int i = 0; i < whereQuery.Count; i++)
                 {
-                    if (i == 0) query += string.IsNullOrWhiteSpace(whereQuery[i]) ? "WHERE " : "WHERE " + whereQuery[i] + "\n";
+                    if (query.Length == head) query += string.IsNullOrWhiteSpace(whereQuery[i]) ? "" : "WHERE " + whereQuery[i] + "\n";
                     else query += string.IsNullOrWhiteSpace(whereQuery[i]) ? "" : "AND " + whereQuery[i] + "\n";
                 }
                 cmd.CommandText = query;

@@ -316,12 +316,12 @@ namespace VelroRel
             {
 
                 string query = "SELECT * FROM " + table + "\n";
-
+                int head = query.Length;
                 for (int i = 0; i < whereQuery.Count; i++)
                 {
-                    if (i == 0)
+                    if (query.Length == head)
                     {
-                        query = query + (string.IsNullOrWhiteSpace(whereQuery[i]) ? "WHERE " : "WHERE " + whereQuery[i] + "\n");
+                        query = query + (string.IsNullOrWhiteSpace(whereQuery[i]) ? "" : "WHERE " + whereQuery[i] + "\n");
                     }
                     else
                     {
@@ -646,60 +646,32 @@ namespace VelroRel
             try
             {
 
-                string query = "MERGE INTO \"" + table + "\" \n";
-                query += "USING DUAL E ON (";
+                string query = "INSERT INTO " + table + " ( ";
                 for (int i = 0; i < whereName.Count; i++)
                 {
                     if (i == 0)
                     {
-                        query = query + " \"" + whereName[i] + "\"=:w" + whereName[i];
+                        query = query + "`" + whereName[i] + "`";
                     }
                     else
                     {
-                        query = query + " AND \"" + whereName[i] + "\"=:w" + whereName[i];
-                    }
-                }
-                query += ") \n";
-                query += "WHEN MATCHED THEN\n";
-                query += "UPDATE SET \n";
-                for (int i = 0; i < colName.Count; i++)
-                {
-                    if (i == 0)
-                    {
-                        query = query + "\"" + colName[i] + "\"=:c" + colName[i];
-                    }
-                    else
-                    {
-                        query = query + ", \"" + colName[i] + "\"=:c" + colName[i];
-                    }
-                }
-                query += "\nWHEN NOT MATCHED THEN\n";
-                query += "INSERT ( ";
-                for (int i = 0; i < whereName.Count; i++)
-                {
-                    if (i == 0)
-                    {
-                        query = query + "\"" + whereName[i] + "\"";
-                    }
-                    else
-                    {
-                        query = query + ", \"" + whereName[i] + "\"";
+                        query = query + ", `" + whereName[i] + "`";
                     }
                 }
                 for (int i = 0; i < colName.Count; i++)
                 {
                     if (i == 0 && whereName.Count == 0)
                     {
-                        query = query + "\"" + colName[i] + "\"";
+                        query = query + "`" + colName[i] + "`";
                     }
 
-                    if (i == 0 && whereName.Count > 0)
+                    else if (i == 0 && whereName.Count > 0)
                     {
-                        query = query + ", \"" + colName[i] + "\"";
+                        query = query + ", `" + colName[i] + "`";
                     }
                     else
                     {
-                        query = query + ", \"" + colName[i] + "\"";
+                        query = query + ", `" + colName[i] + "`";
                     }
                 }
                 query += ") VALUES (";
@@ -707,30 +679,42 @@ namespace VelroRel
                 {
                     if (i == 0)
                     {
-                        query = query + ":w" + whereName[i];
+                        query = query + "@w" + whereName[i];
                     }
                     else
                     {
-                        query = query + ", :w" + whereName[i];
+                        query = query + ", @w" + whereName[i];
                     }
                 }
                 for (int i = 0; i < colName.Count; i++)
                 {
                     if (i == 0 && whereName.Count == 0)
                     {
-                        query = query + ":c" + colName[i];
+                        query = query + "@c" + colName[i];
                     }
 
-                    if (i == 0 && whereName.Count > 0)
+                    else if (i == 0 && whereName.Count > 0)
                     {
-                        query = query + ", :c" + colName[i];
+                        query = query + ", @c" + colName[i];
                     }
                     else
                     {
-                        query = query + ", :c" + colName[i];
+                        query = query + ", @c" + colName[i];
                     }
                 }
                 query += ")";
+                query += "\nON DUPLICATE KEY UPDATE \n";
+                for (int i = 0; i < colName.Count; i++)
+                {
+                    if (i == 0)
+                    {
+                        query = query + "`" + colName[i] + "`=@c" + colName[i];
+                    }
+                    else
+                    {
+                        query = query + ", `" + colName[i] + "`=@c" + colName[i];
+                    }
+                }
 
                 cmd.CommandText = query;
                 for (int i = 0; i < whereName.Count; i++)
@@ -776,8 +760,8 @@ namespace VelroRel
                         default:
                             break;
                     }
-                    query = query.Replace(":w" + colName[i], colValue[i].ToString());
-                    query = query.Replace(":c" + colName[i], colValue[i].ToString());
+                    query = query.Replace("@w" + colName[i], colValue[i].ToString());
+                    query = query.Replace("@c" + colName[i], colValue[i].ToString());
                 }
 
                 Debug.WriteLine(query + "\r\n");
@@ -915,7 +899,7 @@ namespace VelroRel
             try
             {
 
-                string query = "DELETE FROM " + table + "\n" + "DBCC CHECKIDENT( " + table + " , RESEED, " + 10000 + " )";
+                string query = "DELETE FROM " + table;
 
 
                 cmd.CommandText = query;

@@ -353,11 +353,11 @@ namespace VelroRel
             {
                 // insert query string
                 string query = "SELECT * FROM " + table + "\n";
-
+                int head = query.Length;
                 for (int i = 0; i < whereQuery.Count; i++)
                 {
-                    if (i == 0)
-                        query += string.IsNullOrWhiteSpace(whereQuery[i])?"WHERE ":"WHERE " + whereQuery[i] + "\n";
+                    if (query.Length == head)
+                        query += string.IsNullOrWhiteSpace(whereQuery[i])?"":"WHERE " + whereQuery[i] + "\n";
                     else
                         query += string.IsNullOrWhiteSpace(whereQuery[i])?"":"AND " + whereQuery[i] + "\n";
                 }
@@ -906,7 +906,7 @@ namespace VelroRel
             try
             {
                 // insert query string
-                string query = "DELETE FROM " + table + "\nDBCC CHECKIDENT( " + table + " , RESEED, 10000 )";
+                string query = "DELETE FROM " + table;
                 comm.CommandText = query;
                 Debug.WriteLine(query + "\r\n");
 
