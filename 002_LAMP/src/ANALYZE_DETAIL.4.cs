@@ -1,7 +1,6 @@
 using ClosedXML.Excel;
 using Steema.TeeChart;
 using Steema.TeeChart.Styles;
-using Steema.TeeChart.Tools;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -62,7 +62,7 @@ namespace LAMP
                 serie0.Title = "실측";
                 serie0.LinePen.Width = 2;
                 // Null values leave a gap in the line instead of being drawn as zero.
-                serie0.TreatNulls = Steema.TeeChart.Styles.TreatNullsStyle.DontPaint;
+                serie0.TreatNulls = Steema.TeeChart.Styles.TreatNullsStyle.DoNotPaint;
                 serie0.DataSource = dt;
                 serie0.XValues.DataMember = "DLOGDATE";
 
@@ -81,7 +81,7 @@ namespace LAMP
 				serie1.VertAxis = Steema.TeeChart.Styles.VerticalAxis.Left;
 				serie1.Title = "모델1";
 				serie1.LinePen.Width = 2;
-				serie1.TreatNulls = Steema.TeeChart.Styles.TreatNullsStyle.DontPaint;
+				serie1.TreatNulls = Steema.TeeChart.Styles.TreatNullsStyle.DoNotPaint;
 				serie1.DataSource = dt;
 				serie1.XValues.DataMember = "DLOGDATE";
                 serie1.YValues.DataMember = "MODEL_" + pollutant;
@@ -97,7 +97,7 @@ namespace LAMP
 				serie2.VertAxis = Steema.TeeChart.Styles.VerticalAxis.Left;
 				serie2.Title = "모델2";
 				serie2.LinePen.Width = 2;
-				serie2.TreatNulls = Steema.TeeChart.Styles.TreatNullsStyle.DontPaint;
+				serie2.TreatNulls = Steema.TeeChart.Styles.TreatNullsStyle.DoNotPaint;
 				serie2.DataSource = dt;
 				serie2.XValues.DataMember = "DLOGDATE";
 				serie2.YValues.DataMember = "MODEL2_" + pollutant;

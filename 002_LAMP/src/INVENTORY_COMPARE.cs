@@ -7,7 +7,6 @@ using MySqlConnector;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
-using Steema.TeeChart.Tools;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 

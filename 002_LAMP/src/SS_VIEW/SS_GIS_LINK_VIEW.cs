@@ -3224,7 +3224,7 @@ namespace LAMP.SS_VIEW
             "--disable-web-security",
             null,
             null,
-            isCustomCrashReportingEnabled: false
+            false
             );
 
             var env = await CoreWebView2Environment.CreateAsync(null, null, op);
