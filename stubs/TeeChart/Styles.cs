@@ -37,7 +37,7 @@ namespace Steema.TeeChart.Styles
     }
 
     /// <summary>
-    /// The x or y values of a series. A null value is a point without a value. When the series is
+    /// The x or y values of a series. A null value is a point without a value (an empty or non-numeric cell). When the series is
     /// bound, DataMember names the column the values are read from.
     /// </summary>
     public class ValueList
@@ -119,7 +119,8 @@ namespace Steema.TeeChart.Styles
                     else if (!double.TryParse(s, out xv)) { xv = XValues.Items.Count; label = s; }
                 }
                 XValues.Items.Add(xv);
-                YValues.Items.Add(y == DBNull.Value || y == null ? (double?)null : Convert.ToDouble(y));
+                YValues.Items.Add(y is string ys ? (double.TryParse(ys, out double yv) ? yv : (double?)null)
+                                  : y == null || y == DBNull.Value ? (double?)null : Convert.ToDouble(y));
                 labels.Add(label);
                 colors.Add(Color.Empty);
             }

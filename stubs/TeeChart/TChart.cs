@@ -299,10 +299,15 @@ namespace Steema.TeeChart
             }
         }
 
-        /// <summary>Tick values from min to max: every increment, widened until at most max ticks fit.</summary>
+        /// <summary>Tick values from min to max: every increment (or a round step), widened until at most `most` ticks fit.</summary>
         static IEnumerable<double> Ticks(double min, double max, double increment, int most)
         {
-            double step = increment > 0 ? increment : (max - min) / 5;
+            double step = increment;
+            if (step <= 0)
+            {
+                double raw = (max - min) / 5, unit = Math.Pow(10, Math.Floor(Math.Log10(raw)));
+                step = raw <= unit ? unit : raw <= 2 * unit ? 2 * unit : raw <= 5 * unit ? 5 * unit : 10 * unit;
+            }
             while ((max - min) / step > Math.Max(most, 2)) step *= 2;
             for (double v = Math.Ceiling(min / step) * step; v <= max + step * 1e-9; v += step) yield return v;
         }
