@@ -95,9 +95,56 @@ CREATE TABLE INVENTORY_INFO (
 -- Project dialogs: domains, source apportionment, weather-model jobs
 -- ---------------------------------------------------------------------------------------------
 
+-- Source-apportionment groups of a project (INVENTORY_SA): one row per area group and emission
+-- group, numbered '001', '002' … ('000', 'IC' and 'BC' are the model's own tags).
+CREATE TABLE EPISODE_SA (
+  EPISODE_CD       VARCHAR(10) NOT NULL,
+  SA_AREA          VARCHAR(10) NOT NULL,
+  SA_AREA_NAME     VARCHAR(200),
+  SA_EMISSION      VARCHAR(10) NOT NULL,
+  SA_EMISSION_NAME VARCHAR(300),
+  SA_ORDER         INT,
+  PRIMARY KEY (EPISODE_CD, SA_AREA, SA_EMISSION)
+);
+
+-- Weather-model jobs of the WRF page.
+CREATE TABLE EPISODE_WEATHER_INFO (
+  ID                          VARCHAR(50),
+  EPISODE_WEATHER_CD          VARCHAR(10) NOT NULL PRIMARY KEY,
+  EPISODE_WEATHER_NAME        VARCHAR(50),
+  EPISODE_AREA_CD             VARCHAR(10),
+  EPISODE_SOURCE_CD           VARCHAR(10),
+  EPISODE_RUN_CD              VARCHAR(10),
+  EPISODE_WEATHER_START_DATE  DATETIME NOT NULL,
+  EPISODE_WEATHER_END_DATE    DATETIME NOT NULL,
+  EPISODE_WEATHER_UPDATE_DATE DATETIME
+);
+
 -- ---------------------------------------------------------------------------------------------
 -- Inventory tables: area, point, industrial-complex and road-mobile emissions, classifications
 -- ---------------------------------------------------------------------------------------------
+
+-- The trees of INVENTORY_SETTING_POP (added by the project part for INVENTORY_SA).
+CREATE TABLE INVENTORY_INDUSTRY_ADM (
+  AREA_CD    VARCHAR(10) NOT NULL PRIMARY KEY,
+  ST_CD      VARCHAR(10),
+  SIDO       VARCHAR(50),
+  SIGUN      VARCHAR(50),
+  GU         VARCHAR(50),
+  SA_SIDO    VARCHAR(50),
+  SA_SIGUNGU VARCHAR(50)
+);
+
+CREATE TABLE INVENTORY_CLASSIFY (
+  MAIN_CATEGORY     VARCHAR(100),
+  MIDDLE_CATEGORY   VARCHAR(100),
+  SUB_CATEGORY      VARCHAR(100),
+  SUB_SUB_CATEGORY  VARCHAR(100),
+  FUEL_CATEGORY     VARCHAR(100),
+  FUEL_SUB_CATEGORY VARCHAR(100),
+  SCC               VARCHAR(10),
+  TYPE              VARCHAR(10)
+);
 
 -- ---------------------------------------------------------------------------------------------
 -- Model results and observations for the analysis dialogs

@@ -1,11 +1,9 @@
-using LAMP.Report;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using static LAMP.E_SMART;
 
 namespace LAMP
 {
@@ -91,7 +89,7 @@ namespace LAMP
                 query = "SELECT SIDO, SIGUN, GU FROM INVENTORY_INDUSTRY_ADM\n";
                 // AREA_CD is compared as a string against these bounds.
                 query += "WHERE 1=1 AND AREA_CD > '10000' AND AREA_CD < '90000'\n";
-                if (!String.IsNullOrEmpty(txtValue)) query += "AND SIDO LIKE ('%" + txtValue + "%') OR SIGUN LIKE ('%" + txtValue + "%') OR GU LIKE ('%" + txtValue + "%')\n";
+                if (!String.IsNullOrEmpty(txtValue)) query += "AND (SIDO LIKE ('%" + txtValue + "%') OR SIGUN LIKE ('%" + txtValue + "%') OR GU LIKE ('%" + txtValue + "%'))\n";
 
                 if (list.Count>0)
                 {
@@ -153,7 +151,7 @@ namespace LAMP
                 query += "WHERE 1=1 AND AREA_CD > '10000' AND AREA_CD < '90000'\n";
                 // Entries of the form "SA_SIDO/SA_SIGUNGU" exclude regions already chosen, in the
                 // same way as the three-part area entries.
-                if (!String.IsNullOrEmpty(txtValue)) query += "AND SA_SIDO LIKE ('%" + txtValue + "%') OR SA_SIGUNGU LIKE ('%" + txtValue + "%')\n";
+                if (!String.IsNullOrEmpty(txtValue)) query += "AND (SA_SIDO LIKE ('%" + txtValue + "%') OR SA_SIGUNGU LIKE ('%" + txtValue + "%'))\n";
 
                 Debug.WriteLine(list.Count);
                 if (list.Count > 0)
@@ -205,7 +203,7 @@ namespace LAMP
 
                 query = "SELECT MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY, SCC FROM INVENTORY_CLASSIFY\n";
                 query += "WHERE 1=1\n";
-                if (!String.IsNullOrEmpty(txtValue)) query += "AND MAIN_CATEGORY LIKE ('%" + txtValue + "%') OR MIDDLE_CATEGORY LIKE ('%" + txtValue + "%') OR SUB_CATEGORY LIKE ('%" + txtValue + "%') OR SUB_SUB_CATEGORY LIKE ('%" + txtValue + "%') OR FUEL_CATEGORY LIKE ('%" + txtValue + "%') OR FUEL_SUB_CATEGORY LIKE ('%" + txtValue + "%')\n";
+                if (!String.IsNullOrEmpty(txtValue)) query += "AND (MAIN_CATEGORY LIKE ('%" + txtValue + "%') OR MIDDLE_CATEGORY LIKE ('%" + txtValue + "%') OR SUB_CATEGORY LIKE ('%" + txtValue + "%') OR SUB_SUB_CATEGORY LIKE ('%" + txtValue + "%') OR FUEL_CATEGORY LIKE ('%" + txtValue + "%') OR FUEL_SUB_CATEGORY LIKE ('%" + txtValue + "%'))\n";
 
                 if (list.Count > 0)
                 {
@@ -591,9 +589,10 @@ namespace LAMP
 
         private void AllDELETE_Click(object sender, EventArgs e)
         {
-            // This clears every check only if the box was checked. Otherwise CheckedChanged does
-            // not fire and nothing changes.
+            // Unchecking the box fires CheckedChanged only if it was checked, so the top nodes are
+            // also unchecked directly, whose AfterCheck clears their descendants.
             chkALL.Checked = false;
+            chkAreaALL_CheckedChanged(chkALL, null);
         }
 
         private void DELETE_Click(object sender, EventArgs e)

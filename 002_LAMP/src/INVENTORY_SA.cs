@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using VelroRel;
+
+namespace LAMP
+{
+    /// <summary>
+    /// Source-apportionment (기여도분석) settings of a project: the area groups and emission groups
+    /// whose contributions the model tags. They are chosen in INVENTORY_SETTING_POP and saved into
+    /// EPISODE_SA, one row per area and emission pair, which ANALYZE_DETAIL and ANALYZE_DETAIL_SA read.
+    /// </summary>
+    public partial class INVENTORY_SA : Form
+    {
+        /// <summary>
+        /// Set by INVENTORY_SETTING_POP.Save_Click (Tag "SA_AREA" and "EMISSION").
+        /// </summary>
+        public static TreeNodeCollection tnArea, tnEmission;
+
+        private string episode_cd;
+
+        public INVENTORY_SA(string episode_cd)
+        {
+            InitializeComponent();
+
+            this.episode_cd = episode_cd;
+        }
+
+        private void INVENTORY_SA_Load(object sender, EventArgs e)
+        {
+            DataTable dt = DBController.maria.Select("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<MariaConnection.valueType> { MariaConnection.valueType.String }, new List<object> { episode_cd });
+            dt.DefaultView.Sort = "SA_ORDER";
+            foreach (DataRowView row in dt.DefaultView)
+            {
+                if (!lstArea.Items.Contains(row["SA_AREA_NAME"])) lstArea.Items.Add(row["SA_AREA_NAME"]);
+                if (!lstEmission.Items.Contains(row["SA_EMISSION_NAME"])) lstEmission.Items.Add(row["SA_EMISSION_NAME"]);
+            }
+        }
+
+        /// <summary>
+        /// The button's Name ("SA_AREA" or "EMISSION") travels in Tag to the popup.
+        /// </summary>
+        private void POP_Click(object sender, EventArgs e)
+        {
+            Button btn = sender as Button;
+
+            INVENTORY_SETTING_POP pop = new INVENTORY_SETTING_POP(Name, null);
+            pop.Tag = btn.Name;
+            pop.FormClosed += new FormClosedEventHandler(POP_Closed);
+            pop.ShowDialog();
+        }
+
+        private void POP_Closed(object sender, FormClosedEventArgs e)
+        {
+            INVENTORY_SETTING_POP pop = sender as INVENTORY_SETTING_POP;
+            string tag = pop.Tag.ToString();
+
+            if (string.Compare("SA_AREA", tag) == 0)
+            {
+                lstArea.Items.Clear();
+                CheckedGroup(tnArea, lstArea);
+            }
+            else if (string.Compare("EMISSION", tag) == 0)
+            {
+                lstEmission.Items.Clear();
+                CheckedGroup(tnEmission, lstEmission);
+            }
+        }
+
+        /// <summary>
+        /// Each checked node is one group, so a checked 시도 is one area and a checked 대분류 one
+        /// sector; the popup checks a parent only when all its children are checked.
+        /// </summary>
+        private void CheckedGroup(TreeNodeCollection nodes, ListBox lst)
+        {
+            if (nodes == null) return;
+            foreach (TreeNode tn in nodes)
+            {
+                if (tn.Checked) lst.Items.Add(tn.FullPath.Replace("\\", "/"));
+                else CheckedGroup(tn.Nodes, lst);
+            }
+        }
+
+        /// <summary>
+        /// The groups are numbered 001, 002 … in list order (000, IC and BC are the model's own tags).
+        /// </summary>
+        private void Save_Click(object sender, EventArgs e)
+        {
+            if (episode_cd == null || lstArea.Items.Count == 0 || lstEmission.Items.Count == 0)
+            {
+                MessageBox.Show("기여도 분석 지역과 배출원을 선택하세요.", "기여도 분석 설정");
+                return;
+            }
+
+            DBController.maria.Delete("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<MariaConnection.valueType> { MariaConnection.valueType.String }, new List<object> { episode_cd });
+
+            int order = 0;
+            for (int i = 0; i < lstArea.Items.Count; i++)
+            {
+                for (int j = 0; j < lstEmission.Items.Count; j++)
+                {
+                    DBController.maria.Insert("EPISODE_SA",
+                        new List<string> { "EPISODE_CD", "SA_AREA", "SA_AREA_NAME", "SA_EMISSION", "SA_EMISSION_NAME", "SA_ORDER" },
+                        new List<MariaConnection.valueType> { MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.Int },
+                        new List<object> { episode_cd, (i + 1).ToString("000"), lstArea.Items[i].ToString(), (j + 1).ToString("000"), lstEmission.Items[j].ToString(), ++order });
+                }
+            }
+
+            MessageBox.Show("기여도 분석 설정을 저장하였습니다.", "기여도 분석 설정");
+            Close();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
