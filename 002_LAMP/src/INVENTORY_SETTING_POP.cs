@@ -589,10 +589,10 @@ namespace LAMP
 
         private void AllDELETE_Click(object sender, EventArgs e)
         {
-            // Unchecking the box fires CheckedChanged only if it was checked, so the top nodes are
-            // also unchecked directly, whose AfterCheck clears their descendants.
+            // Unchecking the box fires CheckedChanged only if it was checked, so every node is
+            // also unchecked directly.
             chkALL.Checked = false;
-            chkAreaALL_CheckedChanged(chkALL, null);
+            foreach (TreeNode item in trv.Nodes) ChildTreeNodeCheck(item, false);
         }
 
         private void DELETE_Click(object sender, EventArgs e)

@@ -38,6 +38,8 @@ namespace LAMP
             dashboard = new DASHBOARD(pnlProject, pnlInventory, PROJECT, INVENTORY);
             dashboard.form2SendEvent += new DASHBOARD.FormSendDataHandler(Page_SendEvent);
             AddPage(dashboard);
+            AddPage(new PROJECT(pnlProject, this.DASHBOARD));
+            AddPage(new WRF(pnlWrf));
 
             btn_Click(this.DASHBOARD, null);
         }

@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using EDTController;
 
 namespace LAMP
 {
@@ -297,6 +296,7 @@ namespace LAMP
             // A new project defaults to the seven days ending today, both at midnight.
             dtpStartDate.Value = DateTime.Now.Date.AddDays(-7);
             dtpEndDate.Value = DateTime.Now.Date;
+            episode_cd = null;
             AREA.SelectedIndex = 0;
             WRF.SelectedIndex = 0;
             TYPE.SelectedIndex = 0;
@@ -375,8 +375,8 @@ namespace LAMP
                 prjQry += "EPISODE_START_DATE=STR_TO_DATE('" + start_date.ToString("yyyy-MM-dd HH:mm:ss") + "','%Y-%m-%d %T'), EPISODE_END_DATE=STR_TO_DATE('" + end_date.ToString("yyyy-MM-dd HH:mm:ss") + "','%Y-%m-%d %T'),\n";
                 prjQry += "EPISODE_UPDATE_DATE=STR_TO_DATE('" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','%Y-%m-%d %T')";
                 DBController.maria.Merge(prjQry);
+                System.Windows.Forms.MessageBox.Show("프로젝트를 수정하였습니다.", "프로젝트 수정 성공");
             }
-            System.Windows.Forms.MessageBox.Show("프로젝트를 수정하였습니다.", "프로젝트 수정 성공");
             updateProject();
         }
 

@@ -12,8 +12,8 @@ namespace LAMP
     public partial class PROJECT_WRF : Form
     {
         /// <summary>
-        /// Static, so the chosen server is shared by every instance of this form. This class never
-        /// assigns these fields, and RUN_Click stops while episode_server_cd is null.
+        /// Static, so the chosen server is shared by every instance of this form and by the model
+        /// tabs. SERVER assigns these fields, and RUN_Click stops while episode_server_cd is null.
         /// </summary>
         public static string episode_server_cd;
         public static string episode_server_name;
@@ -169,11 +169,11 @@ LEFT JOIN EPISODE_AREA ON EPISODE_INFO.EPISODE_AREA_CD = EPISODE_AREA.EPISODE_AR
                     DataTable Result = DBController.maria.Select(sql);
 
                     // D1 to D3 are fixed rows. Only D4's last cell comes from the query, taken
-                    // from its first row and first column.
+                    // from its first row and first column, or left empty without a row.
                     dgvWRF.Rows.Add("D1", "27KM", "동아시아","시스템 제공");
                     dgvWRF.Rows.Add("D2", "9KM", "한반도", "시스템 제공");
                     dgvWRF.Rows.Add("D3", "3KM", ZONE, "시스템 제공");
-                    dgvWRF.Rows.Add("D4", "1KM", AREA, Result.Rows[0][0].ToString());
+                    dgvWRF.Rows.Add("D4", "1KM", AREA, Result.Rows.Count > 0 ? Result.Rows[0][0].ToString() : "");
 
 
                     if (Result != null && Result.Rows.Count > 0)
@@ -223,7 +223,11 @@ LEFT JOIN EPISODE_AREA ON EPISODE_INFO.EPISODE_AREA_CD = EPISODE_AREA.EPISODE_AR
                 // episode E01 give C:\m\E01/mcip/result. Process.Start opens the folder in the
                 // shell.
                 String path = Properties.Settings.Default.modelPath + @"" + episode_cd + "/mcip/result";
-                Process.Start(path);
+                // Mono's shell cannot open a folder; there the desktop's xdg-open does.
+                if (Type.GetType("Mono.Runtime") != null)
+                    Process.Start("xdg-open", "\"" + path + "\"");
+                else
+                    Process.Start(path);
             }
         }
 
@@ -245,6 +249,27 @@ LEFT JOIN EPISODE_AREA ON EPISODE_INFO.EPISODE_AREA_CD = EPISODE_AREA.EPISODE_AR
         {
         }
 
+        /// <summary>
+        /// The name of the first requested or running job on the server, or null while it is free.
+        /// </summary>
+        internal static string BusyRun(string server_cd)
+        {
+            // A run on the chosen server is blocked if any log row with SUB_MODEL_CD
+            // 10001, 11001 or 12001 has status 10001 or 10005. Episode rows are matched on
+            // EPISODE_SERVER_CD and scenario rows on SCENARIO_SERVER_CD. The message names
+            // only the first match.
+            string sql = $@"SELECT CASE WHEN SUB_MODEL_CD='10001' THEN EPISODE_INFO.EPISODE_NAME ELSE SCENARIO_INFO.SCENARIO_NAME END NM FROM EPISODE_LOG
+LEFT JOIN EPISODE_INFO ON EPISODE_LOG.EPISODE_CD = EPISODE_INFO.EPISODE_CD
+LEFT JOIN SCENARIO_INFO ON EPISODE_LOG.EPISODE_CD = SCENARIO_INFO.EPISODE_CD AND EPISODE_LOG.SCENARIO_CD = SCENARIO_INFO.SCENARIO_CD
+LEFT JOIN EPISODE_STATUS_INFO ON EPISODE_LOG.MODEL_STATUS_CD = EPISODE_STATUS_INFO.MODEL_STATUS_CD
+WHERE SUB_MODEL_CD IN ('10001','11001','12001') AND EPISODE_STATUS_INFO.MODEL_STATUS_CD IN ('10001','10005')
+AND CASE WHEN SUB_MODEL_CD='10001' THEN EPISODE_SERVER_CD='" + Escape(server_cd) + @"'
+ELSE SCENARIO_SERVER_CD='" + Escape(server_cd) + "' END";
+
+            DataTable Result = DBController.maria.Select(sql);
+            return Result != null && Result.Rows.Count > 0 ? Result.Rows[0][0].ToString() : null;
+        }
+
         private void RUN_Click(object sender, EventArgs e)
         {
             if (episode_cd != null)
@@ -256,23 +281,9 @@ LEFT JOIN EPISODE_AREA ON EPISODE_INFO.EPISODE_AREA_CD = EPISODE_AREA.EPISODE_AR
                 }
                 else
                 {
-                    // A run on the chosen server is blocked if any log row with SUB_MODEL_CD
-                    // 10001, 11001 or 12001 has status 10001 or 10005. Episode rows are matched on
-                    // EPISODE_SERVER_CD and scenario rows on SCENARIO_SERVER_CD. The message names
-                    // only the first match.
-                    string sql = $@"SELECT CASE WHEN SUB_MODEL_CD='10001' THEN EPISODE_INFO.EPISODE_NAME ELSE SCENARIO_INFO.SCENARIO_NAME END NM FROM EPISODE_LOG
-LEFT JOIN EPISODE_INFO ON EPISODE_LOG.EPISODE_CD = EPISODE_INFO.EPISODE_CD
-LEFT JOIN SCENARIO_INFO ON EPISODE_LOG.EPISODE_CD = SCENARIO_INFO.EPISODE_CD AND EPISODE_LOG.SCENARIO_CD = SCENARIO_INFO.SCENARIO_CD
-LEFT JOIN EPISODE_STATUS_INFO ON EPISODE_LOG.MODEL_STATUS_CD = EPISODE_STATUS_INFO.MODEL_STATUS_CD
-WHERE SUB_MODEL_CD IN ('10001','11001','12001') AND EPISODE_STATUS_INFO.MODEL_STATUS_CD IN ('10001','10005')
-AND CASE WHEN SUB_MODEL_CD='10001' THEN EPISODE_SERVER_CD='" + Escape(episode_server_cd) + @"'
-ELSE SCENARIO_SERVER_CD='" + Escape(episode_server_cd) + "' END";
-
-                    DataTable Result = DBController.maria.Select(sql);
-
-                    if (Result != null && Result.Rows.Count > 0)
+                    string chk = BusyRun(episode_server_cd);
+                    if (chk != null)
                     {
-                        string chk = Result.Rows[0][0].ToString();
                         DialogResult dialog = MessageBox.Show("『" + chk + "』 수행중입니다. 다른 서버에서 수행 시키거나 수행중인 모델을 종료 시킨 후 수행바랍니다.", "모델 수행 에러");
                         return;
                     }
@@ -281,7 +292,7 @@ ELSE SCENARIO_SERVER_CD='" + Escape(episode_server_cd) + "' END";
                         // The server is stored on the episode before the log row is written. The
                         // check above reads EPISODE_SERVER_CD, so later requests for this server
                         // will see this run.
-                        sql = $@"UPDATE EPISODE_INFO SET
+                        string sql = $@"UPDATE EPISODE_INFO SET
 EPISODE_SERVER_CD='" + Escape(episode_server_cd) + @"'
 WHERE EPISODE_CD='" + Escape(episode_cd) + @"'";
 
@@ -291,7 +302,7 @@ WHERE EPISODE_CD='" + Escape(episode_cd) + @"'";
                         // STR_TO_DATE parses below.
                         sql = $@"SELECT DATE_FORMAT(EPISODE_START_DATE,'%Y-%m-%d %T') FROM EPISODE_INFO WHERE EPISODE_CD='" + Escape(episode_cd) + @"'";
 
-                        Result = DBController.maria.Select(sql);
+                        DataTable Result = DBController.maria.Select(sql);
 
                         string date = null;
                         if (Result != null && Result.Rows.Count > 0)
@@ -343,7 +354,7 @@ SUB_MODEL_CD='10001', MODEL_DATE=STR_TO_DATE('" + date + @"','%Y-%m-%d %T'), STA
         {
             DataGridView dgv = sender as DataGridView;
 
-            if (string.Compare(dgv.Columns[e.ColumnIndex].Name, "상태") == 0)
+            if (string.Compare(dgv.Columns[e.ColumnIndex].Name, "시스템") == 0)
             {
                 if (e.Value.ToString().Contains("수행중") || e.Value.ToString().Contains("요청중"))
                 {

@@ -262,12 +262,12 @@ namespace LAMP
                 else if (string.Compare("GFS", SOURCE.Text) == 0)
                     source = "10002";
                 else
-                    area = "10003";
+                    source = "10003";
 
                 string run = "10001";
                 if (string.Compare("수행", RUN.Text) == 0)
                     run = "10001";
-                else if (string.Compare("미수행", AREA.Text) == 0)
+                else if (string.Compare("미수행", RUN.Text) == 0)
                     run = "10002";
 
                 // Parsing "00" with format "HH" yields a zero time of day, so the stored start is
@@ -301,9 +301,8 @@ namespace LAMP
                 query += "EPISODE_WEATHER_UPDATE_DATE=STR_TO_DATE('" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','%Y-%m-%d %T')";
 
                 DBController.maria.Merge(query);
-
+                MessageBox.Show($"기상 모델을 저장하였습니다.", "기상 모델 저장 성공");
             }
-            MessageBox.Show($"기상 모델을 저장하였습니다.", "기상 모델 저장 성공");
 
             MainForm.wrfNewFlag = false;
 
@@ -338,12 +337,12 @@ namespace LAMP
                 else if (string.Compare("GFS", SOURCE.Text) == 0)
                     source = "10002";
                 else
-                    area = "10003";
+                    source = "10003";
 
                 string run = "10001";
                 if (string.Compare("수행", RUN.Text) == 0)
                     run = "10001";
-                else if (string.Compare("미수행", AREA.Text) == 0)
+                else if (string.Compare("미수행", RUN.Text) == 0)
                     run = "10002";
 
                 DateTime time1 = dtpStartDate.Value.Date + DateTime.ParseExact("00", "HH", null, System.Globalization.DateTimeStyles.None).TimeOfDay;
@@ -370,10 +369,8 @@ namespace LAMP
                 query += "EPISODE_WEATHER_UPDATE_DATE=STR_TO_DATE('" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','%Y-%m-%d %T')";
 
                 DBController.maria.Merge(query);
-
+                MessageBox.Show($"기상 모델을 수정하였습니다.", "기상 모델 수정 성공");
             }
-
-            MessageBox.Show($"기상 모델을 수정하였습니다.", "기상 모델 수정 성공");
 
             updateWrf();
         }
