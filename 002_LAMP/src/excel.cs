@@ -103,31 +103,11 @@ namespace LAMP
 
         public DataTable ReadExcel(string strFilePath, int sheetNum)
         {
-            string excelConnStr = String.Empty;
-            // HDR=YES makes the first row supply column names instead of data.
-            excelConnStr = "Provider=Microsoft.ACE.OLEDB.12.0;" + "Data Source=" + strFilePath
-            + ";Extended Properties='Excel 8.0;HDR=YES;';";
-
-            OleDbConnection excelConn = new OleDbConnection(excelConnStr);
-
-            excelConn.Open();
-            // sheetNum is a 0-based index into the order the provider reports sheets, which also
-            // includes defined names such as print areas, so it may not match tab order; an
-            // out-of-range index throws.
-            String query = "SELECT * FROM [" + this.ExcelSheetNames(strFilePath)[sheetNum] + "$]";
-
-            OleDbCommand excelCmd = new OleDbCommand(query, excelConn);
-            OleDbDataAdapter excelDataAdapter = new OleDbDataAdapter(excelCmd);
-
-            DataTable result = new DataTable();
-            excelDataAdapter.Fill(result);
-
-            excelConn.Close();
-            excelConn.Dispose();
-
-            return result;
-
-            
+            // sheetNum is a 0-based index in tab order; the first row supplies the column names.
+            using (XLWorkbook workbook = new XLWorkbook(strFilePath))
+            {
+                return workbook.Worksheet(sheetNum + 1).RangeUsed().AsTable().AsNativeDataTable();
+            }
         }
 
         public DataTable ReadExcel(string strFilePath, string sheetName)
