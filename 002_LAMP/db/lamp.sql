@@ -286,6 +286,83 @@ CREATE TABLE INVENTORY_MOBILE_ROAD_STCY (
 -- Model results and observations for the analysis dialogs
 -- ---------------------------------------------------------------------------------------------
 
+-- Air-quality stations: SIDO/SIGUN/NAME and the grid cell NX/NY for ANALYZE_DETAIL, DISTRICTNM/A_NAME/A_TYPE
+-- ('도시대기') for ANALYZE_DETAIL_SA, SIDOCD/SGGCD/LAT/LON for SS_CONTROLLER.SS_DENSITY.
+CREATE TABLE TMS_STATION (
+  TMSID      VARCHAR(10) NOT NULL PRIMARY KEY,
+  SIDOCD     VARCHAR(10),
+  SGGCD      VARCHAR(10),
+  SIDO       VARCHAR(50),
+  SIGUN      VARCHAR(50),
+  NAME       VARCHAR(50),
+  DISTRICTNM VARCHAR(50),
+  A_NAME     VARCHAR(50),
+  A_TYPE     VARCHAR(20),
+  NX INT, NY INT,
+  LAT DOUBLE, LON DOUBLE
+);
+
+-- Measured air quality, hourly (hour-ending stamps): PM in ㎍/㎥, gases in ppm.
+CREATE TABLE TMS (
+  TMSID    VARCHAR(10) NOT NULL,
+  DLOGDATE DATETIME    NOT NULL,
+  PM10 DOUBLE, PM2_5 DOUBLE, O3 DOUBLE, NO2 DOUBLE, CO DOUBLE, SO2 DOUBLE,
+  PRIMARY KEY (TMSID, DLOGDATE)
+);
+
+-- The air-quality model (CMAQ) at the stations, hourly, per project and scenario.
+CREATE TABLE EPISODE_MODEL_RESULT (
+  EPISODE_CD  VARCHAR(10) NOT NULL,
+  SCENARIO_CD VARCHAR(10) NOT NULL,
+  TMSID       VARCHAR(10) NOT NULL,
+  DLOGDATE    DATETIME    NOT NULL,
+  PM10 DOUBLE, PM2_5 DOUBLE, O3 DOUBLE, NO2 DOUBLE, CO DOUBLE, SO2 DOUBLE,
+  PRIMARY KEY (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE)
+);
+
+-- Source apportionment at the stations: the contribution of each area (EPISODE_SA.SA_AREA, or 'IC', 'BC',
+-- '000') and emission sector (SA_EMISSION) to PM10 and PM2.5; the contributions of an hour sum to the total.
+CREATE TABLE EPISODE_MODEL_RESULT_SA (
+  EPISODE_CD  VARCHAR(10) NOT NULL,
+  SCENARIO_CD VARCHAR(10) NOT NULL,
+  TMSID       VARCHAR(10) NOT NULL,
+  DLOGDATE    DATETIME    NOT NULL,
+  SA_AREA     VARCHAR(10) NOT NULL,
+  SA_EMISSION VARCHAR(10) NOT NULL,
+  PM10 DOUBLE, PM2_5 DOUBLE,
+  PRIMARY KEY (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION)
+);
+
+-- Weather stations: ADDRESS starts with the province.
+CREATE TABLE SURFACE_STATION (
+  AWSID   VARCHAR(10) NOT NULL PRIMARY KEY,
+  NM      VARCHAR(50),
+  ADDRESS VARCHAR(200)
+);
+
+-- Measured weather, hourly: wind speed m/s, temperature ℃, humidity %.
+CREATE TABLE SURFACE (
+  AWSID    VARCHAR(10) NOT NULL,
+  DLOGDATE DATETIME    NOT NULL,
+  WINDSPEED DOUBLE, TEMPERATURE DOUBLE, HUMIDITY DOUBLE,
+  PRIMARY KEY (AWSID, DLOGDATE)
+);
+
+-- The weather model (WRF, scenario '10000') at the weather stations, hourly: C_TA in kelvin.
+CREATE TABLE EPISODE_WEATHER_RESULT (
+  EPISODE_CD  VARCHAR(10) NOT NULL,
+  SCENARIO_CD VARCHAR(10) NOT NULL,
+  AWSID       VARCHAR(10) NOT NULL,
+  DLOGDATE    DATETIME    NOT NULL,
+  C_WS10 DOUBLE, C_TA DOUBLE, C_RH DOUBLE, W_PBLH DOUBLE,
+  PRIMARY KEY (EPISODE_CD, SCENARIO_CD, AWSID, DLOGDATE)
+);
+
+-- Every hour the analyses may cover (filled in the code rows below).
+CREATE TABLE E2M3_TIME (
+  DLOGDATE DATETIME NOT NULL PRIMARY KEY
+);
+
 -- ---------------------------------------------------------------------------------------------
 -- Road links and grid cells for the road-mobile GIS editor
 -- ---------------------------------------------------------------------------------------------
@@ -300,3 +377,6 @@ INSERT INTO EPISODE_STATUS_INFO VALUES ('10001', '수행중'), ('10002', '정상
 INSERT INTO EPISODE_SERVER VALUES
   ('10001', '모델 서버 1', 1, NULL, NULL, 1),
   ('10002', '모델 서버 2', 1, NULL, NULL, 2);
+
+-- Analysis dialogs: the hours of 2010 to 2030, hour-ending (01:00 of the first day to 00:00 after the last).
+INSERT INTO E2M3_TIME SELECT TIMESTAMP '2010-01-01 01:00:00' + INTERVAL seq HOUR FROM seq_0_to_184079;

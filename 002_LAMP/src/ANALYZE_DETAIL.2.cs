@@ -107,7 +107,7 @@ namespace LAMP
                 query +=
                 "GROUP BY DLOGDATE) A\n";
                 query +=
-                "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '%Y-%m-%d')) B) SURFACE,\n";
+                "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) SURFACE,\n";
                 query +=
                 "(SELECT ROUND(" + type + "(WINDSPEED), 1) AS WINDSPEED, ROUND(" + type + "(TEMPERATURE), 1) AS TEMPERATURE, ROUND(" + type + "(HUMIDITY), 0) AS HUMIDITY FROM\n";
                 query +=
@@ -258,7 +258,7 @@ namespace LAMP
                 query +=
                 "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 query +=
-                "GROUP BY DATE_FORMAT(DATE_SUB(A.DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE) T\n";
+                "GROUP BY DATE_FORMAT(DATE_SUB(A.DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) T\n";
                 query +=
                 ") SURFACE_AVG\n";
                 query +=
@@ -270,11 +270,11 @@ namespace LAMP
                 query +=
                 "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 query +=
-                "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE) SURFACE\n";
+                "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) SURFACE\n";
                 query +=
                 "LEFT JOIN\n";
                 query +=
-                "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATEs, AVG(" + pollutant + ") AS VAL\n";
+                "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, AVG(" + pollutant + ") AS VAL\n";
                 query +=
                 "FROM (SELECT B.AWSID, DLOGDATE, C_TA-273.15 AS TEMPERATURE, C_WS10 AS WINDSPEED, C_RH AS HUMIDITY, W_PBLH AS PBLH\n";
                 query +=

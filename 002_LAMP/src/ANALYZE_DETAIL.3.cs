@@ -181,7 +181,7 @@ namespace LAMP
                 query += "FROM\n";
                 query += "(SELECT DLOGDATE, SA_AREA,\n";
                 for (int i = 0; i < listEmission.Count; i++)
-                    query += "SUM(IF(SA_EMISSION='" + listEmission[i] + "', VAL2, 1)) AS SA" + listEmission[i] + "_VAL,\n";
+                    query += "SUM(IF(SA_EMISSION='" + listEmission[i] + "', VAL2, 0)) AS SA" + listEmission[i] + "_VAL,\n";
                 query = query.Substring(0, query.Length - 2) + "\n";
                 query += "FROM\n";
                 query += "(SELECT DATE_FORMAT(DLOGDATE, '%Y-%m-%d') AS DLOGDATE, SA_AREA, SA_EMISSION,\n";
@@ -228,19 +228,19 @@ namespace LAMP
             {
                 DLOGDATE = "CONCAT(TIME.DLOGDATE,'-01-01 00:00:00')";
                 FORMAT = "%Y";
-                INTERVAL = "2";
+                INTERVAL = "1";
             }
             else if (string.Compare(cmbTYPE.Text, "월평균") == 0)
             {
                 DLOGDATE = "CONCAT(TIME.DLOGDATE,'-01 00:00:00')";
                 FORMAT = "%Y-%m";
-                INTERVAL = "2";
+                INTERVAL = "1";
             }
             else if (string.Compare(cmbTYPE.Text, "일평균") == 0)
             {
                 DLOGDATE = "CONCAT(TIME.DLOGDATE,' 00:00:00')";
                 FORMAT = "%Y-%m-%d";
-                INTERVAL = "2";
+                INTERVAL = "1";
             }
 
             #region Area chart

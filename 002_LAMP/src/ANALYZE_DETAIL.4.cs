@@ -424,9 +424,9 @@ namespace LAMP
                         }
                         else
                         {
-                            // A non-numeric value in column 0 must be a DateTime. Only its date
-                            // part is written.
-                            if (dc.ColumnIndex == 0) TmpRow[dc.ColumnIndex] = ((DateTime)dc.Value).ToString("yyyy-MM-dd");
+                            // A non-numeric value in column 0 must be a DateTime. It is written in
+                            // the grid's date format, with the hour in hourly mode.
+                            if (dc.ColumnIndex == 0) TmpRow[dc.ColumnIndex] = ((DateTime)dc.Value).ToString(dgvData.Columns[0].DefaultCellStyle.Format);
                             else TmpRow[dc.ColumnIndex] = dc.Value;
                         }
                     }
@@ -477,7 +477,7 @@ namespace LAMP
                 ssv.Dock = DockStyle.Fill;
                 pnl_ss.Visible = true;
                 pnl_ss.BringToFront();
-                current.BackgroundImage = Properties.Resources._06_an_pop_tb_disable_bg;
+                this.BackgroundImage = Properties.Resources._06_an_pop_tb_disable_bg;
             }
             else if (string.Compare(current.Name, "btn_map") == 0)
             {
@@ -490,7 +490,7 @@ namespace LAMP
                 ssv.Dock = DockStyle.Fill;
                 pnl_ss.Visible = true;
                 pnl_ss.BringToFront();
-                current.BackgroundImage = Properties.Resources._06_an_pop_tb_disable_bg;
+                this.BackgroundImage = Properties.Resources._06_an_pop_tb_disable_bg;
             }
             else
             {
@@ -507,19 +507,25 @@ namespace LAMP
         /// </summary>
         private void updateImages()
         {
+            updateImage(pic, imageFile(episode_cd, scenario_cd, imagePollutant, dtpMDate));
+        }
+
+        // The contour picture of a scenario and pollutant at the picker's hour.
+        internal static string imageFile(string episode_cd, string scenario_cd, string imagePollutant, DateTimePicker dtpMDate)
+        {
             // The picker time is moved back 9 hours before the path is built. An 08:00 picker
             // value therefore reads the previous day's folder and hour 23.
             DateTime Date = dtpMDate.Value.AddHours(-9);
             // The hour suffix has no leading zero, so hour 05 becomes "-5". The folder and the
             // file stamp always end in "00" for the shifted day.
             string image = Properties.Settings.Default.modelPath.ToString() + episode_cd + "/" + scenario_cd + "/ncl/" + Date.ToString("yyyy") + "/" + Date.ToString("MM") + "/" + Date.ToString("dd00") + "/CMAQ." + imagePollutant + ".01KM." + Date.ToString("yyyyMMdd00") + "-" + int.Parse(Date.ToString("HH")).ToString() + ".png";
-            updateImage(pic, image);
+            return image;
         }
 
         /// <summary>
         /// 등치선 그림 보여주기
         /// </summary>
-        private void updateImage(PictureBox pic, string FileNameUrl)
+        internal static void updateImage(PictureBox pic, string FileNameUrl)
         {
             System.Diagnostics.Debug.WriteLine(FileNameUrl);
             // WebRequest.Create picks the handler from the URI scheme, so modelPath may be an http
@@ -586,7 +592,12 @@ namespace LAMP
 
         private void cmbTYPE_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ComboBox cmb = sender as ComboBox;
+            typePickers(sender as ComboBox, dtpStartDate, dtpStartTime, dtpEndDate, dtpEndTime);
+        }
+
+        // The pickers of the averaging type: hours for 시간평균, the date down to the year, month or day.
+        internal static void typePickers(ComboBox cmb, DateTimePicker dtpStartDate, DateTimePicker dtpStartTime, DateTimePicker dtpEndDate, DateTimePicker dtpEndTime)
+        {
             // Hour pickers are shown only for 시간평균. 일평균 and 시간평균 both keep the day format.
             if (string.Compare(cmb.Text, "시간평균") == 0)
             {
@@ -613,13 +624,19 @@ namespace LAMP
         private void cmbSTATION_TYPE_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cmb = sender as ComboBox;
+            pnlPollutant_.Visible = string.Compare(cmb.Text, "대기질") != 0;
+            // Preselects PM2_5 or TEMPERATURE without redrawing the charts.
+            btnPollutant__Click(pnlPollutant_.Visible ? TEMPERATURE : PM2_5, null);
+            stationTree(trv, cmb, episode_cd);
+        }
+
+        // The station tree of the project's grid (대기질) or of its weather-model stations (기상).
+        internal static void stationTree(TreeView trv, ComboBox cmb, string episode_cd)
+        {
             trv.Nodes.Clear();
             string query = "";
             if (string.Compare(cmb.Text, "대기질") == 0)
             {
-                pnlPollutant_.Visible = false;
-                // Preselects PM2_5 without redrawing the charts.
-                btnPollutant__Click(PM2_5, null);
                 query = "SELECT SIDO, SIGUN, CONCAT(NAME,'(',TMSID,')') FROM TMS_STATION A\n";
                 // RIGHT JOIN keeps the episode row even when no station lies inside the bounds.
                 // Its null station columns then turn into tree nodes with empty text.
@@ -651,8 +668,6 @@ namespace LAMP
             }
             else
             {
-                pnlPollutant_.Visible = true;
-                btnPollutant__Click(TEMPERATURE, null);
                 query = "SELECT DISTRICT, OBS FROM\n";
                 query += $"(SELECT AWSID FROM EPISODE_WEATHER_RESULT WHERE EPISODE_CD = '{episode_cd?.Replace("\\", "\\\\").Replace("'", "''")}' GROUP BY AWSID) A\n";
                 query += "LEFT JOIN\n";
@@ -700,7 +715,7 @@ namespace LAMP
         }
 
 
-        private void ChildTreeNodeCheck(TreeNode node, bool Checked)
+        internal static void ChildTreeNodeCheck(TreeNode node, bool Checked)
         {
             foreach (TreeNode tn in node.Nodes)
             {
@@ -710,7 +725,7 @@ namespace LAMP
             node.Checked = Checked;
         }
 
-        private void ParentTreeNodeCheck(TreeNode node, bool Checked)
+        internal static void ParentTreeNodeCheck(TreeNode node, bool Checked)
         {
             if (node.Parent == null)
                 return;

@@ -145,6 +145,7 @@ namespace LAMP
             dgvData.Paint += new PaintEventHandler(dgv_Paint);
             dgvData.Scroll += new ScrollEventHandler(dgv_Scroll);
             dgvData.ColumnWidthChanged += new DataGridViewColumnEventHandler(dgv_ColumnWidthChanged);
+            dgvData.CellFormatting += new DataGridViewCellFormattingEventHandler(dgv_CellFormatting);
 
             // 가져온 날짜를 세팅함
             this.episode_cd = episode_cd;
@@ -194,6 +195,41 @@ namespace LAMP
         {
             this.Cursor = Cursors.WaitCursor;
 
+            searchRange(cmbTYPE, dtpStartDate, dtpStartTime, dtpEndDate, dtpEndTime, out startDate, out endDate);
+
+            lstStation.Items.Clear();
+            CheckedNode(trv.Nodes, lstStation);
+
+            if (lstStation.Items.Count == 0)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show("하나 이상의 측정소를 선택해 주세요.", "측정소 선택 에러");
+                return;
+            }
+
+            stationFilter(cmbSTATION, lstStation, out where, out awsid);
+
+            dt = DBController.maria.Select(searchQuery(cmbTYPE, startDate, endDate, where, awsid, episode_cd, scenario_cd, out dateFormat, out subHour));
+
+            dgvData.DataSource = dt;
+            columns_setting(dgvData);
+
+            updateStatis();
+            updateChart();
+
+            // Episode type "10001" shows images, and every other type shows the SA view. This is
+            // not the same test Load uses to decide which button is visible.
+            if (string.Compare("10001", episode_type_cd) == 0)
+                updateImages();
+            else
+                updateSA();
+
+            this.Cursor = Cursors.Default;
+        }
+
+        // The search range the pickers give for the averaging type (ANALYZE_DETAIL_COMPARE searches with it too).
+        internal static void searchRange(ComboBox cmbTYPE, DateTimePicker dtpStartDate, DateTimePicker dtpStartTime, DateTimePicker dtpEndDate, DateTimePicker dtpEndTime, out DateTime startDate, out DateTime endDate)
+        {
             startDate = dtpStartDate.Value.Date + dtpStartTime.Value.TimeOfDay;
             endDate = dtpEndDate.Value.Date + dtpEndTime.Value.TimeOfDay;
 
@@ -215,17 +251,11 @@ namespace LAMP
                 startDate = DateTime.ParseExact(dtpStartDate.Value.Date.ToString("yyyy-MM-dd 01:00:00"), "yyyy-MM-dd HH:mm:ss", null);
                 endDate = DateTime.ParseExact(dtpEndDate.Value.AddDays(1).Date.ToString("yyyy-MM-dd 00:00:00"), "yyyy-MM-dd HH:mm:ss", null);
             }
+        }
 
-            lstStation.Items.Clear();
-            CheckedNode(trv.Nodes, lstStation);
-
-            if (lstStation.Items.Count == 0)
-            {
-                this.Cursor = Cursors.Default;
-                MessageBox.Show("하나 이상의 측정소를 선택해 주세요.", "측정소 선택 에러");
-                return;
-            }
-
+        // The TMSID or AWSID filter of the ticked stations.
+        internal static void stationFilter(ComboBox cmbSTATION, ListBox lstStation, out string where, out string awsid)
+        {
             where = "";
             awsid = "";
 
@@ -253,7 +283,11 @@ namespace LAMP
                 else
                     awsid = awsid.Substring(0, awsid.Length - 3) + ")";
             }
+        }
 
+        // The observed and model values of every quantity, a row for each hour, day, month or year.
+        internal static string searchQuery(ComboBox cmbTYPE, DateTime startDate, DateTime endDate, string where, string awsid, string episode_cd, string scenario_cd, out string dateFormat, out string subHour)
+        {
             string dategb = "TIME.DLOGDATE"; // 비교시간 기본은 alignment 형태의 시간으로 비교
             dateFormat = "%Y-%m-%d %T";
             subHour = "0";
@@ -372,22 +406,7 @@ namespace LAMP
             sqlSTR += "ON TIME.DLOGDATE = WRF.DLOGDATE\n";
             sqlSTR += "ORDER BY TIME.DLOGDATE\n";
 
-            dt = DBController.maria.Select(sqlSTR);
-
-            dgvData.DataSource = dt;
-            columns_setting(dgvData);
-
-            updateStatis();
-            updateChart();
-
-            // Episode type "10001" shows images, and every other type shows the SA view. This is
-            // not the same test Load uses to decide which button is visible.
-            if (string.Compare("10001", episode_type_cd) == 0)
-                updateImages();
-            else
-                updateSA();
-
-            this.Cursor = Cursors.Default;
+            return sqlSTR;
         }
 
         private void updateChart()

@@ -17,9 +17,9 @@ namespace LAMP
             string gubun = "1";
 
             //연, 월, 일 다른경우 DATE FORMAT 변경 필요
-            if (string.Compare(cmbTYPE.Text, "연평균") == 0) { type = "%Y"; gubun = "2"; }
-            else if (string.Compare(cmbTYPE.Text, "월평균") == 0) { type = "%Y-%m"; gubun = "2"; }
-            else if (string.Compare(cmbTYPE.Text, "일평균") == 0) { type = "%Y-%m-%d"; gubun = "2"; }
+            if (string.Compare(cmbTYPE.Text, "연평균") == 0) { type = "%Y"; gubun = "1"; }
+            else if (string.Compare(cmbTYPE.Text, "월평균") == 0) { type = "%Y-%m"; gubun = "1"; }
+            else if (string.Compare(cmbTYPE.Text, "일평균") == 0) { type = "%Y-%m-%d"; gubun = "1"; }
 
             //통계값
             string[] s1 = { "AVG", "MAX", "MIN" }; //평균, 최고, 최저

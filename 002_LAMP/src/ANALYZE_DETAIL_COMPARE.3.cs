@@ -126,6 +126,78 @@ namespace LAMP
             dtpMDate.Value = dtpMDate.Value.AddHours(1);
         }
 
+        /// <summary>
+        /// 등치선 그림: the contour of the chart's quantity at the picker's hour, for both scenarios.
+        /// </summary>
+        private void updateImages()
+        {
+            ANALYZE_DETAIL.updateImage(pic1, ANALYZE_DETAIL.imageFile(episode_cd, scenario_cd1, pollutant, dtpMDate));
+            ANALYZE_DETAIL.updateImage(pic2, ANALYZE_DETAIL.imageFile(episode_cd, scenario_cd2, pollutant, dtpMDate));
+        }
+
+        private void btnPollutant_Click(object sender, EventArgs e)
+        {
+            pollutant = selectButton((Button)sender);
+            this.Cursor = Cursors.WaitCursor;
+            updateChart();
+            updateStatis();
+            updateImages();
+            this.Cursor = Cursors.Default;
+        }
+
+        private void CHART_Click(object sender, EventArgs e)
+        {
+            chartType = selectButton((Button)sender);
+            updateChart();
+        }
+
+        // Lights the button (its Tag + "on") and puts out the others of its panel; returns its name.
+        private static string selectButton(Button btn)
+        {
+            foreach (Control c in btn.Parent.Controls)
+            {
+                if (c is Button) c.BackgroundImage = (Image)Properties.Resources.ResourceManager.GetObject(c.Tag?.ToString() + "off");
+            }
+            btn.BackgroundImage = (Image)Properties.Resources.ResourceManager.GetObject(btn.Tag?.ToString() + "on");
+            return btn.Name;
+        }
+
+        private void cmbTYPE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ANALYZE_DETAIL.typePickers(cmbTYPE, dtpStartDate, dtpStartTime, dtpEndDate, dtpEndTime);
+        }
+
+        private void cmbSTATION_TYPE_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Air-quality stations go with the pollutants, weather stations with the weather quantities.
+            pnlPollutant_.Visible = string.Compare(cmbSTATION.Text, "대기질") != 0;
+            pollutant = selectButton(pnlPollutant_.Visible ? TEMPERATURE : PM2_5);
+            ANALYZE_DETAIL.stationTree(trv, cmbSTATION, episode_cd);
+        }
+
+        private void trv_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            // Clicking a station's name ticks it, as ANALYZE_DETAIL's tree does.
+            if (e.Action != TreeViewAction.Expand && e.Action != TreeViewAction.Collapse) e.Node.Checked = !e.Node.Checked;
+            trv.SelectedNode = null;
+        }
+
+        private void trv_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            if (m_bEntrance)
+            {
+                m_bEntrance = false;
+                ANALYZE_DETAIL.ChildTreeNodeCheck(e.Node, e.Node.Checked);
+                ANALYZE_DETAIL.ParentTreeNodeCheck(e.Node, e.Node.Checked);
+                m_bEntrance = true;
+            }
+        }
+
+        private void btnExit_Click(object sender, EventArgs e)
+        {
+            this.Dispose();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

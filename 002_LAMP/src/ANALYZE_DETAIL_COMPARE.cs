@@ -1,6 +1,7 @@
 namespace LAMP
 {
     using System;
+    using System.Data;
     using System.Drawing;
     using System.Windows.Forms;
     using MySqlConnector;
@@ -13,6 +14,85 @@ namespace LAMP
 
     public partial class ANALYZE_DETAIL_COMPARE : Form
     {
+        string pollutant = "PM2_5";
+        string chartType = "LINE";
+
+        DateTime startDate;
+        DateTime endDate;
+
+        string episode_cd, scenario_cd1, scenario_cd2;
+
+        string where = "";
+        string awsid = "";
+
+        DataTable dt = new DataTable();
+
+        bool m_bEntrance = true;
+
+        public ANALYZE_DETAIL_COMPARE(string episode_cd, string scenario_cd1, string scenario_cd2, string startDate, string endDate)
+        {
+            this.InitializeComponent();
+
+            // 화면 깜빡임 줄이기 위해서 넣음
+            this.SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.DoubleBuffer, true);
+            this.UpdateStyles();
+
+            dataGridView1.CellFormatting += new DataGridViewCellFormattingEventHandler(dataGridView1_CellFormatting);
+
+            this.episode_cd = episode_cd;
+            this.scenario_cd1 = scenario_cd1;
+            this.scenario_cd2 = scenario_cd2;
+            // As in ANALYZE_DETAIL: from 01:00 on the start day to 00:00 the day after the end day.
+            this.startDate = DateTime.ParseExact(startDate, "yyyy-MM-dd", null).AddHours(1);
+            this.endDate = DateTime.ParseExact(endDate, "yyyy-MM-dd", null).AddDays(1);
+        }
+
+        private void ANALYZE_DETAIL_COMPARE_Load(object sender, EventArgs e)
+        {
+            dtpStartDate.Value = startDate;
+            dtpStartTime.Value = startDate;
+            dtpEndDate.Value = endDate;
+            dtpEndTime.Value = endDate;
+            dtpMDate.Value = startDate.AddDays(2);
+
+            cmbTYPE.SelectedIndex = 0;
+            cmbSTATION.SelectedIndex = 0;
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            this.Cursor = Cursors.WaitCursor;
+
+            ANALYZE_DETAIL.searchRange(cmbTYPE, dtpStartDate, dtpStartTime, dtpEndDate, dtpEndTime, out startDate, out endDate);
+
+            lstStation.Items.Clear();
+            CheckedNode(trv.Nodes, lstStation);
+            if (lstStation.Items.Count == 0)
+            {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show("하나 이상의 측정소를 선택해 주세요.", "측정소 선택 에러");
+                return;
+            }
+            ANALYZE_DETAIL.stationFilter(cmbSTATION, lstStation, out where, out awsid);
+
+            // ANALYZE_DETAIL's search for each scenario; the second one's model values join the
+            // first one's rows (the same time spine) as MODEL2_ columns.
+            string dateFormat, subHour;
+            dt = DBController.maria.Select(ANALYZE_DETAIL.searchQuery(cmbTYPE, startDate, endDate, where, awsid, episode_cd, scenario_cd1, out dateFormat, out subHour));
+            DataTable dt2 = DBController.maria.Select(ANALYZE_DETAIL.searchQuery(cmbTYPE, startDate, endDate, where, awsid, episode_cd, scenario_cd2, out dateFormat, out subHour));
+            foreach (DataColumn dc in dt2.Columns)
+            {
+                if (!dc.ColumnName.StartsWith("MODEL_")) continue;
+                DataColumn model2 = dt.Columns.Add("MODEL2_" + dc.ColumnName.Substring(6), dc.DataType);
+                for (int i = 0; i < dt.Rows.Count; i++) dt.Rows[i][model2] = dt2.Rows[i][dc];
+            }
+
+            updateStatis();
+            updateChart();
+
+            this.Cursor = Cursors.Default;
+        }
+
 
         /// <summary>
         /// Rebuilds the chart from dt for the current averaging choice (cmbTYPE), chart style

@@ -251,7 +251,7 @@ namespace LAMP
             // Model rows with SA_AREA '000' are counted under the last area in SA_ORDER. areaList
             // must not be empty, because Last() throws on an empty list.
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END AS SA,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -263,7 +263,7 @@ namespace LAMP
             // DATA2 is the total over all SA rows for each shifted hour and station. It is the
             // denominator for the share in VAL2.
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -321,7 +321,7 @@ namespace LAMP
             // BC emission rows are counted under the last sector in SA_ORDER, and emiList must not
             // be empty.
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_EMISSION = 'IC' OR SA_EMISSION='BC' THEN '" + EscapeSql(emiList.Last()) + "' ELSE SA_EMISSION END AS SA,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -329,7 +329,7 @@ namespace LAMP
             sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_EMISSION = 'IC' OR SA_EMISSION='BC' THEN '" + EscapeSql(emiList.Last()) + "' ELSE SA_EMISSION END, B.TMSID) DATA\n";
             sql += "LEFT JOIN\n";
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -384,7 +384,7 @@ namespace LAMP
             sql += "FROM\n";
             sql += "(SELECT DATA.*, DATA2.PM10 AS AVG_PM10, DATA2.PM25 AS AVG_PM25 FROM\n";
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END AS SA,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -392,7 +392,7 @@ namespace LAMP
             sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END, B.TMSID) DATA\n";
             sql += "LEFT JOIN\n";
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -443,7 +443,7 @@ namespace LAMP
             sql += "FROM\n";
             sql += "(SELECT DATA.*, DATA2.PM10 AS AVG_PM10, DATA2.PM25 AS AVG_PM25 FROM\n";
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_EMISSION = 'IC' OR SA_EMISSION='BC' THEN '" + EscapeSql(emiList.Last()) + "' ELSE SA_EMISSION END AS SA,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
@@ -451,7 +451,7 @@ namespace LAMP
             sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_EMISSION = 'IC' OR SA_EMISSION='BC' THEN '" + EscapeSql(emiList.Last()) + "' ELSE SA_EMISSION END, B.TMSID) DATA\n";
             sql += "LEFT JOIN\n";
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE,\n";
-            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_SA_RESULT LEFT JOIN TMS_STATION B ON EPISODE_MODEL_SA_RESULT.TMSID=B.TMSID\n";
+            sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";

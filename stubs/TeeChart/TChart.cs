@@ -55,6 +55,8 @@ namespace Steema.TeeChart
             Export = new global::Steema.TeeChart.Export.Exports(this);
             DoubleBuffered = true;
             ResizeRedraw = true;
+            // The analysis dialogs give some charts a transparent background.
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public Chart Chart { get; }

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+
+namespace LAMP.SS_VIEW
+{
+    /// <summary>
+    /// The "지도분석" view of a project's scenario that ANALYZE_DETAIL docks into pnl_ss. Its tab button
+    /// (btn_map) is hidden and nothing shows it, so the view is empty.
+    /// </summary>
+    public class SS_MAP : UserControl
+    {
+        public SS_MAP(string episode_cd, string scenario_cd, object param)
+        {
+        }
+    }
+}
