@@ -71,5 +71,105 @@ namespace LAMP.Tests
                 Assert.Equal(new[] { "6", "8", "4", "7", "8", "6", "0.667", "1", "1.414" }, Statis(f, "OBS_AVG", "OBS_MAX", "OBS_MIN", "MODEL_AVG", "MODEL_MAX", "MODEL_MIN", "IOA", "MBIAS", "RMSE"));
             });
         }
+
+        [Fact]
+        public void Detail_AveragesByDayMonthAndYear()
+        {
+            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            {
+                ComboBox type = Ui.Get<ComboBox>(f, "cmbTYPE");
+                DataGridView grid = Ui.Get<DataGridView>(f, "dgvData");
+                object[] Column(string name) => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[name].Value).ToArray();
+
+                // The end picker shows the day after the project's last day, so 일평균 runs to 2020-01-03.
+                type.SelectedIndex = 1;
+                Search(f, "향남(50001)");
+                Assert.Equal(new object[] { new DateTime(2020, 1, 1), new DateTime(2020, 1, 2), new DateTime(2020, 1, 3) }, Column("DLOGDATE"));
+                Assert.Equal(new object[] { 10.0, 20.0, DBNull.Value }, Column("OBS_PM2_5"));
+                Assert.Equal(new double?[] { 12, 18, null }, Points(f, 1));
+
+                type.SelectedIndex = 2;
+                Search(f, "향남(50001)");
+                Assert.Equal(new object[] { new DateTime(2020, 1, 1) }, Column("DLOGDATE"));
+                Assert.Equal(new object[] { 15.0 }, Column("MODEL_PM2_5"));
+
+                type.SelectedIndex = 3;
+                Search(f, "향남(50001)");
+                Assert.Equal(new object[] { 15.0 }, Column("OBS_PM2_5"));
+                Assert.Equal(new[] { "15", "15", "0" }, Statis(f, "OBS_AVG", "MODEL_AVG", "MBIAS"));
+            });
+        }
+
+        [Fact]
+        public void Detail_ExportsTheGridToExcel_WithTheHour()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "t5_export.xlsx");
+            File.Delete(file);
+            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            {
+                Search(f, "향남(50001)");
+                using (new Dialogs(save =>
+                {
+                    FileDialog dlg = Ui.Get<FileDialog>(save, "owner");
+                    Ui.Get<ComboBox>(dlg, "fileNameComboBox").Text = file;
+                    Ui.Get<Button>(dlg, "openSaveButton").PerformClick();
+                }))
+                {
+                    Ui.Click(f, "Excel");
+                }
+            });
+            using (var book = new ClosedXML.Excel.XLWorkbook(file))
+            {
+                var sheet = book.Worksheet(1);
+                Assert.Equal("DLOGDATE", sheet.Cell(1, 1).GetString());
+                Assert.Equal("2020.01.01 02:00", sheet.Cell(3, 1).GetString());
+                Assert.Equal("10", sheet.Cell(3, 4).GetString());
+                Assert.Equal(49, sheet.LastRowUsed().RowNumber());
+            }
+        }
+
+        [Fact]
+        public void Detail_SearchWithNoStationTicked_AsksForOne()
+        {
+            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            {
+                using (Dialogs d = new Dialogs())
+                {
+                    Search(f, "");
+                    Assert.Equal(new[] { "하나 이상의 측정소를 선택해 주세요." }, d.Messages);
+                }
+                Assert.Null(Ui.Get<DataGridView>(f, "dgvData").DataSource);
+            });
+        }
+
+        [Fact]
+        public void Compare_DrawsTheSecondScenario_AndItsStatistics()
+        {
+            Open(() => new ANALYZE_DETAIL_COMPARE("50001", "50001", "50002", "2020-01-01", "2020-01-02"), f =>
+            {
+                Search(f, "향남(50001)");
+                TChart chart = Ui.Get<TChart>(f, "chart");
+                Assert.Equal(new[] { "실측", "모델1", "모델2" }, chart.Series.Select(x => x.Title));
+                Assert.Equal(48, chart.Series[2].Count);
+                Assert.Equal(new double?[] { 11, 21 }, Points(f, 2).Distinct());
+                Assert.Equal(new[] { "15", "15", "16", "21", "11" }, Statis(f, "OBS_AVG", "MODEL_AVG", "MODEL2_AVG", "MODEL2_MAX", "MODEL2_MIN"));
+                Assert.Equal(new[] { "0.938", "0", "2", "0.99", "1", "1" }, Statis(f, "IOA1", "MBIAS1", "RMSE1", "IOA2", "MBIAS2", "RMSE2"));
+            });
+        }
+
+        [Fact]
+        public void Compare_HealthImpact_GivesPrematureDeathsAndDamageCosts()
+        {
+            Open(() => new ANALYZE_DETAIL_COMPARE("50001", "50001", "50002", "2020-01-01", "2020-01-02"), f =>
+            {
+                DataGridView grid = Ui.Get<DataGridView>(f, "dataGridView2");
+                grid.Rows.Add("0.01", "10", "1000", null, "1", "2", "3");
+                Ui.Click(f, "button4");
+                double deaths = (1 - 1 / Math.Exp(0.1)) * 1000;
+                double[] want = { deaths, deaths, 2 * deaths, 3 * deaths };
+                string[] cells = { "조기 사망자수(명)", "HDC1", "HDC2", "HDC3" };
+                for (int i = 0; i < 4; i++) Assert.Equal(want[i], (double)grid.Rows[0].Cells[cells[i]].Value, 9);
+            });
+        }
     }
 }
