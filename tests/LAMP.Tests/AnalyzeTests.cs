@@ -27,6 +27,19 @@ namespace LAMP.Tests
             Db.Exec($"REPLACE INTO EPISODE_WEATHER_RESULT (EPISODE_CD, SCENARIO_CD, AWSID, DLOGDATE, C_TA) SELECT '50001', '10000', '50001', {hour}, IF(seq < 24, 6, 8) + 273.15 FROM seq_0_to_47");
         }
 
+        // Project 50002 (기여도분석) with scenario 50003: areas 화성 and 국외, sectors 산업 and 수송 (as INVENTORY_SA saves
+        // them), at station 송산(131551), one of the urban stations ANALYZE_DETAIL_SA averages. Every hour the PM2.5
+        // contributions are 화성 산업 4, 화성 수송 2, 국외 산업 3, 국외 수송 1 (total 10); observed 10.
+        static void SaRows()
+        {
+            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t5_sa', '50002', '기여도 시험', '10001', '10002', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
+            Db.Exec("REPLACE INTO EPISODE_SA VALUES ('50002', '001', '화성', '001', '산업', 1), ('50002', '001', '화성', '002', '수송', 2), ('50002', '002', '국외', '001', '산업', 3), ('50002', '002', '국외', '002', '수송', 4)");
+            Db.Exec("REPLACE INTO TMS_STATION (TMSID, SIDO, SIGUN, NAME, NX, NY, DISTRICTNM, A_NAME, A_TYPE) VALUES ('131551', '경기도', '화성시', '송산', 100, 100, '화성시', '송산', '도시대기')");
+            const string hour = "TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR";
+            Db.Exec($"REPLACE INTO TMS (TMSID, DLOGDATE, PM2_5) SELECT '131551', {hour}, 10 FROM seq_0_to_47");
+            Db.Exec($"REPLACE INTO EPISODE_MODEL_RESULT_SA (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION, PM2_5) SELECT '50002', '50003', '131551', {hour}, a.c, e.c, IF(a.c = '001', 4, 3) - IF(e.c = '001', 0, 2) FROM seq_0_to_47, (SELECT '001' c UNION SELECT '002') a, (SELECT '001' c UNION SELECT '002') e");
+        }
+
         static void Open(Func<Form> make, Action<Form> work)
         {
             Rows();
@@ -169,6 +182,45 @@ namespace LAMP.Tests
                 double[] want = { deaths, deaths, 2 * deaths, 3 * deaths };
                 string[] cells = { "조기 사망자수(명)", "HDC1", "HDC2", "HDC3" };
                 for (int i = 0; i < 4; i++) Assert.Equal(want[i], (double)grid.Rows[0].Cells[cells[i]].Value, 9);
+            });
+        }
+
+        static string[] Slices(Form f, string chart) => Enumerable.Range(0, Ui.Get<TChart>(f, chart).Series[0].Count).Select(i => Ui.Get<TChart>(f, chart).Series[0].Labels[i] + " " + Ui.Get<TChart>(f, chart).Series[0].YValues[i]).ToArray();
+
+        [Fact]
+        public void Detail_OfAnSaProject_ShowsTheContributions()
+        {
+            SaRows();
+            Open(() => new ANALYZE_DETAIL("50002", "50003", "2020-01-01", "2020-01-02", "화성", "10002"), f =>
+            {
+                Assert.True(Ui.Get<Button>(f, "SA").Visible);
+                Ui.Get<ComboBox>(f, "cmbTYPE").SelectedIndex = 1;
+                Search(f, "송산(131551)");
+                Assert.Equal(new[] { "화성 60", "국외 40" }, Slices(f, "chartPIEArea"));
+                Assert.Equal(new[] { "산업 70", "수송 30" }, Slices(f, "chartPIEEmssion"));
+                Assert.Equal(new[] { "10", "10" }, Statis(f, "lblValue", "lblValue2"));
+                DataTable table = (DataTable)Ui.Get<DataGridView>(f, "dgvSA").DataSource;
+                Assert.Equal(new object[] { "화성", "40.0% ~ 40.0%", "20.0% ~ 20.0%" }, table.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "국외", "0% ~ 0%", "0% ~ 0%" }, table.Rows[1].ItemArray);
+                TChart areas = Ui.Get<TChart>(f, "chartAREA");
+                Assert.Equal(new[] { "화성", "국외" }, areas.Series.Select(x => x.Title));
+                Assert.Equal(new double?[] { 6, 6, null }, Enumerable.Range(0, areas.Series[0].Count).Select(i => areas.Series[0].YValues[i]));
+            });
+        }
+
+        [Fact]
+        public void Sa_ShowsTheUrbanStationsContributions()
+        {
+            SaRows();
+            Open(() => new ANALYZE_DETAIL_SA("50002", "50003", "2020-01-01", "2020-01-02", "화성"), f =>
+            {
+                Ui.Click(f, "btnSearch");
+                Assert.Equal(new[] { "화성 60", "국외 40" }, Slices(f, "chartPIEArea"));
+                Assert.Equal(new[] { "산업 70", "수송 30" }, Slices(f, "chartPIEEmssion"));
+                Assert.Equal(new[] { "10", "10" }, Statis(f, "lblValue", "lblValue2"));
+                TChart sectors = Ui.Get<TChart>(f, "chartEMISSION");
+                Assert.Equal(new[] { "산업", "수송" }, sectors.Series.Select(x => x.Title));
+                Assert.Equal(new double?[] { 7, 7 }, Enumerable.Range(0, sectors.Series[0].Count).Select(i => sectors.Series[0].YValues[i]));
             });
         }
     }
