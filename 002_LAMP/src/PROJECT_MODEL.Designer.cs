@@ -6,13 +6,43 @@ namespace LAMP
         private void InitializeComponent()
         {
             this.pnlResult = new System.Windows.Forms.FlowLayoutPanel();
+            this.ANALYZE = new System.Windows.Forms.Button();
+            this.SA = new System.Windows.Forms.Button();
+            this.COMPARE = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // pnlResult
             // 
+            this.pnlResult.Controls.Add(this.ANALYZE);
+            this.pnlResult.Controls.Add(this.SA);
+            this.pnlResult.Controls.Add(this.COMPARE);
             this.pnlResult.Location = new System.Drawing.Point(433, 200);
             this.pnlResult.Name = "pnlResult";
             this.pnlResult.Size = new System.Drawing.Size(1453, 50);
+            // 
+            // ANALYZE
+            // 
+            this.ANALYZE.Name = "ANALYZE";
+            this.ANALYZE.Size = new System.Drawing.Size(150, 32);
+            this.ANALYZE.Text = "결과 분석";
+            this.ANALYZE.UseVisualStyleBackColor = true;
+            this.ANALYZE.Click += new System.EventHandler(this.ANALYZE_Click);
+            // 
+            // SA
+            // 
+            this.SA.Name = "SA";
+            this.SA.Size = new System.Drawing.Size(150, 32);
+            this.SA.Text = "기여도 분석";
+            this.SA.UseVisualStyleBackColor = true;
+            this.SA.Click += new System.EventHandler(this.SA_Click);
+            // 
+            // COMPARE
+            // 
+            this.COMPARE.Name = "COMPARE";
+            this.COMPARE.Size = new System.Drawing.Size(150, 32);
+            this.COMPARE.Text = "시나리오 비교";
+            this.COMPARE.UseVisualStyleBackColor = true;
+            this.COMPARE.Click += new System.EventHandler(this.COMPARE_Click);
             // 
             // PROJECT_MODEL
             // 
@@ -27,5 +57,8 @@ namespace LAMP
         #endregion
 
         private System.Windows.Forms.FlowLayoutPanel pnlResult;
+        private System.Windows.Forms.Button ANALYZE;
+        private System.Windows.Forms.Button SA;
+        private System.Windows.Forms.Button COMPARE;
     }
 }

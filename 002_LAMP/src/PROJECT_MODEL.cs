@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace LAMP
@@ -17,6 +19,41 @@ namespace LAMP
             main_model_cds = "'12001','13001'";
             step_model_cds = "12000 AND 14000";
             status_name = "대기질 모델 상태";
+        }
+
+        // The project's model period as the analysis dialogs take it.
+        private string Date(string column)
+        {
+            return ((DateTime)project[column]).ToString("yyyy-MM-dd");
+        }
+
+        private void ANALYZE_Click(object sender, EventArgs e)
+        {
+            if (scenario_cd == null) return;
+            new ANALYZE_DETAIL(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString(), project["EPISODE_TYPE_CD"].ToString()).ShowDialog();
+        }
+
+        private void SA_Click(object sender, EventArgs e)
+        {
+            if (scenario_cd == null) return;
+            if (project["EPISODE_TYPE_CD"].ToString() != "10002")
+            {
+                MessageBox.Show("기여도분석 프로젝트의 시나리오를 선택하세요.", "기여도 분석");
+                return;
+            }
+            new ANALYZE_DETAIL_SA(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString()).ShowDialog();
+        }
+
+        // The two selected scenarios, the older one first.
+        private void COMPARE_Click(object sender, EventArgs e)
+        {
+            string[] cds = dgvScenario.SelectedRows.Cast<DataGridViewRow>().Select(r => ((System.Data.DataRowView)r.DataBoundItem)["SCENARIO_CD"].ToString()).OrderBy(cd => cd).ToArray();
+            if (cds.Length != 2)
+            {
+                MessageBox.Show("비교할 시나리오 두 개를 선택하세요.", "시나리오 비교");
+                return;
+            }
+            new ANALYZE_DETAIL_COMPARE(episode_cd, cds[0], cds[1], Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE")).ShowDialog();
         }
     }
 }

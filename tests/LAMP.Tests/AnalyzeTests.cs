@@ -17,6 +17,7 @@ namespace LAMP.Tests
         static void Rows()
         {
             Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t5_an', '50001', '분석 시험', '10001', '10001', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
+            Db.Exec("REPLACE INTO SCENARIO_INFO (ID, EPISODE_CD, SCENARIO_CD, SCENARIO_NAME) VALUES ('t5_an', '50001', '50001', '기준'), ('t5_an', '50001', '50002', '삭감')");
             Db.Exec("REPLACE INTO TMS_STATION (TMSID, SIDO, SIGUN, NAME, NX, NY) VALUES ('50001', '경기도', '화성시', '향남', 100, 100)");
             Db.Exec("REPLACE INTO SURFACE_STATION VALUES ('50001', '화성', '경기도 화성시 향남읍')");
             const string hour = "TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR";
@@ -33,6 +34,7 @@ namespace LAMP.Tests
         static void SaRows()
         {
             Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t5_sa', '50002', '기여도 시험', '10001', '10002', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
+            Db.Exec("REPLACE INTO SCENARIO_INFO (ID, EPISODE_CD, SCENARIO_CD, SCENARIO_NAME) VALUES ('t5_sa', '50002', '50003', '기여도')");
             Db.Exec("REPLACE INTO EPISODE_SA VALUES ('50002', '001', '화성', '001', '산업', 1), ('50002', '001', '화성', '002', '수송', 2), ('50002', '002', '국외', '001', '산업', 3), ('50002', '002', '국외', '002', '수송', 4)");
             Db.Exec("REPLACE INTO TMS_STATION (TMSID, SIDO, SIGUN, NAME, NX, NY, DISTRICTNM, A_NAME, A_TYPE) VALUES ('131551', '경기도', '화성시', '송산', 100, 100, '화성시', '송산', '도시대기')");
             const string hour = "TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR";
@@ -40,18 +42,37 @@ namespace LAMP.Tests
             Db.Exec($"REPLACE INTO EPISODE_MODEL_RESULT_SA (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION, PM2_5) SELECT '50002', '50003', '131551', {hour}, a.c, e.c, IF(a.c = '001', 4, 3) - IF(e.c = '001', 0, 2) FROM seq_0_to_47, (SELECT '001' c UNION SELECT '002') a, (SELECT '001' c UNION SELECT '002') e");
         }
 
-        static void Open(Func<Form> make, Action<Form> work)
+        // Signs in as the project's user, selects the project and its scenarios on PROJECT's 대기질 모델 tab and works
+        // the dialog that the result button opens.
+        static void Open(string user, string episode, string button, Action<Form> work, params string[] scenarios)
         {
-            Rows();
-            Form dialog = make();
+            MainForm main = Ui.SignIn(user);
+            PROJECT project = Ui.Page<PROJECT>(main, "PROJECT");
+            Ui.Click(project, "PROJECT_MODEL");
+            PROJECT_MODEL model = Ui.Get<Panel>(project, "contents").Controls.OfType<PROJECT_MODEL>().Single();
+            Select(Ui.Get<DataGridView>(model, "dgv"), "EPISODE_CD", episode);
+            DataGridView grid = Ui.Get<DataGridView>(model, "dgvScenario");
+            foreach (string cd in scenarios) Select(grid, "SCENARIO_CD", cd);
+            foreach (string cd in scenarios) Row(grid, "SCENARIO_CD", cd).Selected = true;
             using (new Dialogs(f => { work(f); f.Close(); }))
             {
-                dialog.ShowDialog();
+                Ui.Click(model, button);
             }
+            main.Close();
         }
 
+        static DataGridViewRow Row(DataGridView grid, string column, string value) => grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value);
+
+        static void Select(DataGridView grid, string column, string value)
+        {
+            grid.CurrentCell = Row(grid, column, value).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Application.DoEvents();
+        }
+
+        static void Detail(Action<Form> work) => Open("t5_an", "50001", "ANALYZE", work, "50001");
+
         // Ticks the station of this name in the dialog's tree and searches.
-        static void Search(Form f, string station, Dialogs d = null)
+        static void Search(Form f, string station)
         {
             TreeView trv = Ui.Get<TreeView>(f, "trv");
             foreach (TreeNode n in trv.Nodes.Cast<TreeNode>().SelectMany(Leaves)) n.Checked = n.Text == station;
@@ -67,7 +88,8 @@ namespace LAMP.Tests
         [Fact]
         public void Detail_SearchesAPollutantAndAWeatherQuantity()
         {
-            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            Rows();
+            Detail(f =>
             {
                 Search(f, "향남(50001)");
                 DataGridView grid = Ui.Get<DataGridView>(f, "dgvData");
@@ -88,7 +110,8 @@ namespace LAMP.Tests
         [Fact]
         public void Detail_AveragesByDayMonthAndYear()
         {
-            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            Rows();
+            Detail(f =>
             {
                 ComboBox type = Ui.Get<ComboBox>(f, "cmbTYPE");
                 DataGridView grid = Ui.Get<DataGridView>(f, "dgvData");
@@ -118,7 +141,8 @@ namespace LAMP.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "t5_export.xlsx");
             File.Delete(file);
-            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            Rows();
+            Detail(f =>
             {
                 Search(f, "향남(50001)");
                 using (new Dialogs(save =>
@@ -144,7 +168,8 @@ namespace LAMP.Tests
         [Fact]
         public void Detail_SearchWithNoStationTicked_AsksForOne()
         {
-            Open(() => new ANALYZE_DETAIL("50001", "50001", "2020-01-01", "2020-01-02", "화성", "10001"), f =>
+            Rows();
+            Detail(f =>
             {
                 using (Dialogs d = new Dialogs())
                 {
@@ -158,7 +183,8 @@ namespace LAMP.Tests
         [Fact]
         public void Compare_DrawsTheSecondScenario_AndItsStatistics()
         {
-            Open(() => new ANALYZE_DETAIL_COMPARE("50001", "50001", "50002", "2020-01-01", "2020-01-02"), f =>
+            Rows();
+            Open("t5_an", "50001", "COMPARE", f =>
             {
                 Search(f, "향남(50001)");
                 TChart chart = Ui.Get<TChart>(f, "chart");
@@ -167,13 +193,14 @@ namespace LAMP.Tests
                 Assert.Equal(new double?[] { 11, 21 }, Points(f, 2).Distinct());
                 Assert.Equal(new[] { "15", "15", "16", "21", "11" }, Statis(f, "OBS_AVG", "MODEL_AVG", "MODEL2_AVG", "MODEL2_MAX", "MODEL2_MIN"));
                 Assert.Equal(new[] { "0.938", "0", "2", "0.99", "1", "1" }, Statis(f, "IOA1", "MBIAS1", "RMSE1", "IOA2", "MBIAS2", "RMSE2"));
-            });
+            }, "50001", "50002");
         }
 
         [Fact]
         public void Compare_HealthImpact_GivesPrematureDeathsAndDamageCosts()
         {
-            Open(() => new ANALYZE_DETAIL_COMPARE("50001", "50001", "50002", "2020-01-01", "2020-01-02"), f =>
+            Rows();
+            Open("t5_an", "50001", "COMPARE", f =>
             {
                 DataGridView grid = Ui.Get<DataGridView>(f, "dataGridView2");
                 grid.Rows.Add("0.01", "10", "1000", null, "1", "2", "3");
@@ -182,7 +209,7 @@ namespace LAMP.Tests
                 double[] want = { deaths, deaths, 2 * deaths, 3 * deaths };
                 string[] cells = { "조기 사망자수(명)", "HDC1", "HDC2", "HDC3" };
                 for (int i = 0; i < 4; i++) Assert.Equal(want[i], (double)grid.Rows[0].Cells[cells[i]].Value, 9);
-            });
+            }, "50001", "50002");
         }
 
         static string[] Slices(Form f, string chart) => Enumerable.Range(0, Ui.Get<TChart>(f, chart).Series[0].Count).Select(i => Ui.Get<TChart>(f, chart).Series[0].Labels[i] + " " + Ui.Get<TChart>(f, chart).Series[0].YValues[i]).ToArray();
@@ -191,7 +218,7 @@ namespace LAMP.Tests
         public void Detail_OfAnSaProject_ShowsTheContributions()
         {
             SaRows();
-            Open(() => new ANALYZE_DETAIL("50002", "50003", "2020-01-01", "2020-01-02", "화성", "10002"), f =>
+            Open("t5_sa", "50002", "ANALYZE", f =>
             {
                 Assert.True(Ui.Get<Button>(f, "SA").Visible);
                 Ui.Get<ComboBox>(f, "cmbTYPE").SelectedIndex = 1;
@@ -205,14 +232,14 @@ namespace LAMP.Tests
                 TChart areas = Ui.Get<TChart>(f, "chartAREA");
                 Assert.Equal(new[] { "화성", "국외" }, areas.Series.Select(x => x.Title));
                 Assert.Equal(new double?[] { 6, 6, null }, Enumerable.Range(0, areas.Series[0].Count).Select(i => areas.Series[0].YValues[i]));
-            });
+            }, "50003");
         }
 
         [Fact]
         public void Sa_ShowsTheUrbanStationsContributions()
         {
             SaRows();
-            Open(() => new ANALYZE_DETAIL_SA("50002", "50003", "2020-01-01", "2020-01-02", "화성"), f =>
+            Open("t5_sa", "50002", "SA", f =>
             {
                 Ui.Click(f, "btnSearch");
                 Assert.Equal(new[] { "화성 60", "국외 40" }, Slices(f, "chartPIEArea"));
@@ -221,7 +248,7 @@ namespace LAMP.Tests
                 TChart sectors = Ui.Get<TChart>(f, "chartEMISSION");
                 Assert.Equal(new[] { "산업", "수송" }, sectors.Series.Select(x => x.Title));
                 Assert.Equal(new double?[] { 7, 7 }, Enumerable.Range(0, sectors.Series[0].Count).Select(i => sectors.Series[0].YValues[i]));
-            });
+            }, "50003");
         }
     }
 }
