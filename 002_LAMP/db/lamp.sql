@@ -124,10 +124,81 @@ CREATE TABLE EPISODE_WEATHER_INFO (
 -- Inventory tables: area, point, industrial-complex and road-mobile emissions, classifications
 -- ---------------------------------------------------------------------------------------------
 
--- The trees of INVENTORY_SETTING_POP (added by the project part for INVENTORY_SA).
+-- Area (면) and point (점) emission totals of an inventory, one row per station (ST_CD) and source
+-- code (SCC). The readers take INVENTORY_AREA.* and INVENTORY_POINT.* into UNIONs whose other
+-- branches list these 19 columns in this order, and the baseline copy of a new inventory names them
+-- in the same order. INVENTORY_CD '10000' is the baseline every new inventory is copied from.
+CREATE TABLE INVENTORY_AREA (
+  INVENTORY_CD      VARCHAR(10) NOT NULL,
+  ST_CD             VARCHAR(20),
+  SCC               VARCHAR(20),
+  SIDO              VARCHAR(50),
+  SIGUN             VARCHAR(50),
+  GU                VARCHAR(50),
+  MAIN_CATEGORY     VARCHAR(100),
+  MIDDLE_CATEGORY   VARCHAR(100),
+  SUB_CATEGORY      VARCHAR(100),
+  SUB_SUB_CATEGORY  VARCHAR(100),
+  FUEL_CATEGORY     VARCHAR(100),
+  FUEL_SUB_CATEGORY VARCHAR(100),
+  SOX DOUBLE, NOX DOUBLE, CO DOUBLE, PM10 DOUBLE, VOC DOUBLE, NH3 DOUBLE, PM2_5 DOUBLE,
+  KEY (INVENTORY_CD, ST_CD, SCC)
+);
+
+CREATE TABLE INVENTORY_POINT LIKE INVENTORY_AREA;
+
+-- Point sources by stack, one row per pollutant (POL 'SOx', 'NOx', 'CO', 'PM10', 'PM2.5', 'VOC', 'NH3'; VAL a year,
+-- VAL_M01..VAL_M12 the months). CATEGORY_NUM is the business class '1'..'3'; TYPE_NUM the stack number.
+CREATE TABLE INVENTORY_POINT_DETAIL (
+  INVENTORY_CD        VARCHAR(10) NOT NULL,
+  ST_CD               VARCHAR(20),
+  SCC                 VARCHAR(20),
+  PLANT_ID            VARCHAR(20),
+  SIDO                VARCHAR(50),
+  SIGUN               VARCHAR(50),
+  GU                  VARCHAR(50),
+  MAIN_CATEGORY       VARCHAR(100),
+  MIDDLE_CATEGORY     VARCHAR(100),
+  SUB_CATEGORY        VARCHAR(100),
+  SUB_SUB_CATEGORY    VARCHAR(100),
+  FUEL_CATEGORY       VARCHAR(100),
+  FUEL_SUB_CATEGORY   VARCHAR(100),
+  TM_X DOUBLE, TM_Y DOUBLE, LAT DOUBLE, LON DOUBLE, ALTITUDE DOUBLE,
+  REGISTRATION_NUMBER VARCHAR(50),
+  BUSINESS_NAME       VARCHAR(200),
+  BUSUNESS_ADDRESS    VARCHAR(200),
+  KSIC                VARCHAR(20),
+  CATEGORY_NAME       VARCHAR(100),
+  CATEGORY_NUM        VARCHAR(10),
+  TYPE_NUM            VARCHAR(20),
+  STKHGT DOUBLE, STKDIAM DOUBLE, STKTEMP DOUBLE, STKVEL DOUBLE,
+  POL                 VARCHAR(10),
+  VAL_M01 DOUBLE, VAL_M02 DOUBLE, VAL_M03 DOUBLE, VAL_M04 DOUBLE, VAL_M05 DOUBLE, VAL_M06 DOUBLE,
+  VAL_M07 DOUBLE, VAL_M08 DOUBLE, VAL_M09 DOUBLE, VAL_M10 DOUBLE, VAL_M11 DOUBLE, VAL_M12 DOUBLE,
+  VAL DOUBLE,
+  TOTAL_TARGET        VARCHAR(20),
+  TOTAL_STK           VARCHAR(20),
+  TOTAL_CD            VARCHAR(20),
+  KEY (INVENTORY_CD, ST_CD, SCC)
+);
+
+-- Industrial-complex (산단) emissions by plant, imported from a sheet whose header row names these columns.
+CREATE TABLE INVENTORY_INDUSTRY (
+  INVENTORY_CD  VARCHAR(10) NOT NULL,
+  PLANT_ID      VARCHAR(20) NOT NULL,
+  BUSINESS_NAME VARCHAR(200),
+  AREA_CD       VARCHAR(10),
+  SCC           VARCHAR(20),
+  FUEL          VARCHAR(50),
+  LAT DOUBLE, LON DOUBLE,
+  SOX DOUBLE, NOX DOUBLE, CO DOUBLE, TSP DOUBLE, PM10 DOUBLE, PM2_5 DOUBLE, VOC DOUBLE, NH3 DOUBLE,
+  PRIMARY KEY (INVENTORY_CD, PLANT_ID)
+);
+
+-- Region (AREA_CD '10000'..'90000'), fuel and source-code references of the industrial complexes.
 CREATE TABLE INVENTORY_INDUSTRY_ADM (
   AREA_CD    VARCHAR(10) NOT NULL PRIMARY KEY,
-  ST_CD      VARCHAR(10),
+  ST_CD      VARCHAR(20),
   SIDO       VARCHAR(50),
   SIGUN      VARCHAR(50),
   GU         VARCHAR(50),
@@ -135,6 +206,22 @@ CREATE TABLE INVENTORY_INDUSTRY_ADM (
   SA_SIGUNGU VARCHAR(50)
 );
 
+CREATE TABLE INVENTORY_INDUSTRY_FUEL_SREF (
+  FUEL               VARCHAR(50) NOT NULL PRIMARY KEY,
+  FUEL_CD            VARCHAR(10),
+  FUEL_MAIN_CATEGORY VARCHAR(100),
+  FUEL_SUB_CATEGORY  VARCHAR(100)
+);
+
+CREATE TABLE INVENTORY_INDUSTRY_SCC_TREF (
+  SCC              VARCHAR(20) NOT NULL PRIMARY KEY,
+  MAIN_CATEGORY    VARCHAR(100),
+  MIDDLE_CATEGORY  VARCHAR(100),
+  SUB_CATEGORY     VARCHAR(100),
+  SUB_SUB_CATEGORY VARCHAR(100)
+);
+
+-- Source classification (the category and fuel trees); TYPE 'POINT' marks point-source classes.
 CREATE TABLE INVENTORY_CLASSIFY (
   MAIN_CATEGORY     VARCHAR(100),
   MIDDLE_CATEGORY   VARCHAR(100),
@@ -142,13 +229,164 @@ CREATE TABLE INVENTORY_CLASSIFY (
   SUB_SUB_CATEGORY  VARCHAR(100),
   FUEL_CATEGORY     VARCHAR(100),
   FUEL_SUB_CATEGORY VARCHAR(100),
-  SCC               VARCHAR(10),
+  SCC               VARCHAR(20),
   TYPE              VARCHAR(10)
+);
+
+-- Total-control, point-source and scenario changes of an inventory: the change of each pollutant.
+CREATE TABLE INVENTORY_MODIFY (
+  INVENTORY_CD            VARCHAR(10) NOT NULL,
+  INVENTORY_MODIFY_CD     VARCHAR(10) NOT NULL,
+  INVENTORY_MODIFY_DETAIL TEXT,
+  UPDATE_DATE             DATETIME,
+  SOX DOUBLE, NOX DOUBLE, CO DOUBLE, PM10 DOUBLE, VOC DOUBLE, NH3 DOUBLE, PM2_5 DOUBLE,
+  PRIMARY KEY (INVENTORY_CD, INVENTORY_MODIFY_CD)
+);
+
+-- Policy scenarios: INVENTORY_SCENARIO_ORDER is the 0-based place of the group in the list, and
+-- INVENTORY_SCENARIO_TYPE one of the types the scenario screen computes (a1..a4, b1..b22). The b types
+-- reduce by the user's amount (물량) times the emission per unit in INVENTORY_SCENARIO_AMOUNT, per region group RG.
+CREATE TABLE INVENTORY_SCENARIO (
+  INVENTORY_SCENARIO_CD    VARCHAR(10) NOT NULL PRIMARY KEY,
+  INVENTORY_SCENARIO_NAME  VARCHAR(100),
+  INVENTORY_SCENARIO_TYPE  VARCHAR(10),
+  INVENTORY_SCENARIO_GROUP VARCHAR(100),
+  INVENTORY_SCENARIO_ORDER VARCHAR(10)
+);
+
+CREATE TABLE INVENTORY_SCENARIO_AMOUNT (
+  INVENTORY_SCENARIO_TYPE VARCHAR(10) NOT NULL,
+  RG                      VARCHAR(50),
+  MAIN_CATEGORY           VARCHAR(100),
+  MIDDLE_CATEGORY         VARCHAR(100),
+  SUB_CATEGORY            VARCHAR(100),
+  FUEL_CATEGORY           VARCHAR(100),
+  SOX DOUBLE, NOX DOUBLE, CO DOUBLE, PM10 DOUBLE, VOC DOUBLE, NH3 DOUBLE, PM2_5 DOUBLE
+);
+
+-- Road-mobile emissions of an inventory: by grid cell and source (KSCC), and summed by station.
+-- Both are keyed by INVENTORY_CD, the code of the inventory that wrote them; the whole-table inserts
+-- without a column list give the values in this column order.
+CREATE TABLE INVENTORY_MOBILE (
+  INVENTORY_CD VARCHAR(10) NOT NULL,
+  KSCC         VARCHAR(20),
+  NX           INT,
+  NY           INT,
+  SIGUN_CD     VARCHAR(10),
+  SOX DOUBLE, NOX DOUBLE, CO DOUBLE, PM10 DOUBLE, VOC DOUBLE, NH3 DOUBLE, PM2_5 DOUBLE,
+  KEY (INVENTORY_CD)
+);
+
+-- SCC is the 8-character KSCC followed by the fuel code; ST_CD is NULL for a sigungu with no station.
+CREATE TABLE INVENTORY_MOBILE_STATION (
+  INVENTORY_CD VARCHAR(10) NOT NULL,
+  ST_CD        VARCHAR(20),
+  SCC          VARCHAR(20),
+  SOX DOUBLE, NOX DOUBLE, CO DOUBLE, PM10 DOUBLE, VOC DOUBLE, NH3 DOUBLE, PM2_5 DOUBLE,
+  KEY (INVENTORY_CD, ST_CD, SCC)
+);
+
+-- Road-mobile inventories of the INVENTORY_MOBILE screen.
+CREATE TABLE INVENTORY_MOBILE_INFO (
+  ID                           VARCHAR(50),
+  INVENTORY_MOBILE_CD          VARCHAR(10) NOT NULL PRIMARY KEY,
+  INVENTORY_MOBILE_NAME        VARCHAR(100),
+  INVENTORY_MOBILE_DETAIL      TEXT,
+  INVENTORY_MOBILE_UPDATE_DATE DATETIME
+);
+
+-- Stations of each sigungu (SIGUN_CD), with the region group RG of the scenario amounts.
+CREATE TABLE INVENTORY_MOBILE_ROAD_STCY (
+  ST_CD    VARCHAR(20),
+  SIDO     VARCHAR(50),
+  SIGUN    VARCHAR(50),
+  GU       VARCHAR(50),
+  SIGUN_CD VARCHAR(10),
+  RG       VARCHAR(50),
+  KEY (ST_CD),
+  KEY (SIGUN_CD)
 );
 
 -- ---------------------------------------------------------------------------------------------
 -- Model results and observations for the analysis dialogs
 -- ---------------------------------------------------------------------------------------------
+
+-- Air-quality stations: SIDO/SIGUN/NAME and the grid cell NX/NY for ANALYZE_DETAIL, DISTRICTNM/A_NAME/A_TYPE
+-- ('도시대기') for ANALYZE_DETAIL_SA, SIDOCD/SGGCD/LAT/LON for SS_CONTROLLER.SS_DENSITY.
+CREATE TABLE TMS_STATION (
+  TMSID      VARCHAR(10) NOT NULL PRIMARY KEY,
+  SIDOCD     VARCHAR(10),
+  SGGCD      VARCHAR(10),
+  SIDO       VARCHAR(50),
+  SIGUN      VARCHAR(50),
+  NAME       VARCHAR(50),
+  DISTRICTNM VARCHAR(50),
+  A_NAME     VARCHAR(50),
+  A_TYPE     VARCHAR(20),
+  NX INT, NY INT,
+  LAT DOUBLE, LON DOUBLE
+);
+
+-- Measured air quality, hourly (hour-ending stamps): PM in ㎍/㎥, gases in ppm.
+CREATE TABLE TMS (
+  TMSID    VARCHAR(10) NOT NULL,
+  DLOGDATE DATETIME    NOT NULL,
+  PM10 DOUBLE, PM2_5 DOUBLE, O3 DOUBLE, NO2 DOUBLE, CO DOUBLE, SO2 DOUBLE,
+  PRIMARY KEY (TMSID, DLOGDATE)
+);
+
+-- The air-quality model (CMAQ) at the stations, hourly, per project and scenario.
+CREATE TABLE EPISODE_MODEL_RESULT (
+  EPISODE_CD  VARCHAR(10) NOT NULL,
+  SCENARIO_CD VARCHAR(10) NOT NULL,
+  TMSID       VARCHAR(10) NOT NULL,
+  DLOGDATE    DATETIME    NOT NULL,
+  PM10 DOUBLE, PM2_5 DOUBLE, O3 DOUBLE, NO2 DOUBLE, CO DOUBLE, SO2 DOUBLE,
+  PRIMARY KEY (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE)
+);
+
+-- Source apportionment at the stations: the contribution of each area (EPISODE_SA.SA_AREA, or 'IC', 'BC',
+-- '000') and emission sector (SA_EMISSION) to PM10 and PM2.5; the contributions of an hour sum to the total.
+CREATE TABLE EPISODE_MODEL_RESULT_SA (
+  EPISODE_CD  VARCHAR(10) NOT NULL,
+  SCENARIO_CD VARCHAR(10) NOT NULL,
+  TMSID       VARCHAR(10) NOT NULL,
+  DLOGDATE    DATETIME    NOT NULL,
+  SA_AREA     VARCHAR(10) NOT NULL,
+  SA_EMISSION VARCHAR(10) NOT NULL,
+  PM10 DOUBLE, PM2_5 DOUBLE,
+  PRIMARY KEY (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION)
+);
+
+-- Weather stations: ADDRESS starts with the province.
+CREATE TABLE SURFACE_STATION (
+  AWSID   VARCHAR(10) NOT NULL PRIMARY KEY,
+  NM      VARCHAR(50),
+  ADDRESS VARCHAR(200)
+);
+
+-- Measured weather, hourly: wind speed m/s, temperature ℃, humidity %.
+CREATE TABLE SURFACE (
+  AWSID    VARCHAR(10) NOT NULL,
+  DLOGDATE DATETIME    NOT NULL,
+  WINDSPEED DOUBLE, TEMPERATURE DOUBLE, HUMIDITY DOUBLE,
+  PRIMARY KEY (AWSID, DLOGDATE)
+);
+
+-- The weather model (WRF, scenario '10000') at the weather stations, hourly: C_TA in kelvin.
+CREATE TABLE EPISODE_WEATHER_RESULT (
+  EPISODE_CD  VARCHAR(10) NOT NULL,
+  SCENARIO_CD VARCHAR(10) NOT NULL,
+  AWSID       VARCHAR(10) NOT NULL,
+  DLOGDATE    DATETIME    NOT NULL,
+  C_WS10 DOUBLE, C_TA DOUBLE, C_RH DOUBLE, W_PBLH DOUBLE,
+  PRIMARY KEY (EPISODE_CD, SCENARIO_CD, AWSID, DLOGDATE)
+);
+
+-- Every hour the analyses may cover (filled in the code rows below).
+CREATE TABLE E2M3_TIME (
+  DLOGDATE DATETIME NOT NULL PRIMARY KEY
+);
 
 -- ---------------------------------------------------------------------------------------------
 -- Road links and grid cells for the road-mobile GIS editor
@@ -164,3 +402,6 @@ INSERT INTO EPISODE_STATUS_INFO VALUES ('10001', '수행중'), ('10002', '정상
 INSERT INTO EPISODE_SERVER VALUES
   ('10001', '모델 서버 1', 1, NULL, NULL, 1),
   ('10002', '모델 서버 2', 1, NULL, NULL, 2);
+
+-- Analysis dialogs: the hours of 2010 to 2030, hour-ending (01:00 of the first day to 00:00 after the last).
+INSERT INTO E2M3_TIME SELECT TIMESTAMP '2010-01-01 01:00:00' + INTERVAL seq HOUR FROM seq_0_to_184079;
