@@ -130,21 +130,21 @@ namespace LAMP
             query1 = string.Format("DELETE FROM INVENTORY_AREA WHERE INVENTORY_CD='{0}'", new_inventory_cd);
             DBController.maria.Merge(query1);
             query1 = "INSERT INTO INVENTORY_AREA \n";
-            query1 += string.Format("SELECT '{0}' AS INVENTORY_CD, ST_CD, SCC, SIDO, SIGUN, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, SOx, NOx, CO, PM10, VOC, NH3, PM2_5\n", new_inventory_cd);
+            query1 += string.Format("SELECT '{0}' AS INVENTORY_CD, ST_CD, SCC, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY, SOx, NOx, CO, PM10, VOC, NH3, PM2_5\n", new_inventory_cd);
             query1 += "FROM INVENTORY_AREA WHERE INVENTORY_CD = '10000'";
             DBController.maria.Merge(query1);
 
             query1 = string.Format("DELETE FROM INVENTORY_POINT WHERE INVENTORY_CD='{0}'", new_inventory_cd);
             DBController.maria.Merge(query1);
             query1 = "INSERT INTO INVENTORY_POINT \n";
-            query1 += string.Format("SELECT '{0}' AS INVENTORY_CD, ST_CD, SCC, SIDO, SIGUN, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, SOx, NOx, CO, PM10, VOC, NH3, PM2_5\n", new_inventory_cd);
+            query1 += string.Format("SELECT '{0}' AS INVENTORY_CD, ST_CD, SCC, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY, SOx, NOx, CO, PM10, VOC, NH3, PM2_5\n", new_inventory_cd);
             query1 += "FROM INVENTORY_POINT WHERE INVENTORY_CD = '10000'";
             DBController.maria.Merge(query1);
 
             query1 = string.Format("DELETE FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD='{0}'", new_inventory_cd);
             DBController.maria.Merge(query1);
             query1 = "INSERT INTO INVENTORY_POINT_DETAIL\n";
-            query1 += string.Format("SELECT '{0}' AS INVENTORY_CD, ST_CD, SCC, PLANT_ID, SIDO, SIGUN, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, TM_X, TM_Y, LAT, LON, ALTITUDE, REGISTRATION_NUMBER, BUSINESS_NAME, BUSUNESS_ADDRESS, KSIC, CATEGORY_NAME, CATEGORY_NUM,\n", new_inventory_cd);
+            query1 += string.Format("SELECT '{0}' AS INVENTORY_CD, ST_CD, SCC, PLANT_ID, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY, TM_X, TM_Y, LAT, LON, ALTITUDE, REGISTRATION_NUMBER, BUSINESS_NAME, BUSUNESS_ADDRESS, KSIC, CATEGORY_NAME, CATEGORY_NUM,\n", new_inventory_cd);
             query1 += "TYPE_NUM, STKHGT, STKDIAM, STKTEMP, STKVEL, POL, VAL_M01, VAL_M02, VAL_M03, VAL_M04, VAL_M05, VAL_M06, VAL_M07, VAL_M08, VAL_M09, VAL_M10, VAL_M11, VAL_M12, VAL, TOTAL_TARGET, TOTAL_STK, TOTAL_CD\n";
             query1 += "FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '10000'";
             DBController.maria.Merge(query1);
@@ -258,12 +258,7 @@ namespace LAMP
         private void Cancel_Click(object sender, EventArgs e)
         {
             MainForm.inventoryNewFlag = false;
-            New_Save.Visible = MainForm.inventoryNewFlag;
-            Cancel.Visible = MainForm.inventoryNewFlag;
-            Save.Visible = !MainForm.inventoryNewFlag;
-            Modify.Visible = !MainForm.inventoryNewFlag;
-            Delete.Visible = !MainForm.inventoryNewFlag;
-            updateInventory();
+            INVENTORY_VisibleChanged(sender, e);
         }
 
         private void INDUSTRY_Click(object sender, EventArgs e)
@@ -381,6 +376,9 @@ namespace LAMP
 
         private void INVENTORY_VisibleChanged(object sender, EventArgs e)
         {
+            // 신규 모드(대시보드의 신규)에는 취소, 그 밖에는 적용·수정·삭제
+            Cancel.Visible = MainForm.inventoryNewFlag;
+            Save.Visible = Modify.Visible = Delete.Visible = !MainForm.inventoryNewFlag;
             updateInventory();
             if (MainForm.inventoryNewFlag)
             {

@@ -122,7 +122,7 @@ namespace LAMP
             // A line starting with # is a comment in MySQL/MariaDB SQL. The trailing newline ends
             // it, so the next line still runs.
             sql += "#점\n";
-            sql += "SELECT INVENTORY_CD, ST_CD, SCC, BUSINESS_NAME, TYPE_NUM, SIDO, SIGUN, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY,\n";
+            sql += "SELECT INVENTORY_CD, ST_CD, SCC, BUSINESS_NAME, TYPE_NUM, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY,\n";
             // SUM(IF(...)) turns the rows for each pollutant into one column per pollutant. The
             // column order must match the industry branch below, because UNION ALL pairs columns
             // by position.
@@ -137,7 +137,7 @@ namespace LAMP
 
             sql += "#산업\n";
             sql += "UNION ALL\n";
-            sql += "SELECT INVENTORY_CD, INVENTORY_INDUSTRY_ADM.ST_CD, INVENTORY_INDUSTRY.SCC, BUSINESS_NAME, '' AS TYPE_NUM, INVENTORY_INDUSTRY_ADM.SIDO, INVENTORY_INDUSTRY_ADM.SIGUN, \n";
+            sql += "SELECT INVENTORY_CD, INVENTORY_INDUSTRY_ADM.ST_CD, INVENTORY_INDUSTRY.SCC, BUSINESS_NAME, '' AS TYPE_NUM, INVENTORY_INDUSTRY_ADM.SIDO, INVENTORY_INDUSTRY_ADM.SIGUN, INVENTORY_INDUSTRY_ADM.GU, \n";
             sql += "INVENTORY_INDUSTRY_SCC_TREF.MAIN_CATEGORY, INVENTORY_INDUSTRY_SCC_TREF.MIDDLE_CATEGORY, INVENTORY_INDUSTRY_SCC_TREF.SUB_CATEGORY, INVENTORY_INDUSTRY_SCC_TREF.SUB_SUB_CATEGORY,\n";
             sql += "INVENTORY_INDUSTRY_FUEL_SREF.FUEL_MAIN_CATEGORY, SOX, NOX, CO, PM10, VOC, NH3, PM2_5,\n";
             // Empty literals fill the columns that industry rows lack, so the column count equals
@@ -161,8 +161,8 @@ namespace LAMP
                 foreach (string item in lstArea.Items)
                 {
                     // Items are tree paths joined by '/', built by CheckedNode. Area paths have
-                    // one or two levels (SIDO, SIGUN). Emission paths have up to five levels, from
-                    // MAIN_CATEGORY to FUEL_CATEGORY. Any other depth adds no condition.
+                    // up to three levels (SIDO, SIGUN, GU). Emission paths have up to five levels,
+                    // from MAIN_CATEGORY to FUEL_CATEGORY. Any other depth adds no condition.
                     string[] depth = item.Split('/');
                     switch (depth.Length)
                     {
@@ -171,6 +171,9 @@ namespace LAMP
                             break;
                         case 2:
                             sql += "(A.SIDO='" + SqlText(depth[0]) + "' AND A.SIGUN='" + SqlText(depth[1]) + "') OR ";
+                            break;
+                        case 3:
+                            sql += "(A.SIDO='" + SqlText(depth[0]) + "' AND A.SIGUN='" + SqlText(depth[1]) + "' AND A.GU='" + SqlText(depth[2]) + "') OR ";
                             break;
                     }
                 }
@@ -341,29 +344,28 @@ namespace LAMP
             double PM2_5RATE = 1;
             double VOCRATE = 1;
             double NH3RATE = 1;
-            // An empty box keeps the rate at 1, so that pollutant is left unchanged. A non-empty
-            // box that does not parse sets the rate to 0, because TryParse writes 0 when it fails.
-            // The boxes are read even while pnlRATE is disabled.
+            // An empty box or one that does not parse keeps the rate at 1, so that pollutant is
+            // left unchanged. The boxes are read even while pnlRATE is disabled.
             if (!string.IsNullOrEmpty(SOX_RATE.Text))
-                if (double.TryParse(SOX_RATE.Text, out SOXRATE)) { }
+                if (!double.TryParse(SOX_RATE.Text, out SOXRATE)) SOXRATE = 1;
 
             if (!string.IsNullOrEmpty(NOX_RATE.Text))
-                if (double.TryParse(NOX_RATE.Text, out NOXRATE)) { }
+                if (!double.TryParse(NOX_RATE.Text, out NOXRATE)) NOXRATE = 1;
 
             if (!string.IsNullOrEmpty(CO_RATE.Text))
-                if (double.TryParse(CO_RATE.Text, out COXRATE)) { }
+                if (!double.TryParse(CO_RATE.Text, out COXRATE)) COXRATE = 1;
 
             if (!string.IsNullOrEmpty(PM10_RATE.Text))
-                if (double.TryParse(PM10_RATE.Text, out PM10RATE)) { }
+                if (!double.TryParse(PM10_RATE.Text, out PM10RATE)) PM10RATE = 1;
 
             if (!string.IsNullOrEmpty(PM2_5_RATE.Text))
-                if (double.TryParse(PM2_5_RATE.Text, out PM2_5RATE)) { }
+                if (!double.TryParse(PM2_5_RATE.Text, out PM2_5RATE)) PM2_5RATE = 1;
 
             if (!string.IsNullOrEmpty(VOC_RATE.Text))
-                if (double.TryParse(VOC_RATE.Text, out VOCRATE)) { }
+                if (!double.TryParse(VOC_RATE.Text, out VOCRATE)) VOCRATE = 1;
 
             if (!string.IsNullOrEmpty(NH3_RATE.Text))
-                if (double.TryParse(NH3_RATE.Text, out NH3RATE)) { }
+                if (!double.TryParse(NH3_RATE.Text, out NH3RATE)) NH3RATE = 1;
 
 
             // Only the rows of the last search are scaled. Each save multiplies the stored values
@@ -707,14 +709,14 @@ namespace LAMP
         {
             try
             {
-                string dongbukaUrl = "http://gis-map.example/vworld/2022/NorthEastAsia/public/html";
+                string dongbukaUrl = Properties.Settings.Default.dongbukaUrl;
 
                 await webView21.EnsureCoreWebView2Async();
                 // The cache is cleared and disabled before Navigate, so the map page and its
                 // scripts are fetched again.
                 await webView21.CoreWebView2.CallDevToolsProtocolMethodAsync("Network.clearBrowserCache", "{}");
                 await webView21.CoreWebView2.CallDevToolsProtocolMethodAsync("Network.setCacheDisabled", "{\"cacheDisabled\":true}");
-                webView21.CoreWebView2.Navigate(dongbukaUrl + "/inventory_setting_point.html");
+                webView21.CoreWebView2.Navigate(dongbukaUrl);
                 webView21.CoreWebView2.WebMessageReceived += CoreWebView2_WebMessageReceived;
                 webView21.CoreWebView2.NavigationCompleted += CoreWebView2_NavigationCompleted;
             }

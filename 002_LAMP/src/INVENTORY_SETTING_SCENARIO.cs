@@ -69,11 +69,12 @@ namespace LAMP
             scenarioUpdate();
 
             CalRate_Click(null, null);
+            if (string.IsNullOrEmpty(joinQuery)) update(); // a types: the rows take the rates CalRate_Click set
             this.Cursor = Cursors.Default;
         }
         private void update()
         {
-            double sv = 1, nv = 1, cv = 1, pv = 1, p5v= 1, v= 1, nhv= 1;
+            double sv = 0, nv = 0, cv = 0, pv = 0, p5v= 0, v= 0, nhv= 0;
 
             if (!string.IsNullOrEmpty(SOX_RATE.Text))
                 if (double.TryParse(SOX_RATE.Text, out sv)) { }
@@ -99,8 +100,8 @@ namespace LAMP
             }
             else
             {
-                query += "A.SOx*" + sv.ToString() + " AS SOx_AFTER, A.NOx*" + nv.ToString() + " AS NOx_AFTER, A.CO*" + cv.ToString() + " AS CO_AFTER,\n";
-                query += "A.PM10*" + pv.ToString() + " AS PM10_AFTER, A.VOC*" + v.ToString() + " AS VOC_AFTER, A.NH3*" + nhv.ToString() + " AS NH3_AFTER, A.PM2_5*" + p5v.ToString() + " AS PM2_5_AFTER\n";
+                query += "A.SOx*" + (1 - sv).ToString() + " AS SOx_AFTER, A.NOx*" + (1 - nv).ToString() + " AS NOx_AFTER, A.CO*" + (1 - cv).ToString() + " AS CO_AFTER,\n";
+                query += "A.PM10*" + (1 - pv).ToString() + " AS PM10_AFTER, A.VOC*" + (1 - v).ToString() + " AS VOC_AFTER, A.NH3*" + (1 - nhv).ToString() + " AS NH3_AFTER, A.PM2_5*" + (1 - p5v).ToString() + " AS PM2_5_AFTER\n";
             }
             query += "FROM (\n";
             query += "#면\n";
@@ -214,7 +215,6 @@ namespace LAMP
                 foreach (string item in lstCategory.Items)
                 {
                     query += "(CATEGORY_NAME='" + item + "') OR ";
-                    break;
                 }
                 query = query.Substring(0, query.Length - 3) + ")\n";
             }
@@ -1286,7 +1286,6 @@ namespace LAMP
                 foreach (string item in lstCategory.Items)
                 {
                     joinQuery += "(CATEGORY_NAME='" + item + "') OR ";
-                    break;
                 }
                 joinQuery = joinQuery.Substring(0, joinQuery.Length - 3) + ")\n";
             }
@@ -1300,6 +1299,7 @@ namespace LAMP
             joinQuery += "\n) B ON A.MAIN_CATEGORY = B.MAIN_CATEGORY AND A.MIDDLE_CATEGORY = B.MIDDLE_CATEGORY AND A.SUB_CATEGORY = B.SUB_CATEGORY AND A.FUEL_CATEGORY = B.FUEL_CATEGORY\n";
             if (rgFlag) joinQuery += "AND A.RG=B.RG\n";
             joinQuery += ") C ON A.MAIN_CATEGORY = C.MAIN_CATEGORY AND A.MIDDLE_CATEGORY = C.MIDDLE_CATEGORY AND A.SUB_CATEGORY = C.SUB_CATEGORY AND A.FUEL_CATEGORY = C.FUEL_CATEGORY\n";
+            if (rgFlag) joinQuery += "AND B.RG=C.RG\n";
 
         }
         private void setReduction_mmf()
@@ -1469,7 +1469,6 @@ namespace LAMP
                 foreach (string item in lstCategory.Items)
                 {
                     joinQuery += "(CATEGORY_NAME='" + item + "') OR ";
-                    break;
                 }
                 joinQuery = joinQuery.Substring(0, joinQuery.Length - 3) + ")\n";
             }
@@ -1483,6 +1482,7 @@ namespace LAMP
             joinQuery += "\n) B ON A.MAIN_CATEGORY = B.MAIN_CATEGORY AND A.MIDDLE_CATEGORY = B.MIDDLE_CATEGORY AND A.FUEL_CATEGORY = B.FUEL_CATEGORY\n";
             if (rgFlag) joinQuery += "AND A.RG=B.RG\n";
             joinQuery += ") C ON A.MAIN_CATEGORY = C.MAIN_CATEGORY AND A.MIDDLE_CATEGORY = C.MIDDLE_CATEGORY AND A.FUEL_CATEGORY = C.FUEL_CATEGORY\n";
+            if (rgFlag) joinQuery += "AND B.RG=C.RG\n";
         }
         private void setReduction_mm()
         {
@@ -1651,7 +1651,6 @@ namespace LAMP
                 foreach (string item in lstCategory.Items)
                 {
                     joinQuery += "(CATEGORY_NAME='" + item + "') OR ";
-                    break;
                 }
                 joinQuery = joinQuery.Substring(0, joinQuery.Length - 3) + ")\n";
             }

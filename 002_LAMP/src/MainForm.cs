@@ -21,6 +21,7 @@ namespace LAMP
         public static bool wrfNewFlag;
 
         private DASHBOARD dashboard;
+        private INVENTORY inventory;
 
         public MainForm()
         {
@@ -38,6 +39,9 @@ namespace LAMP
             dashboard = new DASHBOARD(pnlProject, pnlInventory, PROJECT, INVENTORY);
             dashboard.form2SendEvent += new DASHBOARD.FormSendDataHandler(Page_SendEvent);
             AddPage(dashboard);
+            inventory = new INVENTORY(pnlInventory, DASHBOARD);
+            inventory.form2SendEvent += new INVENTORY.FormSendDataHandler(Page_SendEvent);
+            AddPage(inventory);
 
             btn_Click(this.DASHBOARD, null);
         }
