@@ -95,6 +95,31 @@ CREATE TABLE INVENTORY_INFO (
 -- Project dialogs: domains, source apportionment, weather-model jobs
 -- ---------------------------------------------------------------------------------------------
 
+-- Source-apportionment groups of a project (INVENTORY_SA): one row per area group and emission
+-- group, numbered '001', '002' … ('000', 'IC' and 'BC' are the model's own tags).
+CREATE TABLE EPISODE_SA (
+  EPISODE_CD       VARCHAR(10) NOT NULL,
+  SA_AREA          VARCHAR(10) NOT NULL,
+  SA_AREA_NAME     VARCHAR(200),
+  SA_EMISSION      VARCHAR(10) NOT NULL,
+  SA_EMISSION_NAME VARCHAR(300),
+  SA_ORDER         INT,
+  PRIMARY KEY (EPISODE_CD, SA_AREA, SA_EMISSION)
+);
+
+-- Weather-model jobs of the WRF page.
+CREATE TABLE EPISODE_WEATHER_INFO (
+  ID                          VARCHAR(50),
+  EPISODE_WEATHER_CD          VARCHAR(10) NOT NULL PRIMARY KEY,
+  EPISODE_WEATHER_NAME        VARCHAR(50),
+  EPISODE_AREA_CD             VARCHAR(10),
+  EPISODE_SOURCE_CD           VARCHAR(10),
+  EPISODE_RUN_CD              VARCHAR(10),
+  EPISODE_WEATHER_START_DATE  DATETIME NOT NULL,
+  EPISODE_WEATHER_END_DATE    DATETIME NOT NULL,
+  EPISODE_WEATHER_UPDATE_DATE DATETIME
+);
+
 -- ---------------------------------------------------------------------------------------------
 -- Inventory tables: area, point, industrial-complex and road-mobile emissions, classifications
 -- ---------------------------------------------------------------------------------------------
