@@ -102,5 +102,14 @@ namespace LAMP.Properties {
                 return ((string)(this["dongbukaUrl"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("data/grid.geojson")]
+        public string gridPath {
+            get {
+                return ((string)(this["gridPath"]));
+            }
+        }
     }
 }

@@ -1,6 +1,5 @@
 using LAMP.Properties;
 using LAMP.SS_CONTROLLER;
-using LAMP.SS_MODEL;
 using System;
 using System.Data;
 using System.Runtime.InteropServices;
@@ -10,16 +9,6 @@ namespace LAMP.SS_VIEW
 {
     public partial class SS_EMI_VIEW : Form
     {
-        /// <summary>
-        /// Used by pnl_mouse_MouseDown to drag the form, which has no border or title bar of its
-        /// own.
-        /// </summary>
-        [DllImport("user32.dll")]
-        public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
-
-        [DllImport("user32.dll")]
-        public static extern bool ReleaseCapture();
-
         /// <summary>
         /// Sent together, these report a left press on the caption, so Windows moves the window as
         /// if its title bar were dragged.
@@ -290,7 +279,7 @@ namespace LAMP.SS_VIEW
 "    ON q_a.scc_cd = q_b.scc_cd                                                                                                                                                              \r\n" +
 "    AND q_a.emi_type = q_b.ccfo                                                                                                                                                             \r\n" +
 "  ) R                                                                                                                                                                                       \r\n" +
-"  GROUP BY link_id, scc_cd, sigungu_cd                                                                                                                                                      \r\n" +
+"  GROUP BY link_id, scc_cd, sigungu_cd, nx, ny                                                                                                                                                 \r\n" +
 "  ORDER BY link_id, scc_cd, sigungu_cd                                                                                                                                                      \r\n" +
 "  ) b                                                                                                                                                                                       \r\n" +
 "  ON a.linkid = b.link_id                                                                                                                                                                   \r\n" +
@@ -338,12 +327,14 @@ namespace LAMP.SS_VIEW
         void InitializeGridView()
         {
             dataGridView1.DataSource = dt_before;
+            foreach (DataGridViewColumn c in dataGridView1.Columns) c.Name = c.Name.ToLower();
 
             // A failed query leaves dt_after null. Grid 2 then has no columns and the method
             // returns at the column check below, so no after totals or differences are written and
             // those labels keep their designer text.
             if(dt_after != null)
                 dataGridView2.DataSource = dt_after;
+            foreach (DataGridViewColumn c in dataGridView2.Columns) c.Name = c.Name.ToLower();
 
             SetDataGridViewHeaderCellAliment(dataGridView1);
             // Column 0 is KSCC in every query and is centered, while all other cells are
@@ -351,10 +342,11 @@ namespace LAMP.SS_VIEW
             SetDataGridViewCellAliment(dataGridView1, new int[1] { 0 });
 
 
-            // Column lookups ignore case, so "kscc" finds KSCC. AREA_CD exists only in the before
+            // Column names are lower-cased above, since Mono looks them up case-sensitively, so "kscc"
+            // finds KSCC. AREA_CD exists only in the before
             // query. The after queries name the area SIGUN_CD, which grid 2 hides instead.
             dataGridView1.Columns["kscc"].HeaderText = "SCC구분";
-            dataGridView1.Columns["AREA_CD"].Visible = false;
+            dataGridView1.Columns["area_cd"].Visible = false;
             dataGridView1.Columns["sido"].HeaderText = "시/도";
             dataGridView1.Columns["sigungu"].HeaderText = "시/군/구";
 
@@ -366,7 +358,7 @@ namespace LAMP.SS_VIEW
 
 
             dataGridView2.Columns["kscc"].HeaderText = "SCC구분";
-            dataGridView2.Columns["SIGUN_CD"].Visible = false;
+            dataGridView2.Columns["sigun_cd"].Visible = false;
             dataGridView2.Columns["sido"].HeaderText = "시/도";
             dataGridView2.Columns["sigungu"].HeaderText = "시/군/구";
 
@@ -486,8 +478,8 @@ namespace LAMP.SS_VIEW
                 // The panel holds mouse capture after MouseDown. Releasing it first lets the
                 // caption message below start the system move loop, so the borderless form follows
                 // the cursor.
-                ReleaseCapture();
-                SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                ((Control)sender).Capture = false;
+                Message m = Message.Create(Handle, WM_NCLBUTTONDOWN, (IntPtr)HT_CAPTION, IntPtr.Zero); DefWndProc(ref m);
             }
             #endregion
         }

@@ -16,10 +16,6 @@ namespace LAMP.SS_VIEW
     {
         public const int WM_NCLBUTTONDOWN = 0xA1;
         public const int HT_CAPTION = 0x2;
-        [DllImportAttribute("user32.dll")]
-        public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
-        [DllImportAttribute("user32.dll")]
-        public static extern bool ReleaseCapture();
 
         /// <summary>
         /// These flags pick the emission sources: isFCheck gates the ss_korea_emi rows and the FUEL
@@ -87,7 +83,7 @@ namespace LAMP.SS_VIEW
         private void SS_LOADING_MODAL2_Shown(object sender, EventArgs e)
         {
             // For this code no rebuild task starts.
-            if (this.inventory_cd == "1") return;
+            if (this.inventory_cd == "1") { isEnd = true; return; }
             // task Run
             Task task = new Task(SaveMobileEmission);
             // The work runs on a thread-pool thread. The form waits on it only through isEnd, not
@@ -531,10 +527,10 @@ namespace LAMP.SS_VIEW
 
                     // Tire and brake rows supply only PM10 and PM2.5. Zeros fill the other
                     // pollutant positions so the columns line up with FUEL.
-                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0, 0, 0, pm10, 0, 0, pm2_5 \n" +
+                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
                $"   FROM TIRE \n" +
                $"   UNION ALL \n" +
-               $"   SELECT sigungu_cd, kscc, nx, ny, 0, 0, 0, pm10, 0, 0, pm2_5 \n" +
+               $"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
                $"   FROM BREAK \n");
                 }
 
@@ -595,7 +591,7 @@ namespace LAMP.SS_VIEW
               $" GROUP BY sigungu_cd, kscc, nx, ny \n" +
               $" ) \n");
 
-                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0, 0, 0, pm10, 0, 0, pm2_5 \n" +
+                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
                $"   FROM ROAD \n");
                 }
 
@@ -613,7 +609,7 @@ namespace LAMP.SS_VIEW
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
+                throw;
             }
         }
 
@@ -637,10 +633,10 @@ namespace LAMP.SS_VIEW
         {
             if (e.Button == MouseButtons.Left)
             {
-                ReleaseCapture();
+                Capture = false;
                 // Releasing the capture and sending a caption click lets Windows drag this
                 // borderless form as if by its title bar.
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                Message m = Message.Create(Handle, WM_NCLBUTTONDOWN, (IntPtr)HT_CAPTION, IntPtr.Zero); DefWndProc(ref m);
             }
         }
 
