@@ -24,12 +24,6 @@ namespace LAMP.SS_VIEW
         public const int WM_NCLBUTTONDOWN = 0xA1;
         public const int HT_CAPTION = 0x2;
 
-        [DllImport("user32.dll", CharSet = CharSet.Auto)]
-        public static extern int SendMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
-
-        [DllImport("user32.dll", CharSet = CharSet.Auto)]
-        public static extern bool ReleaseCapture();
-
         /// <summary>
         /// Load already queries with INVENTORY_MOBILE_CD, so both must be set before the form
         /// loads. INVENTORY_MOBILE_CD scopes every saved-scenario read and write.
@@ -887,6 +881,7 @@ namespace LAMP.SS_VIEW
                 // This commits before SELECT_CD changes, so a failure during the inserts leaves
                 // SELECT_CD on the previous scenario.
                 myTrans.Commit();
+                myTrans = null;
 
                 SELECT_CD = select_cd;
 
@@ -899,92 +894,8 @@ namespace LAMP.SS_VIEW
                 }
                 if (isCheckREmi) dt_after_road = Get_선택격자도로손상수정후배출량();
 
-                double soxB = 0, soxA = 0;
-                double noxB = 0, noxA = 0;
-                double coB = 0, coA = 0;
-                double pm10B = 0, pm10A = 0;
-                double pm25B = 0, pm25A = 0;
-                double vocB = 0, vocA = 0;
-                double nh3B = 0, nh3A = 0;
-                double totalB = 0, totalA = 0;
-
-                lbl_after_co.Text = coA.ToString("N1");
-                lbl_after_nox.Text = noxA.ToString("N1");
-                lbl_after_sox.Text = soxA.ToString("N3");
-                lbl_after_voc.Text = vocA.ToString("N1");
-                lbl_after_nh3.Text = nh3A.ToString("N1");
-                lbl_after_pm10.Text = pm10A.ToString("N1");
-                lbl_after_pm25.Text = pm25A.ToString("N1");
-                totalA = soxA + noxA + coA + pm10A + vocA + nh3A + pm25A;
-                lbl_after_total.Text = totalA.ToString("N1");
-
-                Color c3 = Color.FromArgb(209, 25, 25);
-                Color c4 = Color.FromArgb(25, 64, 209);
-                Color c5 = Color.FromArgb(0, 0, 0);
-
-                lbl_co.Text = (coA - coB).ToString("N1");
-                if (coA - coB > 0)
-                    lbl_co.ForeColor = c3;
-                else if (coA - coB == 0)
-                    lbl_co.ForeColor = c5;
-                else
-                    lbl_co.ForeColor = c4;
-
-                lbl_nox.Text = (noxA - noxB).ToString("N1");
-                if (noxA - noxB > 0)
-                    lbl_nox.ForeColor = c3;
-                else if (noxA - noxB == 0)
-                    lbl_nox.ForeColor = c5;
-                else
-                    lbl_nox.ForeColor = c4;
-
-                lbl_sox.Text = (soxA - soxB).ToString("N3");
-                if (soxA - soxB > 0)
-                    lbl_sox.ForeColor = c3;
-                else if (soxA - soxB == 0)
-                    lbl_sox.ForeColor = c5;
-                else
-                    lbl_sox.ForeColor = c4;
-
-                lbl_vocs.Text = (vocA - vocB).ToString("N1");
-                if (vocA - vocB > 0)
-                    lbl_vocs.ForeColor = c3;
-                else if (vocA - vocB == 0)
-                    lbl_vocs.ForeColor = c5;
-                else
-                    lbl_vocs.ForeColor = c4;
-
-                lbl_nh3.Text = (nh3A - nh3B).ToString("N1");
-                if (nh3A - nh3B > 0)
-                    lbl_nh3.ForeColor = c3;
-                else if ((nh3A - nh3B) == 0)
-                    lbl_nh3.ForeColor = c5;
-                else
-                    lbl_nh3.ForeColor = c4;
-
-                lbl_pm10.Text = (pm10A - pm10B).ToString("N1");
-                if (pm10A - pm10B > 0)
-                    lbl_pm10.ForeColor = c3;
-                else if ((pm10A - pm10B) == 0)
-                    lbl_pm10.ForeColor = c5;
-                else
-                    lbl_pm10.ForeColor = c4;
-
-                lbl_pm25.Text = (pm25A - pm25B).ToString("N1");
-                if (pm25A - pm25B > 0)
-                    lbl_pm25.ForeColor = c3;
-                else if ((pm25A - pm25B) == 0)
-                    lbl_pm25.ForeColor = c5;
-                else
-                    lbl_pm25.ForeColor = c4;
-
-                lbl_total.Text = (totalA - totalB).ToString("N1");
-                if (totalA - totalB > 0)
-                    lbl_total.ForeColor = c3;
-                else if ((totalA - totalB) == 0)
-                    lbl_total.ForeColor = c5;
-                else
-                    lbl_total.ForeColor = c4;
+                // The labels compare the saved cells before and after, as 계산 does.
+                btn_calculate_Click(null, null);
 
                 webView21.CoreWebView2.ExecuteScriptAsync($"Refresh()");
 
@@ -1694,7 +1605,7 @@ namespace LAMP.SS_VIEW
             // dataGridView1_CellValueChanged still line up. Stored user values are averaged per
             // group for display.
             query = " SELECT select_cd, road_rank_use, road_rank,                               \r\n" +
-                    "         code1_nm, code2_nm, fcode_nm, ocode_min, ocode_max, ccfo,         \r\n" +
+                    "         code1_nm, code2_nm, fcode_nm, Ocode_min, Ocode_max, ccfo,         \r\n" +
                     "        AVG(traffic) traffic, AVG(speed) speed, SUM(length2) length2,      \r\n" +
                     "        AVG(user_traffic) user_traffic, AVG(user_speed) user_speed         \r\n" +
                     " FROM ss_ccfo_user_traffic                                                 \r\n" +
@@ -3224,7 +3135,7 @@ namespace LAMP.SS_VIEW
             "--disable-web-security",
             null,
             null,
-            isCustomCrashReportingEnabled: false
+            false
             );
 
             var env = await CoreWebView2Environment.CreateAsync(null, null, op);
@@ -3419,13 +3330,10 @@ namespace LAMP.SS_VIEW
         /// <summary>
         /// Messages from the map page are JSON text. "{}" clears the tables. Type "click" loads the
         /// saved scenario of the first clicked cell. Type "drag" replaces dt_link with the dragged
-        /// cells and runs btn_select_Click. dt_link is cleared first on every message.
+        /// cells and runs btn_select_Click.
         /// </summary>
         private void CoreWebView2_WebMessageReceived(object sender, CoreWebView2WebMessageReceivedEventArgs e)
         {
-            // clear DataTable
-            dt_link.Clear();
-
             try
             {
                 string jdata = e.TryGetWebMessageAsString();
@@ -3466,6 +3374,8 @@ namespace LAMP.SS_VIEW
                 }
                 else if (type == "drag")
                 {
+                    // clear DataTable
+                    dt_link.Clear();
                     var roads = JArray.Parse(sJSON["road"].ToString());
 
                     foreach (JObject road in roads)
@@ -3516,8 +3426,8 @@ namespace LAMP.SS_VIEW
         {
             if (e.Button == MouseButtons.Left)
             {
-                ReleaseCapture();
-                SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                pnl_mousemove.Capture = false;
+                Message m = Message.Create(Handle, WM_NCLBUTTONDOWN, (IntPtr)HT_CAPTION, IntPtr.Zero); DefWndProc(ref m);
             }
         }
 
@@ -3538,6 +3448,8 @@ namespace LAMP.SS_VIEW
 
             if (e.RowIndex > -1 && e.ColumnIndex > -1)
             {
+                // Mono raises this event for the modify flag set below as well; it is not an edit.
+                if (dataGridView1.Columns[e.ColumnIndex].Name == "modify") return;
                 // Cells are read by position: 1 is road_rank_use, 3 code1_nm, 4 code2_nm, 5
                 // fcode_nm, 6 Ocode_min and 7 Ocode_max. Both grouped-view queries list their
                 // columns in this order: the one in SelectData and the one in ShowUserClickData.
