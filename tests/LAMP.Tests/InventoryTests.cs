@@ -353,6 +353,34 @@ namespace LAMP.Tests
         }
 
         [Fact]
+        public void PolicyScenario_ByAmount_ReducesEachRowByTheRateOfItsOwnRegionGroup()
+        {
+            Clear("40032");
+            Db.Exec("DELETE FROM INVENTORY_SCENARIO");
+            Db.Exec("INSERT INTO INVENTORY_SCENARIO VALUES ('40002', '차량 저감', 'b2', '물량', '0')");
+            Db.Exec("DELETE FROM INVENTORY_SCENARIO_AMOUNT WHERE INVENTORY_SCENARIO_TYPE = 'b2'");
+            Db.Exec("INSERT INTO INVENTORY_SCENARIO_AMOUNT VALUES ('b2', '북부6', '면대분류', '중', NULL, '연료', 1, 1, 1, 1, 1, 1, 1), ('b2', '남부6', '면대분류', '중', NULL, '연료', 2, 2, 2, 2, 2, 2, 2)");
+            Db.Exec("REPLACE INTO INVENTORY_MOBILE_ROAD_STCY (ST_CD, RG) VALUES ('S61', '북부6'), ('S62', '남부6')");
+            Inventory("t6_amt", "40032", "물량");
+            Db.Exec("INSERT INTO INVENTORY_AREA VALUES ('40032', 'S61', '0101', '시험도6', '가시', '갑구', '면대분류', '중', '소', '세', '연료', '세연료', 100, 100, 100, 100, 100, 100, 100), ('40032', 'S62', '0101', '시험도6', '나시', '갑구', '면대분류', '중', '소', '세', '연료', '세연료', 100, 100, 100, 100, 100, 100, 100)");
+            INVENTORY page = Page("t6_amt");
+            using (new Dialogs(f =>
+            {
+                INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
+                Ui.Get<DataGridView>(scenario, "dgvAmount").Rows[0].Cells["물량(대)"].Value = 10;
+                Ui.Click(scenario, "Search");
+                Assert.Equal(2, Ui.Get<DataGridView>(scenario, "dgv").Rows.Count);
+                Ui.Click(scenario, "Save");
+                Ui.Click(f, "btnExit");
+            }))
+            {
+                Ui.Click(page, "SCENARIO");
+            }
+            Assert.Equal("S61 90,S62 80", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', ST_CD, SOX) ORDER BY ST_CD) FROM INVENTORY_AREA WHERE INVENTORY_CD = '40032'"));
+            page.ParentForm.Close();
+        }
+
+        [Fact]
         public void PointSources_FilterByArea_SelectFromTheMap_AndSaveRates_AnUnparsableRateChangingNothing()
         {
             Clear("40041");
