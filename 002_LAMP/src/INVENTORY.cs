@@ -263,11 +263,14 @@ namespace LAMP
 
         private void INDUSTRY_Click(object sender, EventArgs e)
         {
+            if (inventory_cd == null) return;
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = "All Files (*.*)|*.*";
 
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                DataTable dt = new DataTable();
+                dt = excel.Instance().ReadExcel(dialog.FileName, 0);
                 this.Cursor = Cursors.WaitCursor;
                 string query;
                 
@@ -286,8 +289,6 @@ namespace LAMP
                     DBController.maria.Merge(query);
                 }
 
-                DataTable dt = new DataTable();                
-                dt = excel.Instance().ReadExcel(dialog.FileName, 0);
                 query = string.Format("DELETE FROM INVENTORY_INDUSTRY WHERE INVENTORY_CD='{0}'", inventory_cd);
                 DBController.maria.Merge(query);
 

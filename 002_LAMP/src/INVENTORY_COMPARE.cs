@@ -576,7 +576,7 @@ namespace LAMP
                 query += "WHERE INVENTORY_AREA.INVENTORY_CD = '" + SqlText(inventory_cd2) + "'\n";
                 query += "#점\n";
                 query += "UNION ALL\n";
-                query += "SELECT INVENTORY_CD, ST_CD, SCC, SIDO, GU, SIGUN, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY,\n";
+                query += "SELECT INVENTORY_CD, ST_CD, SCC, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY,\n";
                 query += "SUM(IF(POL = 'SOX', VAL, 0)) AS SOx, SUM(IF(POL = 'NOX', VAL, 0)) AS NOx, SUM(IF(POL = 'CO', VAL, 0)) AS CO,\n";
                 query += "SUM(IF(POL = 'PM10', VAL, 0)) AS PM10, SUM(IF(POL = 'VOC', VAL, 0)) AS VOC, SUM(IF(POL = 'NH3', VAL, 0)) AS NH3,\n";
                 query += "SUM(IF(POL = 'PM2.5', VAL, 0)) AS PM2_5\n";

@@ -609,7 +609,7 @@ namespace LAMP
         {
             if (pop != null)
             {
-                string name = pop.Tag.ToString();
+                string name = ((Form)sender).Tag.ToString();
 
                 // Tag holds the Name of the button that opened the popup, and it picks the list to
                 // rebuild. The list is cleared first so the new selection replaces the old one.
@@ -768,6 +768,7 @@ namespace LAMP
         #region DataGridView Event
         private void dgv_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return; // a header
             string type_num = dgv.Rows[e.RowIndex].Cells["TYPE_NUM"].Value.ToString();
             string business_name = dgv.Rows[e.RowIndex].Cells["BUSINESS_NAME"].Value.ToString();
             // Industry rows have an empty TYPE_NUM, so only point rows make a marker flash.

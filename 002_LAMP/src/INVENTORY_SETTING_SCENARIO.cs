@@ -401,15 +401,19 @@ namespace LAMP
             }
             else 
             {
-                if (double.TryParse(SOX.Text, out s) && double.TryParse(SOX_.Text, out _SOX_AFTER)) SOX_VALUE.Text = string.Format("{0:N0}", s - _SOX_AFTER);
-                if (double.TryParse(NOX.Text, out n) && double.TryParse(NOX_.Text, out _NOX_AFTER)) NOX_VALUE.Text = string.Format("{0:N0}", n - _NOX_AFTER);
-                if (double.TryParse(CO.Text, out c) && double.TryParse(CO_.Text, out _CO_AFTER)) CO_VALUE.Text = string.Format("{0:N0}", c - _CO_AFTER);
-                if (double.TryParse(PM10.Text, out p) && double.TryParse(PM10_.Text, out _PM10_AFTER)) PM10_VALUE.Text = string.Format("{0:N0}", p - _PM10_AFTER);
-                if (double.TryParse(PM2_5.Text, out p5) && double.TryParse(PM2_5_.Text, out _PM2_5_AFTER)) PM2_5_VALUE.Text = string.Format("{0:N0}", p5 - _PM2_5_AFTER);
-                if (double.TryParse(VOC.Text, out v) && double.TryParse(VOC_.Text, out _VOC_AFTER)) VOC_VALUE.Text = string.Format("{0:N0}", v - _VOC_AFTER);
-                if (double.TryParse(NH3.Text, out nh) && double.TryParse(NH3_.Text, out _NH3_AFTER)) NH3_VALUE.Text = string.Format("{0:N0}", nh - _NH3_AFTER);
-
-                if (string.IsNullOrEmpty(joinQuery))
+                // b types: the after-labels are the sums of this search; a types: the reductions
+                // scenarioUpdate just computed stand, and the after-labels follow from them.
+                if (!string.IsNullOrEmpty(joinQuery))
+                {
+                    if (double.TryParse(SOX.Text, out s) && double.TryParse(SOX_.Text, out _SOX_AFTER)) SOX_VALUE.Text = string.Format("{0:N0}", s - _SOX_AFTER);
+                    if (double.TryParse(NOX.Text, out n) && double.TryParse(NOX_.Text, out _NOX_AFTER)) NOX_VALUE.Text = string.Format("{0:N0}", n - _NOX_AFTER);
+                    if (double.TryParse(CO.Text, out c) && double.TryParse(CO_.Text, out _CO_AFTER)) CO_VALUE.Text = string.Format("{0:N0}", c - _CO_AFTER);
+                    if (double.TryParse(PM10.Text, out p) && double.TryParse(PM10_.Text, out _PM10_AFTER)) PM10_VALUE.Text = string.Format("{0:N0}", p - _PM10_AFTER);
+                    if (double.TryParse(PM2_5.Text, out p5) && double.TryParse(PM2_5_.Text, out _PM2_5_AFTER)) PM2_5_VALUE.Text = string.Format("{0:N0}", p5 - _PM2_5_AFTER);
+                    if (double.TryParse(VOC.Text, out v) && double.TryParse(VOC_.Text, out _VOC_AFTER)) VOC_VALUE.Text = string.Format("{0:N0}", v - _VOC_AFTER);
+                    if (double.TryParse(NH3.Text, out nh) && double.TryParse(NH3_.Text, out _NH3_AFTER)) NH3_VALUE.Text = string.Format("{0:N0}", nh - _NH3_AFTER);
+                }
+                else
                 {
                     if (double.TryParse(SOX.Text, out s) && double.TryParse(SOX_VALUE.Text, out ssv)) SOX_.Text = string.Format("{0:N0}", s - ssv);
                     if (double.TryParse(NOX.Text, out n) && double.TryParse(NOX_VALUE.Text, out nsv)) NOX_.Text = string.Format("{0:N0}", n - nsv);

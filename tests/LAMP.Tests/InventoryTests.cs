@@ -219,7 +219,7 @@ namespace LAMP.Tests
             page.ParentForm.Close();
         }
         [Fact]
-        public void Industry_ImportsTheSheet_AndZeroesTheRegionsManufacturingAreaRows()
+        public void Industry_ImportsTheSheet_AndZeroesTheRegionsManufacturingAreaRows_OnlyOnceTheSheetIsRead()
         {
             Clear("40008");
             Inventory("t6_ind", "40008", "산단");
@@ -232,6 +232,13 @@ namespace LAMP.Tests
                 book.SaveAs(path);
             }
             INVENTORY page = Page("t6_ind");
+            string broken = Temp("t6_broken.xlsx");
+            File.WriteAllText(broken, "not a workbook");
+            using (new Dialogs(FileAnswer(broken)))
+            {
+                Assert.ThrowsAny<Exception>(() => Ui.Click(page, "INDUSTRY"));
+            }
+            Assert.Equal("7 7,9 9", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', SOX, NOX) ORDER BY ST_CD) FROM INVENTORY_AREA WHERE INVENTORY_CD = '40008'"));
             using (new Dialogs(FileAnswer(path)))
             {
                 Ui.Click(page, "INDUSTRY");
