@@ -21,6 +21,7 @@ namespace LAMP
         public static bool wrfNewFlag;
 
         private DASHBOARD dashboard;
+        private INVENTORY inventory;
 
         public MainForm()
         {
@@ -40,6 +41,9 @@ namespace LAMP
             AddPage(dashboard);
             AddPage(new PROJECT(pnlProject, this.DASHBOARD));
             AddPage(new WRF(pnlWrf));
+            inventory = new INVENTORY(pnlInventory, DASHBOARD);
+            inventory.form2SendEvent += new INVENTORY.FormSendDataHandler(Page_SendEvent);
+            AddPage(inventory);
 
             btn_Click(this.DASHBOARD, null);
         }
