@@ -33,6 +33,7 @@ if [ -z "$(sql -N -e "SHOW DATABASES LIKE 'lamp'")" ]; then
   sql < "$root/002_LAMP/db/lamp.sql"
 fi
 
+export FONTCONFIG_FILE="$root/002_LAMP/fonts.conf"
 if [ -z "${DISPLAY:-}" ]; then
   if ! pgrep -f "Xvfb :99" >/dev/null; then
     (Xvfb :99 -screen 0 1920x1080x24 -nolisten tcp >/tmp/lamp-xvfb.log 2>&1 &)
