@@ -128,9 +128,10 @@ CREATE TABLE SS_TRAFFIC_LINK (
 );
 
 -- Vehicle classes of a vehicle type (CCFO = EMI_TYPE): share of its traffic, model years and wear codes.
+-- The class columns keep the case the editor's grid looks them up by (Mono matches grid column names by case).
 CREATE TABLE SS_EMI_CCFO (
   SCC_FUEL_CD VARCHAR(20) NOT NULL PRIMARY KEY, SCC_CD VARCHAR(20), CCFO VARCHAR(20), RATIO DOUBLE,
-  CODE1_NM VARCHAR(50), CODE2_NM VARCHAR(50), FCODE_NM VARCHAR(50), OCODE_MIN INT, OCODE_MAX INT,
+  code1_nm VARCHAR(50), code2_nm VARCHAR(50), fcode_nm VARCHAR(50), Ocode_min INT, Ocode_max INT,
   TIRE_CODE INT, BREAK_CODE INT, ROAD_CODE INT, AXLE_COUNT DOUBLE
 );
 
