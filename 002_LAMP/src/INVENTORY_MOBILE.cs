@@ -138,12 +138,12 @@ namespace LAMP
             fileName.Text = null;
 
             // This loop must run after the binding above, because DataBindingComplete clears
-            // inventory_cd, Nm and Detail. Cells[0] is the first selected column, ID.
+            // inventory_cd, Nm and Detail.
             if (!string.IsNullOrEmpty(inventory_mobile_cd))
             {
                 foreach (DataGridViewRow dvr in dgv.Rows)
                 {
-                    if (string.Compare(inventory_mobile_cd, dvr.Cells[0].Value.ToString()) == 0)
+                    if (string.Compare(inventory_mobile_cd, dvr.Cells["INVENTORY_MOBILE_CD"].Value.ToString()) == 0)
                     {
                         inventory_cd = dvr.Cells["INVENTORY_MOBILE_CD"].Value.ToString();
                         Nm.Text = dvr.Cells["배출량 명칭"].Value.ToString();
@@ -164,9 +164,8 @@ namespace LAMP
             Nm.Text = null;
             Detail.Text = null;
 
-            // This toggles newFlag instead of setting it, so each New click must be matched by one
-            // toggle in New_Save_Click or Cancel_Click.
-            newFlag = !newFlag;
+            // New mode; New_Save_Click and Cancel_Click toggle it off again.
+            newFlag = true;
             New_Save.Visible = newFlag;
             Cancel.Visible = newFlag;
             Save.Visible = !newFlag;
@@ -228,11 +227,11 @@ namespace LAMP
                 SS_CONTROLLER.MariaDb.SetTransaction(tran);
 
                 strQry = " DELETE FROM INVENTORY_MOBILE                        \r\n" +
-                         " WHERE INVENTORY_MOBILE_CD = '" + inventory_mobile_cd + "' \r\n";
+                         " WHERE INVENTORY_CD = '" + inventory_mobile_cd + "' \r\n";
                 SS_CONTROLLER.MariaDb.Delete(strQry);
 
                 strQry = " INSERT INTO INVENTORY_MOBILE                            \r\n" +
-                         " SELECT '" + inventory_mobile_cd + "', kscc, nx, ny, area_cd,  \r\n" + // INVENTORY_MOBILE_CD
+                         " SELECT '" + inventory_mobile_cd + "', kscc, nx, ny, area_cd,  \r\n" + // INVENTORY_CD
                          " sum(sox) as sox, sum(nox) as nox, sum(co) as co,        \r\n" + // SOx, NOx, CO 
                          " sum(pm10) as pm10, sum(voc) as voc, sum(nh3) as nh3,    \r\n" + // PM10, VOC, NH3
                          " sum(pm2_5) as pm2_5                                     \r\n" + // PM2_5
@@ -241,20 +240,20 @@ namespace LAMP
                          " GROUP BY inventory_mobile_cd, kscc, nx, ny, area_cd \r\n";
                 SS_CONTROLLER.MariaDb.Insert(strQry);
 
-                strQry = " DELETE FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_MOBILE_CD='" + inventory_mobile_cd + "' ";
+                strQry = " DELETE FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD='" + inventory_mobile_cd + "' ";
                 SS_CONTROLLER.MariaDb.Delete(strQry);
 
                 // This reads the INVENTORY_MOBILE rows inserted just above, so it must stay after
                 // that step. The LEFT JOIN keeps rows with no station match, and those get a NULL
                 // ST_CD.
                 strQry = " INSERT INTO INVENTORY_MOBILE_STATION                                                                    \r\n" +
-                    " SELECT INVENTORY_MOBILE_CD, ST_CD, SCC, SOx, NOx, CO, PM10, VOC, NH3, PM2_5 FROM                        \r\n" +
-                    " (SELECT INVENTORY_MOBILE_CD, ST_CD, KSCC AS SCC, SUM(SOx) AS SOX, SUM(NOx) AS NOx, SUM(CO) AS CO,       \r\n" +
+                    " SELECT INVENTORY_CD, ST_CD, SCC, SOx, NOx, CO, PM10, VOC, NH3, PM2_5 FROM                        \r\n" +
+                    " (SELECT INVENTORY_CD, ST_CD, KSCC AS SCC, SUM(SOx) AS SOX, SUM(NOx) AS NOx, SUM(CO) AS CO,       \r\n" +
                     "  SUM(PM10) AS PM10, SUM(VOC) AS VOC, SUM(NH3) AS NH3, SUM(PM2_5) AS PM2_5                               \r\n" +
                     " FROM inventory_mobile                                                                                   \r\n" +
                     " LEFT JOIN inventory_mobile_road_stcy ON inventory_mobile.SIGUN_CD = inventory_mobile_road_stcy.SIGUN_CD \r\n" +
-                    " WHERE INVENTORY_MOBILE_CD = '" + inventory_mobile_cd + "'                                                     \r\n" +
-                    " GROUP BY INVENTORY_MOBILE_CD, ST_CD, KSCC) A                                                            \r\n";
+                    " WHERE INVENTORY_CD = '" + inventory_mobile_cd + "'                                                     \r\n" +
+                    " GROUP BY INVENTORY_CD, ST_CD, KSCC) A                                                            \r\n";
 
                 System.Console.WriteLine(strQry);
                 SS_CONTROLLER.MariaDb.Insert(strQry);
@@ -302,20 +301,20 @@ namespace LAMP
 
                 DBController.maria.Merge(query);
 
-                query = "DELETE FROM INVENTORY_MOBILE WHERE INVENTORY_MOBILE_CD='" + inventory_mobile_cd + "'";
-
-                DBController.maria.Merge(query);
-
                 // dt holds the last imported sheet and is kept between saves. Only excelLoad
-                // replaces it, and the field starts as an empty table, so nothing is inserted
+                // replaces it, and the field starts as an empty table, so nothing is replaced
                 // until a file is loaded.
                 if (dt != null && dt.Rows.Count > 0)
                 {
+                    query = "DELETE FROM INVENTORY_MOBILE WHERE INVENTORY_CD='" + inventory_mobile_cd + "'";
+
+                    DBController.maria.Merge(query);
+
                     foreach (DataRow dr in dt.Rows)
                     {
                         // Each spreadsheet header becomes a column name, so headers must match
                         // INVENTORY_MOBILE columns.
-                        query = "INSERT INVENTORY_MOBILE (INVENTORY_MOBILE_CD,";
+                        query = "INSERT INVENTORY_MOBILE (INVENTORY_CD,";
                         foreach (DataColumn dc in dt.Columns)
                         {
                             query += QuoteIdentifier(dc.ColumnName) + ",";
@@ -388,10 +387,10 @@ namespace LAMP
                     string query = "DELETE FROM INVENTORY_MOBILE_INFO WHERE INVENTORY_MOBILE_CD='" + inventory_cd + "'";
                     DBController.maria.Merge(query);
 
-                    query = "DELETE FROM INVENTORY_MOBILE WHERE INVENTORY_MOBILE_CD='" + inventory_cd + "'";
+                    query = "DELETE FROM INVENTORY_MOBILE WHERE INVENTORY_CD='" + inventory_cd + "'";
                     DBController.maria.Merge(query);
                     
-                    query = "DELETE FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_MOBILE_CD='" + inventory_cd + "'";
+                    query = "DELETE FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD='" + inventory_cd + "'";
                     DBController.maria.Merge(query);
 
                     updateInventory();

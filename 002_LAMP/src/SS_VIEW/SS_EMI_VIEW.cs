@@ -102,7 +102,7 @@ namespace LAMP.SS_VIEW
                 sql = " select KSCC, SIGUN_CD, sido, sigungu, SOx, NOx, CO, PM10, VOC, NH3, PM2_5 from (\r\n" +
 " SELECT KSCC, SIGUN_CD, sum(SOx) as SOx, sum(NOx) as NOx, sum(CO) as CO, sum(PM10) as PM10, sum(VOC) as VOC, sum(NH3) as NH3, sum(PM2_5) as PM2_5 \r\n" +
 " FROM INVENTORY_MOBILE \r\n" +
-" WHERE INVENTORY_MOBILE_CD = '" + EscapeSqlValue(INVENTORY_MOBILE_CD) + "' \r\n" +
+" WHERE INVENTORY_CD = '" + EscapeSqlValue(INVENTORY_MOBILE_CD) + "' \r\n" +
 " GROUP BY KSCC, SIGUN_CD \r\n" +
 " ) a \r\n" +
 " left join \r\n" +

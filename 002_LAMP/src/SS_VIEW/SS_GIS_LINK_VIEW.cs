@@ -929,10 +929,11 @@ namespace LAMP.SS_VIEW
         }
 
         /// <summary>
-        /// This only closes the form; data is written by btn_update.
+        /// This applies the saved scenarios to the inventory's road-mobile emissions, then closes the form.
         /// </summary>
         private void btn_save_Click(object sender, EventArgs e)
         {
+            new SS_LOADING_MODAL2(INVENTORY_MOBILE_CD, EPISODE_CD, isCheckEmi, isCheckTBEmi, isCheckREmi).ShowDialog(this);
             this.Close();
         }
 
