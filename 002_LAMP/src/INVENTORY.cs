@@ -346,6 +346,9 @@ namespace LAMP
             {
                 SS_GIS_LINK_VIEW view = new SS_GIS_LINK_VIEW();
                 view.INVENTORY_MOBILE_CD = inventory_cd;
+                view.EPISODE_CD = MainForm.EPISODE_CD;
+                view.isCheckEmi = view.isCheckTBEmi = view.isCheckREmi = true;
+                view.FormClosed += new FormClosedEventHandler(MOBILE_Closed);
                 view.ShowDialog();                
             }
         }
