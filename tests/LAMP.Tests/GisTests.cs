@@ -1,133 +1,224 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using LAMP.SS_VIEW;
 using Microsoft.Web.WebView2.WinForms;
+using Newtonsoft.Json;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace LAMP.Tests
 {
     public class GisTests
     {
-        readonly ITestOutputHelper o;
-        public GisTests(ITestOutputHelper o) { this.o = o; }
-
+        /// <summary>
+        /// A project (zone 60000, whose 1 km bounds put NX 82..137, NY 298..353 on the map) and its inventory; three
+        /// test cells (6000101..6000103) with links T7L01..T7L03 in sigungu 69001 and their traffic; the gridded base
+        /// emissions of 69001 with its station; no saved scenario.
+        /// </summary>
         static void Rows(string id, string cd)
         {
-            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_ZONE_CD, MIN_NX_3KM, MAX_NX_3KM, MIN_NY_3KM, MAX_NY_3KM, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES (@p0, @p1, '도로 시험', @p1, 1, 2, 3, 4, 90, 91, 60, 61)", id, cd);
-            Db.Exec("REPLACE INTO INVENTORY_INFO (ID, INVENTORY_CD, INVENTORY_NAME, INVENTORY_AREA_CD, EPISODE_CD) VALUES (@p0, @p1, '도로 배출량', '10001', @p1)", id, cd);
-            Db.Exec("DELETE FROM SS_CCFO_USER_SELECT WHERE INVENTORY_MOBILE_CD = @p0", cd);
-            Db.Exec("DELETE FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = @p0", cd);
+            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_ZONE_CD, MIN_NX_3KM, MAX_NX_3KM, MIN_NY_3KM, MAX_NY_3KM, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES (@p0, @p1, '도로 시험', '60000', 1, 2, 3, 4, 90, 91, 60, 61)", id, cd);
+            Db.Exec("REPLACE INTO INVENTORY_INFO (ID, INVENTORY_CD, INVENTORY_NAME, INVENTORY_CAPSS, INVENTORY_MODIFY_CD, INVENTORY_AREA_CD, INVENTORY_UPDATE_DATE) VALUES (@p0, @p1, '도로 배출량', '2016', '', '10001', NOW())", id, cd);
+            foreach (string t in new[] { "SS_CCFO_USER_SELECT", "SS_CCFO_USER_TRAFFIC" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_MOBILE_CD = @p0", cd);
+            foreach (string t in new[] { "INVENTORY_AREA", "INVENTORY_MOBILE", "INVENTORY_MOBILE_STATION" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_CD = @p0", cd);
             Db.Exec("REPLACE INTO SS_KOREA_LINK VALUES (6000101, 'T7L01', 120, 340, 101, 1000), (6000102, 'T7L01', 121, 340, 101, 800), (6000102, 'T7L02', 121, 340, 103, 500), (6000103, 'T7L03', 122, 340, 103, 700)");
             Db.Exec("REPLACE INTO SS_LINK_COORDINATE SELECT ID, NX, NY, LINK_ID, ROAD_RANK, '[[127,37],[127.01,37]]', 'Y' FROM SS_KOREA_LINK WHERE LINK_ID LIKE 'T7L%'");
-            Db.Exec("REPLACE INTO SS_TRAFFIC_LINK VALUES (@p0, 'T7L01', '41', '경기도', '41590', '화성시', '봉담읍', 'C01', 10000, 80), (@p0, 'T7L01', '41', '경기도', '41590', '화성시', '봉담읍', 'C02', 2000, 70), (@p0, 'T7L02', '41', '경기도', '41590', '화성시', '봉담읍', 'C01', 4000, 50), (@p0, 'T7L03', '41', '경기도', '41590', '화성시', '봉담읍', 'C01', 3000, 60)", cd);
+            Db.Exec("REPLACE INTO SS_TRAFFIC_LINK VALUES ('60000', 'T7L01', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 10000, 80), ('60000', 'T7L01', '69', '시험도', '69001', '시험시', '갑읍', 'C02', 2000, 70), " +
+                "('60000', 'T7L02', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 4000, 50), ('60000', 'T7L03', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 3000, 60)");
+            Db.Exec("REPLACE INTO SS_KOREA_EMI VALUES (120, 340, '69001', '1007010101', 1, 100, 100, 10, 10, 1, 5), (130, 345, '69001', '1007010101', 2, 200, 200, 20, 20, 2, 10)");
+            Db.Exec("DELETE FROM INVENTORY_MOBILE_ROAD_STCY WHERE SIGUN_CD = '69001'");
+            Db.Exec("INSERT INTO INVENTORY_MOBILE_ROAD_STCY (ST_CD, SIDO, SIGUN, SIGUN_CD) VALUES ('T7ST', '시험도', '시험시', '69001')");
         }
 
+        /// <summary>Scenario 10001 of the inventory: cell 6000101, where 고속도로 휘발유 승용차 on T7L01 runs at 12000 instead of 6000.</summary>
+        static void Saved(string cd)
+        {
+            Db.Exec("INSERT INTO SS_CCFO_USER_SELECT VALUES (@p0, '10001', '6000101', 120, 340, '1, 2, 3')", cd);
+            Db.Exec("INSERT INTO SS_CCFO_USER_TRAFFIC VALUES (@p0, '10001', '고속도로', 101, 'T7L01', '07010101', '0701010101', '69001', NULL, NULL, 120, 340, '승용차', '소형', '휘발유', 2010, 2015, 'C01', 6000, 80, 1000, 12000, 80)", cd);
+        }
+
+        /// <summary>Signs in, chooses the project on the dashboard and the inventory on the INVENTORY page, then clicks
+        /// 도로이동 (MOBILE): the editor goes to work, then closes; later dialogs go to the other handlers.</summary>
+        static List<string> Editor(string id, string cd, Action<SS_GIS_LINK_VIEW, Dialogs> work, params Action<Form>[] more)
+        {
+            MainForm main = Ui.SignIn(id);
+            Ui.Page<DASHBOARD>(main, "DASHBOARD");
+            INVENTORY page = Ui.Page<INVENTORY>(main, "INVENTORY");
+            DataGridView dgv = Ui.Get<DataGridView>(page, "dgv");
+            dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["INVENTORY_CD"].Value.ToString() == cd).Cells["배출량 명칭"];
+            Dialogs d = null;
+            d = new Dialogs(new Action<Form>[] { f =>
+            {
+                for (int i = 0; i < 5; i++) Application.DoEvents();
+                work((SS_GIS_LINK_VIEW)f, d);
+                if (f.Visible) f.Close();
+            } }.Concat(more).ToArray());
+            using (d) Ui.Click(page, "MOBILE");
+            main.Close();
+            return d.Messages;
+        }
+
+        /// <summary>Delivers a message as the map page posts it (a JSON string).</summary>
         static void Post(Form view, string message)
         {
-            Ui.Get<WebView2>(view, "webView21").CoreWebView2.DeliverWebMessage(Newtonsoft.Json.JsonConvert.ToString(message));
+            Ui.Get<WebView2>(view, "webView21").CoreWebView2.DeliverWebMessage(JsonConvert.ToString(message));
             Application.DoEvents();
         }
 
-        [Fact]
-        public void Scratch()
+        static DataGridViewRow Row(Form view, string road, string fuel, string type = "승용차")
         {
-            Rows("t7_edit", "60001");
-            Program.id = "t7_edit";
-            var view = new SS_GIS_LINK_VIEW { INVENTORY_MOBILE_CD = "60001", EPISODE_CD = "60001", isCheckEmi = true, isCheckTBEmi = true, isCheckREmi = true };
-            using (var d = new Dialogs())
-            {
-                view.Show();
-                for (int i = 0; i < 20; i++) Application.DoEvents();
-                Post(view, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000101\",\"nx\":120,\"ny\":340},{\"id\":\"16000102\",\"nx\":121,\"ny\":340}]}");
-                var grid = Ui.Get<DataGridView>(view, "dataGridView1");
-                foreach (DataGridViewRow r in grid.Rows) o.WriteLine(string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + c.Value)));
-                o.WriteLine("msgs: " + string.Join(";", d.Messages));
-                grid.Rows[0].Cells["user_traffic"].Value = 20000.0;
-                Application.DoEvents();
-                Ui.Click(view, "btn_update");
-                o.WriteLine("msgs: " + string.Join(";", d.Messages));
-                foreach (var n in new[] { "lbl_before_nox", "lbl_after_nox", "lbl_nox", "lbl_before_pm10", "lbl_after_pm10", "lbl_total" }) o.WriteLine(n + " " + Ui.Get<Label>(view, n).Text);
-                o.WriteLine(Db.Scalar("SELECT COUNT(*) FROM SS_CCFO_USER_SELECT WHERE INVENTORY_MOBILE_CD='60001'").ToString());
-                o.WriteLine(Db.Scalar("SELECT COUNT(*) FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD='60001'").ToString());
-                Post(view, "{\"type\":\"click\",\"road\":[{\"id\":\"16000101\"}]}");
-                foreach (DataGridViewRow r in grid.Rows) o.WriteLine(string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + c.Value)));
-                Ui.Click(view, "btn_origin");
-                foreach (var n in new[] { "lbl_before_nox", "lbl_after_nox", "lbl_nox", "lbl_before_pm10", "lbl_after_pm10", "lbl_total" }) o.WriteLine(n + " " + Ui.Get<Label>(view, n).Text);
-                Post(view, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000102\",\"nx\":121,\"ny\":340}]}");
-                o.WriteLine("msgs: " + string.Join(";", d.Messages));
-            }
-            Db.Exec("DELETE FROM INVENTORY_MOBILE_ROAD_STCY WHERE SIGUN_CD = '41590'");
-            Db.Exec("INSERT INTO INVENTORY_MOBILE_ROAD_STCY (ST_CD, SIDO, SIGUN, SIGUN_CD) VALUES ('T7ST', '경기도', '화성시', '41590')");
-            Db.Exec("REPLACE INTO SS_KOREA_EMI VALUES (120, 340, '41590', '1007010101', 1, 100, 100, 10, 10, 1, 5), (130, 345, '41590', '1007010101', 2, 200, 200, 20, 20, 2, 10)");
-            using (var d = new Dialogs(f => o.WriteLine("modal " + f.GetType().Name)))
-            {
-                Ui.Click(view, "btn_save");
-                for (int i = 0; i < 100 && Application.OpenForms.OfType<SS_LOADING_MODAL2>().Any(); i++) { System.Threading.Thread.Sleep(50); Application.DoEvents(); }
-                o.WriteLine("msgs: " + string.Join(";", d.Messages));
-            }
-            foreach (DataRow r in Db.Table("SELECT * FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60001'").Rows) o.WriteLine(string.Join(",", r.ItemArray));
-            foreach (DataRow r in Db.Table("SELECT * FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD = '60001'").Rows) o.WriteLine(string.Join(",", r.ItemArray));
-            {
-            }
+            return Ui.Get<DataGridView>(view, "dataGridView1").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["road_rank_use"].Value == road && (string)r.Cells["code1_nm"].Value == type && (string)r.Cells["fcode_nm"].Value == fuel);
+        }
+
+        static double Label(Form view, string name)
+        {
+            return double.Parse(Ui.Get<Label>(view, name).Text);
         }
 
         [Fact]
-        public void Scratch2()
+        public void Editor_DrawsTheProjectsCells_ListsADrag_SavesAnEditedClass_LoadsItBackOnClick_AndRefusesASavedCell()
+        {
+            Rows("t7_edit", "60001");
+            List<string> messages = Editor("t7_edit", "60001", (v, d) =>
+            {
+                Assert.Equal(9, Ui.Get<List<string>>(v, "gisPolygonList").Count);
+                Assert.Contains(Ui.Get<List<string>>(v, "roadList"), s => s.StartsWith("addRoad(6000102, 121, 340, 'T7L02', 103, 'Y'"));
+                Assert.False(Ui.Get<Control>(v, "loading").Visible);
+
+                Post(v, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000101\",\"nx\":120,\"ny\":340},{\"id\":\"16000102\",\"nx\":121,\"ny\":340}]}");
+                Assert.Equal(5, Ui.Get<DataGridView>(v, "dataGridView1").Rows.Count);
+                DataGridViewRow car = Row(v, "고속도로", "휘발유");
+                Assert.Equal(6000.0, car.Cells["traffic"].Value);
+                Assert.Equal(1800.0, car.Cells["length2"].Value);
+
+                car.Cells["user_traffic"].Value = 12000.0;
+                Assert.True((bool)car.Cells["modify"].Value);
+                Ui.Click(v, "btn_update");
+                Assert.True(Label(v, "lbl_after_nox") > Label(v, "lbl_before_nox"));
+                Assert.True(Label(v, "lbl_nox") > 0);
+
+                Post(v, "{\"type\":\"click\",\"road\":[{\"id\":\"16000102\"}]}");
+                car = Row(v, "고속도로", "휘발유");
+                Assert.Equal("10001", car.Cells["select_cd"].Value);
+                Assert.Equal(12000.0, car.Cells["user_traffic"].Value);
+                Assert.Empty(d.Messages);
+
+                Post(v, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000101\",\"nx\":120,\"ny\":340}]}");
+            });
+            Assert.Equal(new[] { "중복되는 격자가 존재합니다. " }, messages);
+            Assert.Equal(new[] { "6000101,120,340", "6000102,121,340" }, Db.Table("SELECT CONCAT_WS(',', ID, NX, NY) FROM SS_CCFO_USER_SELECT WHERE INVENTORY_MOBILE_CD = '60001' AND SELECT_CD = '10001' ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(new object[] { 12000.0, 12000.0 }, Db.Table("SELECT USER_TRAFFIC FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = '60001' AND SCC_FUEL_CD = '0701010101' AND LINK_ID = 'T7L01'").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(8L, Db.Scalar("SELECT COUNT(*) FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = '60001'"));
+        }
+
+        [Fact]
+        public void Editor_ComparesEmissionsBeforeAndAfter_ForTheClickedScenarioAndForAllSavedCells()
+        {
+            Rows("t7_calc", "60002");
+            Saved("60002");
+            Db.Exec("INSERT INTO SS_CCFO_USER_SELECT VALUES ('60002', '10002', '6000103', 122, 340, '4, 5, 6')");
+            Db.Exec("INSERT INTO SS_CCFO_USER_TRAFFIC VALUES ('60002', '10002', '일반도로', 103, 'T7L03', '07010101', '0701010101', '69001', NULL, NULL, 122, 340, '승용차', '소형', '휘발유', 2010, 2015, 'C01', 1800, 60, 700, 900, 60)");
+            Editor("t7_calc", "60002", (v, d) =>
+            {
+                Post(v, "{\"type\":\"click\",\"road\":[{\"id\":\"16000101\"}]}");
+                Ui.Click(v, "btn_calculate");
+                double before = Label(v, "lbl_before_pm10"), after = Label(v, "lbl_after_pm10");
+                Assert.True(before > 0 && after > 0);
+                Assert.Equal(Math.Round(after - before, 1), Label(v, "lbl_pm10"));
+
+                Ui.Click(v, "btn_origin");
+                Assert.True(Label(v, "lbl_before_pm10") > before);
+                Assert.True(Label(v, "lbl_after_pm10") > after);
+                Assert.Equal(Math.Round(Label(v, "lbl_after_total") - Label(v, "lbl_before_total"), 1), Label(v, "lbl_total"), 1);
+                Assert.Empty(d.Messages);
+            });
+        }
+
+        [Fact]
+        public void Editor_Reset_DeletesTheSavedScenarios_SoTheirCellsCanBeDraggedAgain()
+        {
+            Rows("t7_reset", "60003");
+            Saved("60003");
+            List<string> messages = Editor("t7_reset", "60003", (v, d) =>
+            {
+                Ui.Click(v, "btn_reset");
+                Post(v, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000101\",\"nx\":120,\"ny\":340}]}");
+                Assert.Equal(3, Ui.Get<DataGridView>(v, "dataGridView1").Rows.Count);
+            });
+            Assert.Equal(new[] { "초기화하시겠습니까?", "정상 처리되었습니다." }, messages);
+            Assert.Equal(0L, Db.Scalar("SELECT (SELECT COUNT(*) FROM SS_CCFO_USER_SELECT WHERE INVENTORY_MOBILE_CD = '60003') + (SELECT COUNT(*) FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = '60003')"));
+        }
+
+        [Fact]
+        public void Editor_Save_AppliesTheScenariosToTheInventorysRoadEmissions()
+        {
+            Rows("t7_apply", "60004");
+            Saved("60004");
+            Db.Exec("INSERT INTO INVENTORY_AREA (INVENTORY_CD, ST_CD, SCC, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_SUB_CATEGORY, SOX, NOX, CO, PM10, VOC, NH3, PM2_5) VALUES ('60004', 'T7ST', '0701', '도로이동오염원', '승용차', '엔진가열', 1, 1, 1, 1, 1, 1, 1)");
+            Form applying = null;
+            List<string> messages = Editor("t7_apply", "60004", (v, d) => Ui.Click(v, "btn_save"), f => applying = f);
+            Assert.IsType<SS_LOADING_MODAL2>(applying);
+            Assert.Empty(messages);
+
+            DataTable mobile = Db.Table("SELECT CONCAT_WS(',', NX, NY, SIGUN_CD, KSCC) AS CELL, NOX, PM10 FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60004' ORDER BY CELL");
+            Assert.Equal(new[] { "120,340,69001,1007010101", "130,345,69001,1007010101" }, mobile.Rows.Cast<DataRow>().Select(r => r["CELL"]));
+            Assert.Equal(200.0, mobile.Rows[1]["NOX"]);
+            Assert.NotEqual(100.0, mobile.Rows[0]["NOX"]);
+            Assert.True((double)mobile.Rows[0]["PM10"] > 0);
+            Assert.Equal(Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60004'"), Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD = '60004' AND ST_CD = 'T7ST'"));
+            Assert.Equal(0.0, Db.Scalar("SELECT SOX + NOX + CO + PM10 + VOC + NH3 + PM2_5 FROM INVENTORY_AREA WHERE INVENTORY_CD = '60004'"));
+        }
+
+        [Fact]
+        public void MobileInventory_ListsNewModifyDelete_AndShowsBeforeAndAfterPerScc()
         {
             Program.id = "t7_mob";
             Db.Exec("DELETE FROM INVENTORY_MOBILE_INFO WHERE ID = 't7_mob'");
             Db.Exec("REPLACE INTO INVENTORY_MOBILE_INFO VALUES ('t7_mob', '60011', '기존 도로', '개요', NOW())");
-            Db.Exec("REPLACE INTO SS_BASEROAD_EMI VALUES ('10001', 'T7L09', 'T7KSCC', '69001', '경기도', '시험시', 120, 340, 1, 2, 3, 4, 5, 6, 7)");
-            Db.Exec("REPLACE INTO SS_KOREA_SIGUNGU_LCC VALUES ('69001', '경기도', '시험시')");
-            var btn = new Button();
-            var form = new INVENTORY_MOBILE(null, btn, "화성");
-            using (var d = new Dialogs())
+            Db.Exec("REPLACE INTO SS_BASEROAD_EMI VALUES ('10001', 'T7L09', 'T7KSCC', '69001', '시험도', '시험시', 120, 340, 1, 2, 3, 4, 5, 6, 7), ('10001', 'T7L09', 'T7KSCC', '69001', '시험도', '시험시', 121, 340, 1, 2, 3, 4, 5, 6, 7)");
+            Db.Exec("REPLACE INTO SS_KOREA_SIGUNGU_LCC VALUES ('69001', '시험도', '시험시')");
+            INVENTORY_MOBILE form = new INVENTORY_MOBILE(null, new Button(), "화성");
+            using (Dialogs d = new Dialogs())
             {
                 form.Show();
-                Application.DoEvents();
-                var dgv = Ui.Get<DataGridView>(form, "dgv");
-                foreach (DataGridViewRow r in dgv.Rows) o.WriteLine(string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + c.Value)));
+                DataGridView dgv = Ui.Get<DataGridView>(form, "dgv");
+                Func<string[]> names = () => dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["배출량 명칭"].Value.ToString()).ToArray();
+                Assert.Equal(new[] { "기존 도로" }, names());
+
                 Ui.Click(form, "New");
                 Ui.Get<TextBox>(form, "Nm").Text = "새 도로";
                 Ui.Click(form, "New_Save");
-                o.WriteLine("msgs: " + string.Join(";", d.Messages));
-                foreach (DataGridViewRow r in dgv.Rows) o.WriteLine(string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + c.Value)));
-                string cd = Db.Scalar("SELECT MAX(INVENTORY_MOBILE_CD) FROM INVENTORY_MOBILE_INFO").ToString();
-                o.WriteLine(cd + " mobile rows " + Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE WHERE INVENTORY_CD=@p0", cd) + " station " + Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD=@p0", cd));
-                int row = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["INVENTORY_MOBILE_CD"].Value.ToString() == cd).Index;
-                Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, row));
-                Ui.Get<TextBox>(form, "Detail").Text = "고침";
-                Ui.Click(form, "Modify");
-                o.WriteLine(cd + " mobile rows " + Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE WHERE INVENTORY_CD=@p0", cd));
-                row = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["INVENTORY_MOBILE_CD"].Value.ToString() == cd).Index;
-                Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, row));
-                Ui.Click(form, "ANAL");
-                var emi = Application.OpenForms.OfType<SS_EMI_VIEW>().Single();
-                foreach (var g in new[] { "dataGridView1", "dataGridView2" })
-                    foreach (DataGridViewRow r in Ui.Get<DataGridView>(emi, g).Rows) o.WriteLine(g + ": " + string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + c.Value)));
-                foreach (var n in new[] { "lbl_b_nox", "lbl_a_nox", "lbl_nox" }) o.WriteLine(n + " " + Ui.Get<Label>(emi, n).Text);
-                emi.Close();
-                Ui.Click(form, "Delete");
-                o.WriteLine(cd + " after delete " + Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE WHERE INVENTORY_CD=@p0", cd) + " info " + Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE_INFO WHERE INVENTORY_MOBILE_CD=@p0", cd));
-                o.WriteLine("msgs: " + string.Join(";", d.Messages));
-                Ui.Click(form, "Save");
-                o.WriteLine("msgs: " + string.Join(";", d.Messages) + " disposed " + form.IsDisposed);
-            }
-        }
+                Assert.Equal(new[] { "기존 도로", "새 도로" }, names());
+                string cd = dgv.Rows[1].Cells["INVENTORY_MOBILE_CD"].Value.ToString();
+                Func<object> sccRows = () => Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = @p0 AND KSCC = 'T7KSCC'", cd);
+                Assert.Equal(2L, sccRows());
 
-        [Fact]
-        public void Scratch3()
-        {
-            Db.Exec("REPLACE INTO SS_CCFO_USER_TRAFFIC VALUES ('60031','10001','고속도로',101,'1000100','07010101','0701010101','41590',NULL,NULL,108,325,'승용차','소형','휘발유',2010,2015,'C01',12000,90,1000,24000,90)");
-            var emi = new SS_EMI_VIEW { INVENTORY_MOBILE_CD = "60031", REGION_CD = "10001", TYPE = "CALCULATE" };
-            emi.Show();
-            foreach (var g in new[] { "dataGridView1", "dataGridView2" })
-                foreach (DataGridViewRow r in Ui.Get<DataGridView>(emi, g).Rows) o.WriteLine(g + ": " + string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Select(c => c.OwningColumn.Name + "=" + c.Value)));
-            foreach (var n in new[] { "lbl_b_nox", "lbl_a_nox", "lbl_nox" }) o.WriteLine(n + " " + Ui.Get<Label>(emi, n).Text);
-            emi.Close();
+                Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
+                Ui.Get<TextBox>(form, "Detail").Text = "고친 개요";
+                Ui.Click(form, "Modify");
+                Assert.Equal("고친 개요", Db.Scalar("SELECT INVENTORY_MOBILE_DETAIL FROM INVENTORY_MOBILE_INFO WHERE INVENTORY_MOBILE_CD = @p0", cd));
+                Assert.Equal(2L, sccRows());
+
+                Db.Exec("UPDATE INVENTORY_MOBILE SET NOX = 5 WHERE INVENTORY_CD = @p0 AND KSCC = 'T7KSCC'", cd);
+                Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
+                Ui.Click(form, "ANAL");
+                SS_EMI_VIEW view = Application.OpenForms.OfType<SS_EMI_VIEW>().Single();
+                Func<string, DataGridViewRow> scc = g => Ui.Get<DataGridView>(view, g).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["kscc"].Value == "T7KSCC");
+                Assert.Equal(4.0, scc("dataGridView1").Cells["nox"].Value);
+                Assert.Equal(10.0, scc("dataGridView2").Cells["nox"].Value);
+                Assert.Equal("시험시", scc("dataGridView2").Cells["sigungu"].Value);
+                Assert.Equal("6.0", Ui.Get<Label>(view, "lbl_nox").Text);
+                view.Close();
+
+                Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
+                Ui.Click(form, "Delete");
+                Assert.Equal(new[] { "기존 도로" }, names());
+                Assert.Equal(0L, sccRows());
+                Assert.Equal(new[] { "도로이동 배출량을 저장하였습니다.", "도로이동 배출량을 수정하였습니다.", "새 도로을 삭제하겠습니까?" }, d.Messages);
+            }
+            form.Dispose();
         }
     }
 }
