@@ -19,7 +19,8 @@ namespace LAMP.Tests
         /// </summary>
         static void Rows(string id, string cd)
         {
-            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_ZONE_CD, MIN_NX_3KM, MAX_NX_3KM, MIN_NY_3KM, MAX_NY_3KM, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES (@p0, @p1, '도로 시험', '60000', 1, 2, 3, 4, 90, 91, 60, 61)", id, cd);
+            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_ZONE_CD, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, EPISODE_UPDATE_DATE, MIN_NX_3KM, MAX_NX_3KM, MIN_NY_3KM, MAX_NY_3KM, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) " +
+                "VALUES (@p0, @p1, '도로 시험', '60000', '10001', '10001', '2020-01-01', '2020-01-07', NOW(), 1, 2, 3, 4, 90, 91, 60, 61)", id, cd);
             Db.Exec("REPLACE INTO INVENTORY_INFO (ID, INVENTORY_CD, INVENTORY_NAME, INVENTORY_CAPSS, INVENTORY_MODIFY_CD, INVENTORY_AREA_CD, INVENTORY_UPDATE_DATE) VALUES (@p0, @p1, '도로 배출량', '2016', '', '10001', NOW())", id, cd);
             foreach (string t in new[] { "SS_CCFO_USER_SELECT", "SS_CCFO_USER_TRAFFIC" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_MOBILE_CD = @p0", cd);
             foreach (string t in new[] { "INVENTORY_AREA", "INVENTORY_MOBILE", "INVENTORY_MOBILE_STATION" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_CD = @p0", cd);
@@ -40,7 +41,8 @@ namespace LAMP.Tests
         }
 
         /// <summary>Signs in, chooses the project on the dashboard and the inventory on the INVENTORY page, then clicks
-        /// 도로이동 (MOBILE): the editor goes to work, then closes; later dialogs go to the other handlers.</summary>
+        /// 도로이동 (MOBILE): the editor goes to work (its dialogs to the other handlers), then closes. Returns the
+        /// editor's messages.</summary>
         static List<string> Editor(string id, string cd, Action<SS_GIS_LINK_VIEW, Dialogs> work, params Action<Form>[] more)
         {
             MainForm main = Ui.SignIn(id);
@@ -48,16 +50,28 @@ namespace LAMP.Tests
             INVENTORY page = Ui.Page<INVENTORY>(main, "INVENTORY");
             DataGridView dgv = Ui.Get<DataGridView>(page, "dgv");
             dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["INVENTORY_CD"].Value.ToString() == cd).Cells["배출량 명칭"];
-            Dialogs d = null;
-            d = new Dialogs(new Action<Form>[] { f =>
+            List<string> messages = null;
+            Exception failure = null;
+            using (new Dialogs(f =>
             {
-                for (int i = 0; i < 5; i++) Application.DoEvents();
-                work((SS_GIS_LINK_VIEW)f, d);
+                try
+                {
+                    using (Dialogs d = new Dialogs(more))
+                    {
+                        // A message the editor showed while it opened is answered here too.
+                        Ui.Get<HashSet<Form>>(d, "seen").RemoveWhere(m => m.GetType().Name == "MessageBoxForm");
+                        for (int i = 0; i < 5; i++) { System.Threading.Thread.Sleep(40); Application.DoEvents(); }
+                        work((SS_GIS_LINK_VIEW)f, d);
+                        messages = d.Messages;
+                    }
+                }
+                catch (Exception e) { failure = e; }
                 if (f.Visible) f.Close();
-            } }.Concat(more).ToArray());
-            using (d) Ui.Click(page, "MOBILE");
+            }))
+                Ui.Click(page, "MOBILE");
             main.Close();
-            return d.Messages;
+            if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
+            return messages;
         }
 
         /// <summary>Delivers a message as the map page posts it (a JSON string).</summary>
@@ -163,8 +177,10 @@ namespace LAMP.Tests
             Assert.Empty(messages);
 
             DataTable mobile = Db.Table("SELECT CONCAT_WS(',', NX, NY, SIGUN_CD, KSCC) AS CELL, NOX, PM10 FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60004' ORDER BY CELL");
-            Assert.Equal(new[] { "120,340,69001,1007010101", "130,345,69001,1007010101" }, mobile.Rows.Cast<DataRow>().Select(r => r["CELL"]));
-            Assert.Equal(200.0, mobile.Rows[1]["NOX"]);
+            // The saved cell's base row (NOx 100) gives way to the recalculated ones; the wear of the class's
+            // vehicle type also falls to its other class (1007010102).
+            Assert.Equal(new[] { "120,340,69001,1007010101", "120,340,69001,1007010102", "130,345,69001,1007010101" }, mobile.Rows.Cast<DataRow>().Select(r => r["CELL"]));
+            Assert.Equal(200.0, mobile.Rows[2]["NOX"]);
             Assert.NotEqual(100.0, mobile.Rows[0]["NOX"]);
             Assert.True((double)mobile.Rows[0]["PM10"] > 0);
             Assert.Equal(Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60004'"), Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD = '60004' AND ST_CD = 'T7ST'"));
