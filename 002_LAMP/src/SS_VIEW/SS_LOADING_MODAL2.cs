@@ -157,7 +157,7 @@ namespace LAMP.SS_VIEW
                 // finally.
                 MariaDb.SetTransaction(transaction);
 
-                if (isFCheck)
+                if (isFCheck && st_result != "")
                 {
                     // This zeroes the 엔진가열 rows of 도로이동오염원 for the zone's stations, leaving 특수차
                     // and 이륜차 as they are.
