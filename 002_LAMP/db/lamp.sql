@@ -558,3 +558,100 @@ INSERT INTO SS_EEA_CLASSIFICATION VALUES
   ('TIRE', 1, 0.0107), ('TIRE', 3, 0.0045), ('BREAK', 1, 0.0075), ('BREAK', 2, 0.0327), ('ROAD', 1, 0.015), ('ROAD', 2, 0.076);
 INSERT INTO SS_MASS_FRACTION VALUES
   ('TIRE', 'PM10', 0.6), ('TIRE', 'PM2.5', 0.42), ('BREAK', 'PM10', 0.98), ('BREAK', 'PM2.5', 0.39), ('ROAD', 'PM10', 0.5), ('ROAD', 'PM2.5', 0.27);
+
+-- Sample reference rows, so that a new user can do the inventory, scenario, road-mobile and analysis jobs (issues 4-7)
+-- from the start: 화성 (경기도 화성시, sigungu 41590, 수도권) and 여수 (전라남도 여수시, 46130, 남부권); the region code
+-- AREA_CD and the station code ST_CD are the sigungu code. Emissions in ton/year.
+-- Regions of the popup trees (AREA, SA_AREA) and of the industrial-complex sheets (AREA_CD).
+INSERT INTO INVENTORY_INDUSTRY_ADM VALUES
+  ('41590', '41590', '경기도', '화성시', '화성시', '경기도', '화성시'),
+  ('46130', '46130', '전라남도', '여수시', '여수시', '전라남도', '여수시');
+-- Sector tree (EMISSION, EMISSION_POINT, 배출량 비교 rows): every class the baseline below uses.
+INSERT INTO INVENTORY_CLASSIFY VALUES
+  ('에너지산업 연소', '공공발전시설', '기력', '보일러', '유연탄', '유연탄', '0101010101', 'POINT'),
+  ('비산업 연소', '주거용 시설', '보일러', '가정용 보일러', 'LNG', 'LNG', '0203010103', 'AREA'),
+  ('제조업 연소', '석유화학제품업', '보일러', '산업용 보일러', '벙커C유', '벙커C유', '0305010104', 'AREA'),
+  ('제조업 연소', '조립금속산업', '보일러', '산업용 보일러', 'LNG', 'LNG', '0307010103', 'AREA'),
+  ('제조업 연소', '조립금속산업', '공정로', '가열로', 'LNG', 'LNG', '0307020103', 'POINT'),
+  ('생산공정', '석유화학제품업', '유기화학제품 제조', '반응공정', '해당없음', '해당없음', '0405010100', 'AREA'),
+  ('생산공정', '조립금속산업', '도장공정', '도장시설', '해당없음', '해당없음', '0407010100', 'AREA'),
+  ('도로이동오염원', '승용차', '소형', '엔진가열', '휘발유', '휘발유', '0701010101', 'AREA'),
+  ('도로이동오염원', '화물차', '대형', '엔진가열', '경유', '경유', '0703010102', 'AREA');
+-- Source codes and fuels of industrial-complex sheets (SCC, FUEL) and of road-mobile KSCCs ('10'/'20' + SCC + FUEL_CD).
+INSERT INTO INVENTORY_INDUSTRY_SCC_TREF VALUES
+  ('030501', '제조업 연소', '석유화학제품업', '보일러', '산업용 보일러'),
+  ('030701', '제조업 연소', '조립금속산업', '보일러', '산업용 보일러'),
+  ('040501', '생산공정', '석유화학제품업', '유기화학제품 제조', '반응공정'),
+  ('040701', '생산공정', '조립금속산업', '도장공정', '도장시설'),
+  ('070101', '도로이동오염원', '승용차', '소형', '엔진가열'),
+  ('070301', '도로이동오염원', '화물차', '대형', '엔진가열');
+INSERT INTO INVENTORY_INDUSTRY_FUEL_SREF VALUES
+  ('휘발유', '01', '휘발유', '휘발유'), ('경유', '02', '경유', '경유'), ('LNG', NULL, 'LNG', 'LNG'),
+  ('벙커C유', NULL, '벙커C유', '벙커C유'), ('해당없음', NULL, '해당없음', '해당없음');
+-- Road-mobile apply and the scenario region groups: the station of each sample sigungu.
+INSERT INTO INVENTORY_MOBILE_ROAD_STCY VALUES
+  ('41590', '경기도', '화성시', '화성시', '41590', '수도권'),
+  ('46130', '전라남도', '여수시', '여수시', '46130', '남부권');
+
+-- Baseline inventory '10000' that INVENTORY's 신규 저장 copies (it has no INVENTORY_INFO row, so no user lists it).
+INSERT INTO INVENTORY_AREA VALUES
+  ('10000', '41590', '0203010103', '경기도', '화성시', '화성시', '비산업 연소', '주거용 시설', '보일러', '가정용 보일러', 'LNG', 'LNG', 0.5, 420, 180, 6, 12, 0.3, 6),
+  ('10000', '41590', '0307010103', '경기도', '화성시', '화성시', '제조업 연소', '조립금속산업', '보일러', '산업용 보일러', 'LNG', 'LNG', 1.2, 310, 95, 4.5, 6, 0.2, 4.2),
+  ('10000', '41590', '0407010100', '경기도', '화성시', '화성시', '생산공정', '조립금속산업', '도장공정', '도장시설', '해당없음', '해당없음', 0.1, 2, 1, 12, 1850, 0.1, 9),
+  ('10000', '41590', '0701010101', '경기도', '화성시', '화성시', '도로이동오염원', '승용차', '소형', '엔진가열', '휘발유', '휘발유', 1.5, 380, 2900, 2.1, 290, 45, 1.9),
+  ('10000', '41590', '0703010102', '경기도', '화성시', '화성시', '도로이동오염원', '화물차', '대형', '엔진가열', '경유', '경유', 0.8, 1650, 420, 48, 95, 1.2, 44),
+  ('10000', '46130', '0305010104', '전라남도', '여수시', '여수시', '제조업 연소', '석유화학제품업', '보일러', '산업용 보일러', '벙커C유', '벙커C유', 2100, 1300, 160, 85, 9, 0.5, 62),
+  ('10000', '46130', '0405010100', '전라남도', '여수시', '여수시', '생산공정', '석유화학제품업', '유기화학제품 제조', '반응공정', '해당없음', '해당없음', 150, 90, 210, 40, 5200, 12, 25),
+  ('10000', '46130', '0703010102', '전라남도', '여수시', '여수시', '도로이동오염원', '화물차', '대형', '엔진가열', '경유', '경유', 0.4, 980, 250, 29, 56, 0.7, 26);
+-- Two stacks (1종 발전소 in 여수, 2종 공장 in 화성), one row per pollutant, months VAL/12; INVENTORY_POINT sums them.
+INSERT INTO INVENTORY_POINT_DETAIL (INVENTORY_CD, ST_CD, SCC, PLANT_ID, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY,
+    SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY, LAT, LON, REGISTRATION_NUMBER, BUSINESS_NAME, BUSUNESS_ADDRESS, CATEGORY_NAME,
+    CATEGORY_NUM, TYPE_NUM, POL, VAL_M01, VAL_M02, VAL_M03, VAL_M04, VAL_M05, VAL_M06, VAL_M07, VAL_M08, VAL_M09, VAL_M10, VAL_M11, VAL_M12, VAL)
+  SELECT '10000', s.ST, s.SCC, s.PLANT, s.SIDO, s.SIGUN, s.SIGUN, c.MAIN_CATEGORY, c.MIDDLE_CATEGORY, c.SUB_CATEGORY, c.SUB_SUB_CATEGORY,
+    c.FUEL_CATEGORY, c.FUEL_SUB_CATEGORY, s.LAT, s.LON, s.REG, s.NM, CONCAT(s.SIDO, ' ', s.SIGUN), s.CAT, s.NUM, '1', p.POL,
+    p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V / 12, p.V
+  FROM (SELECT '46130' AS ST, '0101010101' AS SCC, '1' AS PLANT, '전라남도' AS SIDO, '여수시' AS SIGUN, 34.84 AS LAT, 127.68 AS LON,
+          '46130-0001' AS REG, '여수 예시발전소' AS NM, '화력발전업' AS CAT, '1' AS NUM
+        UNION ALL SELECT '41590', '0307020103', '2', '경기도', '화성시', 37.212, 126.845, '41590-0001', '화성 예시공장', '자동차 제조업', '2') s
+  JOIN INVENTORY_CLASSIFY c ON c.SCC = s.SCC
+  JOIN (SELECT '46130' AS ST, 'SOx' AS POL, 3200 AS V UNION ALL SELECT '46130', 'NOx', 4100 UNION ALL SELECT '46130', 'CO', 620
+        UNION ALL SELECT '46130', 'PM10', 210 UNION ALL SELECT '46130', 'PM2.5', 140 UNION ALL SELECT '46130', 'VOC', 30
+        UNION ALL SELECT '46130', 'NH3', 5 UNION ALL SELECT '41590', 'SOx', 1 UNION ALL SELECT '41590', 'NOx', 260
+        UNION ALL SELECT '41590', 'CO', 85 UNION ALL SELECT '41590', 'PM10', 3 UNION ALL SELECT '41590', 'PM2.5', 2.7
+        UNION ALL SELECT '41590', 'VOC', 4 UNION ALL SELECT '41590', 'NH3', 0.2) p ON p.ST = s.ST;
+INSERT INTO INVENTORY_POINT
+  SELECT INVENTORY_CD, ST_CD, SCC, SIDO, SIGUN, GU, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_CATEGORY, SUB_SUB_CATEGORY, FUEL_CATEGORY, FUEL_SUB_CATEGORY,
+    SUM(IF(POL = 'SOx', VAL, 0)), SUM(IF(POL = 'NOx', VAL, 0)), SUM(IF(POL = 'CO', VAL, 0)), SUM(IF(POL = 'PM10', VAL, 0)),
+    SUM(IF(POL = 'VOC', VAL, 0)), SUM(IF(POL = 'NH3', VAL, 0)), SUM(IF(POL = 'PM2.5', VAL, 0))
+  FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '10000' GROUP BY ST_CD, SCC;
+
+-- 정책 시나리오: one scenario of each way the screen computes (a1-a4; b by 대/중분류, +연료, +소분류, with and without
+-- region groups); the b types reduce by 물량 × the emission per unit (ton/year) of their region group RG.
+INSERT INTO INVENTORY_SCENARIO VALUES
+  ('80001', '석탄발전 가동 중지', 'a1', '석탄발전 감축', '0'),
+  ('80002', '석탄발전 상한제약', 'a2', '석탄발전 감축', '0'),
+  ('80003', '사업장 SOx·NOx·먼지 저감', 'a3', '사업장 관리', '1'),
+  ('80004', '사업장 배출 저감', 'a4', '사업장 관리', '1'),
+  ('80005', '노후 화물차 조기폐차', 'b8', '수송 부문', '2'),
+  ('80006', '승용차 전기차 전환', 'b2', '수송 부문', '2'),
+  ('80007', '대형 화물차 매연저감장치 부착', 'b3', '수송 부문', '2'),
+  ('80008', '산업용 보일러 연료 전환', 'b1', '난방·산업 부문', '3'),
+  ('80009', '가정용 저녹스 보일러 보급', 'b6', '난방·산업 부문', '3');
+INSERT INTO INVENTORY_SCENARIO_AMOUNT VALUES
+  ('b8', '수도권', '도로이동오염원', '화물차', NULL, NULL, 0.0001, 0.35, 0.08, 0.012, 0.02, 0.0002, 0.011),
+  ('b8', '남부권', '도로이동오염원', '화물차', NULL, NULL, 0.0001, 0.3, 0.07, 0.01, 0.018, 0.0002, 0.009),
+  ('b2', '수도권', '도로이동오염원', '승용차', NULL, '휘발유', 0.0002, 0.02, 0.3, 0.0003, 0.03, 0.005, 0.0003),
+  ('b3', '수도권', '도로이동오염원', '화물차', '대형', '경유', 0, 0, 0.05, 0.01, 0.01, 0, 0.009),
+  ('b3', '남부권', '도로이동오염원', '화물차', '대형', '경유', 0, 0, 0.04, 0.008, 0.008, 0, 0.007),
+  ('b1', '전국', '제조업 연소', '석유화학제품업', '보일러', '벙커C유', 12, 3, 0.2, 0.4, 0, 0, 0.3),
+  ('b6', '전국', '비산업 연소', '주거용 시설', NULL, 'LNG', 0, 0.003, 0, 0, 0, 0, 0);
+
+-- Analysis dialogs: air-quality stations (NX/NY on the grid of data/grid.geojson) in 화성 and 여수 among the ones
+-- ANALYZE_DETAIL_SA averages, and the weather stations it names for them; their measurements come from the networks.
+INSERT INTO TMS_STATION VALUES
+  ('131551', '41', '41590', '경기도', '화성시', '봉담', '화성시', '봉담', '도시대기', 109, 325, 37.213, 126.847),
+  ('131552', '41', '41590', '경기도', '화성시', '향남', '화성시', '향남', '도시대기', 115, 316, 37.13, 126.92),
+  ('131553', '41', '41590', '경기도', '화성시', '송산', '화성시', '송산', '도시대기', 98, 325, 37.21, 126.72),
+  ('336352', '46', '46130', '전라남도', '여수시', '문수동', '여수시', '문수동', '도시대기', 185, 51, 34.75, 127.7),
+  ('336353', '46', '46130', '전라남도', '여수시', '여천동', '여수시', '여천동', '도시대기', 181, 54, 34.77, 127.66);
+INSERT INTO SURFACE_STATION VALUES ('119', '수원', '경기도 수원시 권선구'), ('266', '광양', '전라남도 광양시');

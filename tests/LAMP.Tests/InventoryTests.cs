@@ -141,41 +141,38 @@ namespace LAMP.Tests
             main.Close();
         }
 
+        /// <summary>The rows of an inventory in one of its tables, every column but INVENTORY_CD.</summary>
+        static string[] Rows(string table, string cd)
+        {
+            return Db.Table("SELECT * FROM " + table + " WHERE INVENTORY_CD = @p0 ORDER BY ST_CD, SCC" + (table == "INVENTORY_POINT_DETAIL" ? ", POL" : ""), cd).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Skip(1))).ToArray();
+        }
+
         [Fact]
         public void New_CopiesTheBaselinesAreaAndPointRows_IntoANewInventory()
         {
-            Clear("10000");
-            Emission("INVENTORY_AREA", "10000", "S1", "0101", "가시", "면대분류", 10);
-            Emission("INVENTORY_AREA", "10000", "S2", "0102", "나시", "면대분류", 20);
-            Emission("INVENTORY_POINT", "10000", "S1", "0201", "가시", "점대분류", 5);
-            PointDetail("10000", "R1", "1", "철강", "SOx", 3);
             Db.Exec("DELETE FROM INVENTORY_INFO WHERE ID = 't6_new'");
-            try
+            INVENTORY page = Page("t6_new");
+            Ui.Click(page, "New");
+            Ui.Get<TextBox>(page, "Nm").Text = "새 배출량";
+            Ui.Get<ComboBox>(page, "REGION").Text = "여수";
+            using (Dialogs d = new Dialogs())
             {
-                INVENTORY page = Page("t6_new");
-                Ui.Click(page, "New");
-                Ui.Get<TextBox>(page, "Nm").Text = "새 배출량";
-                Ui.Get<ComboBox>(page, "REGION").Text = "여수";
-                using (Dialogs d = new Dialogs())
-                {
-                    Ui.Click(page, "New_Save");
-                    Assert.Equal(new[] { "배출량을 저장하였습니다." }, d.Messages);
-                }
-                DataRow info = Db.Table("SELECT * FROM INVENTORY_INFO WHERE ID = 't6_new'").Rows.Cast<DataRow>().Single();
-                Assert.Equal("새 배출량", info["INVENTORY_NAME"]);
-                Assert.Equal("10002", info["INVENTORY_AREA_CD"]);
-                string cd = info["INVENTORY_CD"].ToString();
-                Assert.Equal("가시 갑구 세연료 10,나시 갑구 세연료 20", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', SIGUN, GU, FUEL_SUB_CATEGORY, SOX) ORDER BY ST_CD) FROM INVENTORY_AREA WHERE INVENTORY_CD = @p0", cd));
-                Assert.Equal(5.0, Db.Scalar("SELECT SUM(SOX) FROM INVENTORY_POINT WHERE INVENTORY_CD = @p0", cd));
-                Assert.Equal("갑구 세연료 SOx 3", Db.Scalar("SELECT CONCAT_WS(' ', GU, FUEL_SUB_CATEGORY, POL, VAL) FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = @p0", cd));
-                Assert.Equal("새 배출량", Ui.Get<DataGridView>(page, "dgv").Rows[0].Cells["배출량 명칭"].Value);
-                page.ParentForm.Close();
-                Clear(cd);
+                Ui.Click(page, "New_Save");
+                Assert.Equal(new[] { "배출량을 저장하였습니다." }, d.Messages);
             }
-            finally
+            DataRow info = Db.Table("SELECT * FROM INVENTORY_INFO WHERE ID = 't6_new'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("새 배출량", info["INVENTORY_NAME"]);
+            Assert.Equal("10002", info["INVENTORY_AREA_CD"]);
+            string cd = info["INVENTORY_CD"].ToString();
+            // The shipped baseline '10000' (lamp.sql), column for column.
+            foreach (string table in new[] { "INVENTORY_AREA", "INVENTORY_POINT", "INVENTORY_POINT_DETAIL" })
             {
-                Clear("10000");
+                Assert.NotEmpty(Rows(table, "10000"));
+                Assert.Equal(Rows(table, "10000"), Rows(table, cd));
             }
+            Assert.Equal("새 배출량", Ui.Get<DataGridView>(page, "dgv").Rows[0].Cells["배출량 명칭"].Value);
+            page.ParentForm.Close();
+            Clear(cd);
         }
 
         [Fact]
