@@ -9,9 +9,11 @@ command -v mono >/dev/null || need="$need mono-devel"
 command -v mariadbd >/dev/null || need="$need mariadb-server mariadb-client"
 command -v Xvfb >/dev/null || need="$need xvfb"
 command -v xdg-open >/dev/null || need="$need xdg-utils"
+fc-list | grep -q NanumGothic || need="$need fonts-nanum"
+fc-list | grep -q "Baekmuk Gulim" || need="$need fonts-baekmuk"
 if [ -n "$need" ]; then
   export DEBIAN_FRONTEND=noninteractive
-  apt-get update -qq && apt-get install -y -qq $need fonts-nanum >/dev/null
+  apt-get update -qq && apt-get install -y -qq $need >/dev/null
 fi
 
 cnf="$root/002_LAMP/db/my.cnf"
