@@ -16,6 +16,7 @@ namespace LAMP.Tests
         [Fact]
         public void SignIn_RefusesAnEmptyId_ThenSetsTheUserAndTheModelServers()
         {
+            Ui.CloseAll();
             Program.id = null;
             SplashScreen splash = new SplashScreen();
             splash.Show();

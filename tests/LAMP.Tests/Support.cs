@@ -97,11 +97,17 @@ namespace LAMP.Tests
             Application.DoEvents();
         }
 
-        /// <summary>Starts the program at SplashScreen, signs in with this ID and returns MainForm.</summary>
-        public static MainForm SignIn(string id)
+        /// <summary>Closes what an earlier test left open, as a fresh start of the program has nothing open.</summary>
+        public static void CloseAll()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             MainForm.EPISODE_CD = MainForm.SCENARIO_CD = null;
+        }
+
+        /// <summary>Starts the program at SplashScreen, signs in with this ID and returns MainForm.</summary>
+        public static MainForm SignIn(string id)
+        {
+            CloseAll();
             SplashScreen splash = new SplashScreen();
             splash.Show();
             Get<TextBox>(splash, "txtID").Text = id;
