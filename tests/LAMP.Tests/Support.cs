@@ -126,14 +126,13 @@ namespace LAMP.Tests
     }
 
     /// <summary>
-    /// Answers the modal dialogs and message boxes opened while it lives: each message box gets
-    /// Answer and its text goes to Messages; each other dialog goes to the next handler, in order.
+    /// Answers the modal dialogs and message boxes opened while it lives: each message box is
+    /// answered Yes or OK and its text goes to Messages; each other dialog goes to the next handler,
+    /// in order. A handler that opens a dialog itself answers it with a Dialogs of its own.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
-        /// <summary>The button a message box is answered with; OK or Yes when not set.</summary>
-        public DialogResult? Answer;
         readonly Queue<Action<Form>> handlers;
         readonly HashSet<Form> seen = new HashSet<Form>();
         readonly Timer timer = new Timer { Interval = 30 };
@@ -155,7 +154,7 @@ namespace LAMP.Tests
                 {
                     Messages.Add(Ui.Get<string>(f, "msgbox_text"));
                     MessageBoxButtons buttons = Ui.Get<MessageBoxButtons>(f, "msgbox_buttons");
-                    f.DialogResult = Answer ?? (buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK);
+                    f.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
                 }
                 else if (handlers.Count > 0)
                 {
