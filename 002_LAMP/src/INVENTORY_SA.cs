@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using VelroRel;
 
 namespace LAMP
 {
@@ -29,7 +28,7 @@ namespace LAMP
 
         private void INVENTORY_SA_Load(object sender, EventArgs e)
         {
-            DataTable dt = DBController.maria.Select("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<MariaConnection.valueType> { MariaConnection.valueType.String }, new List<object> { episode_cd });
+            DataTable dt = PROJECT_SMOKE.SelectWhere("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<object> { episode_cd });
             dt.DefaultView.Sort = "SA_ORDER";
             foreach (DataRowView row in dt.DefaultView)
             {
@@ -93,16 +92,15 @@ namespace LAMP
                 return;
             }
 
-            DBController.maria.Delete("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<MariaConnection.valueType> { MariaConnection.valueType.String }, new List<object> { episode_cd });
+            PROJECT_SMOKE.DeleteWhere("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<object> { episode_cd });
 
             int order = 0;
             for (int i = 0; i < lstArea.Items.Count; i++)
             {
                 for (int j = 0; j < lstEmission.Items.Count; j++)
                 {
-                    DBController.maria.Insert("EPISODE_SA",
+                    PROJECT_SMOKE.InsertRow("EPISODE_SA",
                         new List<string> { "EPISODE_CD", "SA_AREA", "SA_AREA_NAME", "SA_EMISSION", "SA_EMISSION_NAME", "SA_ORDER" },
-                        new List<MariaConnection.valueType> { MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.String, MariaConnection.valueType.Int },
                         new List<object> { episode_cd, (i + 1).ToString("000"), lstArea.Items[i].ToString(), (j + 1).ToString("000"), lstEmission.Items[j].ToString(), ++order });
                 }
             }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using VelroRel;
 
 namespace LAMP
 {
@@ -28,7 +27,7 @@ namespace LAMP
             Program.id = txtID.Text.Trim();
 
             // DASHBOARD puts Program.server into IN (...) as it is, so each model-server code is quoted here.
-            DataTable dt = DBController.maria.Select("EPISODE_SERVER", new List<string> { "EPISODE_SERVER_TYPE" }, new List<MariaConnection.valueType> { MariaConnection.valueType.Int }, new List<object> { 1 });
+            DataTable dt = PROJECT_SMOKE.SelectWhere("EPISODE_SERVER", new List<string> { "EPISODE_SERVER_TYPE" }, new List<object> { 1 });
             List<string> codes = new List<string>();
             foreach (DataRow row in dt.Rows)
             {

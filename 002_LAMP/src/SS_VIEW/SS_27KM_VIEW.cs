@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using VelroRel;
 
 namespace LAMP.SS_VIEW
 {
@@ -21,11 +20,6 @@ namespace LAMP.SS_VIEW
             this.episode_cd = episode_cd;
         }
 
-        private static DataTable SelectByCode(string table, string column, object value)
-        {
-            return DBController.maria.Select(table, new List<string> { column }, new List<MariaConnection.valueType> { MariaConnection.valueType.String }, new List<object> { value });
-        }
-
         private static string Extent(DataRow row, string km)
         {
             return $"NX {row["MIN_NX_" + km]} ~ {row["MAX_NX_" + km]}, NY {row["MIN_NY_" + km]} ~ {row["MAX_NY_" + km]}";
@@ -35,12 +29,12 @@ namespace LAMP.SS_VIEW
         {
             dgv.Rows.Clear();
 
-            DataTable episode = SelectByCode("EPISODE_INFO", "EPISODE_CD", episode_cd);
+            DataTable episode = PROJECT_SMOKE.SelectWhere("EPISODE_INFO", new List<string> { "EPISODE_CD" }, new List<object> { episode_cd });
             if (episode.Rows.Count == 0) return;
 
             DataRow row = episode.Rows[0];
-            DataTable zone = SelectByCode("EPISODE_ZONE", "EPISODE_ZONE_CD", row["EPISODE_ZONE_CD"]);
-            DataTable area = SelectByCode("EPISODE_AREA", "EPISODE_AREA_CD", row["EPISODE_AREA_CD"]);
+            DataTable zone = PROJECT_SMOKE.SelectWhere("EPISODE_ZONE", new List<string> { "EPISODE_ZONE_CD" }, new List<object> { row["EPISODE_ZONE_CD"] });
+            DataTable area = PROJECT_SMOKE.SelectWhere("EPISODE_AREA", new List<string> { "EPISODE_AREA_CD" }, new List<object> { row["EPISODE_AREA_CD"] });
 
             Nm.Text = row["EPISODE_NAME"].ToString();
             ZONE.Text = zone.Rows.Count > 0 ? zone.Rows[0]["EPISODE_ZONE_NAME"].ToString() : "";
