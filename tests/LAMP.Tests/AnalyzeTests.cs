@@ -145,12 +145,7 @@ namespace LAMP.Tests
             Detail(f =>
             {
                 Search(f, "향남(50001)");
-                using (new Dialogs(save =>
-                {
-                    FileDialog dlg = Ui.Get<FileDialog>(save, "owner");
-                    Ui.Get<ComboBox>(dlg, "fileNameComboBox").Text = file;
-                    Ui.Get<Button>(dlg, "openSaveButton").PerformClick();
-                }))
+                using (new Dialogs(Ui.FileAnswer(file)))
                 {
                     Ui.Click(f, "Excel");
                 }

@@ -87,16 +87,6 @@ namespace LAMP.Tests
         /// dialog, and it answers OK only through its own Open/Save button, so the path is typed into
         /// its file-name box and the button pressed, as a user does.
         /// </summary>
-        static Action<Form> FileAnswer(string path)
-        {
-            return f =>
-            {
-                FileDialog dialog = Ui.Get<FileDialog>(f, "owner");
-                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-            };
-        }
-
         [Fact]
         public void List_ShowsTheUsersInventories_SelectFillsTheFields_ApplyGoesToTheDashboard()
         {
@@ -231,12 +221,12 @@ namespace LAMP.Tests
             INVENTORY page = Page("t6_ind");
             string broken = Temp("t6_broken.xlsx");
             File.WriteAllText(broken, "not a workbook");
-            using (new Dialogs(FileAnswer(broken)))
+            using (new Dialogs(Ui.FileAnswer(broken)))
             {
                 Assert.ThrowsAny<Exception>(() => Ui.Click(page, "INDUSTRY"));
             }
             Assert.Equal("7 7,9 9", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', SOX, NOX) ORDER BY ST_CD) FROM INVENTORY_AREA WHERE INVENTORY_CD = '40008'"));
-            using (new Dialogs(FileAnswer(path)))
+            using (new Dialogs(Ui.FileAnswer(path)))
             {
                 Ui.Click(page, "INDUSTRY");
             }
@@ -267,7 +257,7 @@ namespace LAMP.Tests
                 using (new Dialogs(pop => Pick(pop, new[] { "시험도6", "가시" }))) Ui.Click(f, "AREA");
                 Ui.Click(f, "Search");
                 shown = ((DataTable)Ui.Get<DataGridView>(f, "dgv1").DataSource).Rows.Cast<DataRow>().Single(r => r["MAIN_CATEGORY"].ToString() == "면대분류");
-                using (new Dialogs(FileAnswer(path))) Ui.Click(f, "EXCEL");
+                using (new Dialogs(Ui.FileAnswer(path))) Ui.Click(f, "EXCEL");
                 f.Close();
             }))
             {
@@ -307,7 +297,7 @@ namespace LAMP.Tests
                 Assert.Equal("5", Ui.Get<Label>(all, "SOX_").Text);
                 Ui.Get<TextBox>(all, "DETAIL").Text = "절반";
                 Ui.Click(all, "Save");
-                using (new Dialogs(FileAnswer(path))) Ui.Click(all, "EXCEL");
+                using (new Dialogs(Ui.FileAnswer(path))) Ui.Click(all, "EXCEL");
                 Ui.Click(f, "btnExit");
             }))
             {

@@ -115,6 +115,22 @@ namespace LAMP.Tests
             return Application.OpenForms.OfType<MainForm>().Single();
         }
 
+        /// <summary>
+        /// Answers an open or save file dialog with this path as a user does: it goes to the path's
+        /// folder (the folder the dialog remembers from an earlier run may be gone), types the name
+        /// and presses the open/save button.
+        /// </summary>
+        public static Action<Form> FileAnswer(string path)
+        {
+            return f =>
+            {
+                FileDialog dialog = Get<FileDialog>(f, "owner");
+                Call(Get<object>(dialog, "mwfFileView"), "ChangeDirectory", null, System.IO.Path.GetDirectoryName(path));
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
+        }
+
         /// <summary>The page of MainForm that its menu button of this name shows.</summary>
         public static T Page<T>(MainForm main, string menu) where T : Form
         {
