@@ -11,6 +11,7 @@ command -v Xvfb >/dev/null || need="$need xvfb"
 command -v xdg-open >/dev/null || need="$need xdg-utils"
 fc-list | grep -q NanumGothic || need="$need fonts-nanum"
 fc-list | grep -q "Baekmuk Gulim" || need="$need fonts-baekmuk"
+fc-list | grep -q "Nimbus Sans Narrow" || need="$need fonts-urw-base35"
 if [ -n "$need" ]; then
   export DEBIAN_FRONTEND=noninteractive
   apt-get update -qq && apt-get install -y -qq $need >/dev/null

@@ -218,6 +218,7 @@ namespace LAMP
                 this.dgvSA.DataSource = this.saDT;
                 foreach (DataGridViewColumn col in this.dgvSA.Columns)
                     col.SortMode = DataGridViewColumnSortMode.NotSortable;
+                dgvSA_VisibleChanged(dgvSA, EventArgs.Empty);
             }
             #endregion
 

@@ -691,9 +691,9 @@ namespace LAMP
 
         private void trv_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // Expanding or collapsing a node leaves its check as it is. Any other selection
-            // toggles it.
-            if (e.Action != TreeViewAction.Expand && e.Action != TreeViewAction.Collapse) e.Node.Checked = !e.Node.Checked;
+            // A user's own selection (by mouse or keyboard) toggles the check; the selection the
+            // tree makes itself when it takes focus does not.
+            if (e.Action == TreeViewAction.ByMouse || e.Action == TreeViewAction.ByKeyboard) e.Node.Checked = !e.Node.Checked;
             // Clearing the selection lets the same node raise AfterSelect again on the next click,
             // so every click toggles its check.
             trv.SelectedNode = null;
@@ -783,6 +783,13 @@ namespace LAMP
         private void btnSA_Click(object sender, EventArgs e)
         {
             dgvSA.Visible = !dgvSA.Visible;
+        }
+
+        private void dgvSA_VisibleChanged(object sender, EventArgs e)
+        {
+            // Sizes the columns by the cells shown, once the table is filled and each time it is
+            // shown: filled while hidden, it had no cell shown to size them by.
+            if (dgvSA.Visible) dgvSA.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
         private void dtpMDate_ValueChanged(object sender, EventArgs e)

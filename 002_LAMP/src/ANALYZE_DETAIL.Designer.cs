@@ -978,6 +978,7 @@ namespace LAMP
             this.dgvSA.TabIndex = 258;
             this.dgvSA.Tag = "";
             this.dgvSA.Visible = false;
+            this.dgvSA.VisibleChanged += new System.EventHandler(this.dgvSA_VisibleChanged);
             // 
             // btnSA
             // 

@@ -178,7 +178,7 @@ namespace LAMP
         private void trv_AfterSelect(object sender, TreeViewEventArgs e)
         {
             // Clicking a station's name ticks it, as ANALYZE_DETAIL's tree does.
-            if (e.Action != TreeViewAction.Expand && e.Action != TreeViewAction.Collapse) e.Node.Checked = !e.Node.Checked;
+            if (e.Action == TreeViewAction.ByMouse || e.Action == TreeViewAction.ByKeyboard) e.Node.Checked = !e.Node.Checked;
             trv.SelectedNode = null;
         }
 

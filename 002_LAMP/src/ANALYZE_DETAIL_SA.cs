@@ -870,12 +870,12 @@ namespace LAMP
         }
 
         /// <summary>
-        /// Clicking a node's text toggles its checkbox. Clearing the selection lets a second click
+        /// Clicking a node's text (or selecting it by keyboard) toggles its checkbox. Clearing the selection lets a second click
         /// on the same node toggle it again.
         /// </summary>
         private void trv_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            if (e.Action != TreeViewAction.Expand && e.Action != TreeViewAction.Collapse) e.Node.Checked = !e.Node.Checked;
+            if (e.Action == TreeViewAction.ByMouse || e.Action == TreeViewAction.ByKeyboard) e.Node.Checked = !e.Node.Checked;
             trv.SelectedNode = null;
         }
 

@@ -30,7 +30,7 @@ namespace LAMP
         private void ANALYZE_Click(object sender, EventArgs e)
         {
             if (scenario_cd == null) return;
-            new ANALYZE_DETAIL(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString(), project["EPISODE_TYPE_CD"].ToString()).ShowDialog();
+            new ANALYZE_DETAIL(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString(), project["EPISODE_TYPE_CD"].ToString()).Show(TopLevelControl);
         }
 
         private void SA_Click(object sender, EventArgs e)
@@ -41,7 +41,7 @@ namespace LAMP
                 MessageBox.Show("기여도분석 프로젝트의 시나리오를 선택하세요.", "기여도 분석");
                 return;
             }
-            new ANALYZE_DETAIL_SA(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString()).ShowDialog();
+            new ANALYZE_DETAIL_SA(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString()).Show(TopLevelControl);
         }
 
         // The two selected scenarios, the older one first.
@@ -53,7 +53,7 @@ namespace LAMP
                 MessageBox.Show("비교할 시나리오 두 개를 선택하세요.", "시나리오 비교");
                 return;
             }
-            new ANALYZE_DETAIL_COMPARE(episode_cd, cds[0], cds[1], Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE")).ShowDialog();
+            new ANALYZE_DETAIL_COMPARE(episode_cd, cds[0], cds[1], Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE")).Show(TopLevelControl);
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Steema.TeeChart.Styles
 
         internal ValueList(Series owner) { this.owner = owner; }
 
-        public string DataMember { get => dataMember; set { dataMember = value; owner.Unload(); } }
+        public string DataMember { get => dataMember; set { dataMember = value; owner.Unload(); owner.Changed(); } }
         public bool DateTime { get; set; }
         public int Count { get { owner.Load(); return Items.Count; } }
         public double? this[int index] { get { owner.Load(); return Items[index]; } }
@@ -56,6 +56,7 @@ namespace Steema.TeeChart.Styles
 
     public abstract class Series
     {
+        readonly Chart chart;
         object dataSource;
         bool loaded = true;
         internal readonly List<string> labels = new List<string>();
@@ -66,6 +67,7 @@ namespace Steema.TeeChart.Styles
         {
             XValues = new ValueList(this);
             YValues = new ValueList(this);
+            this.chart = chart;
             chart.Series.Add(this);
         }
 
@@ -78,7 +80,7 @@ namespace Steema.TeeChart.Styles
         public ValueList YValues { get; }
 
         /// <summary>A DataTable; its rows become the points, read from the columns named by XValues and YValues.</summary>
-        public object DataSource { get => dataSource; set { dataSource = value; Unload(); } }
+        public object DataSource { get => dataSource; set { dataSource = value; Unload(); Changed(); } }
 
         public int Count => YValues.Count;
         public IReadOnlyList<string> Labels { get { Load(); return labels; } }
@@ -92,7 +94,11 @@ namespace Steema.TeeChart.Styles
             YValues.Items.Add(value);
             labels.Add(text ?? "");
             colors.Add(color);
+            Changed();
         }
+
+        /// <summary>Repaints the chart the series is on, now that what it draws has changed.</summary>
+        internal void Changed() => chart.Series.Changed();
 
         internal virtual bool OnAxes => true;
 

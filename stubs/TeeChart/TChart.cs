@@ -1,6 +1,7 @@
 // Stand-in for the Steema TeeChart charting control, which can't be had here (no registry serves it).
 // TChart is a plain WinForms control that keeps the series the program gives it, fits its automatic axes to
-// them on Refresh and draws them (lines, bars, 100% stacked areas, donuts) with a legend and a header.
+// them on Refresh and draws them (lines, bars, 100% stacked areas, donuts) with a legend and a header, again
+// whenever its series or their data change.
 // Written from the program's own calls, with only the members it uses.
 using System;
 using System.Collections.Generic;
@@ -12,7 +13,14 @@ using Steema.TeeChart.Styles;
 
 namespace Steema.TeeChart
 {
-    public class SeriesCollection : Collection<Series> { }
+    /// <summary>The chart's series; adding, removing or clearing them repaints the chart.</summary>
+    public class SeriesCollection : Collection<Series>
+    {
+        internal Action Changed = delegate { };
+        protected override void InsertItem(int index, Series item) { base.InsertItem(index, item); Changed(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Changed(); }
+        protected override void ClearItems() { base.ClearItems(); Changed(); }
+    }
 
     /// <summary>The chart behind a TChart, to which new series attach.</summary>
     public class Chart
@@ -57,6 +65,8 @@ namespace Steema.TeeChart
             ResizeRedraw = true;
             // The analysis dialogs give some charts a transparent background.
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            // A change of the series or their data repaints the chart.
+            Chart.Series.Changed = Invalidate;
         }
 
         public Chart Chart { get; }

@@ -42,8 +42,9 @@ namespace LAMP.Tests
             Db.Exec($"REPLACE INTO EPISODE_MODEL_RESULT_SA (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION, PM2_5) SELECT '50002', '50003', '131551', {hour}, a.c, e.c, IF(a.c = '001', 4, 3) - IF(e.c = '001', 0, 2) FROM seq_0_to_47, (SELECT '001' c UNION SELECT '002') a, (SELECT '001' c UNION SELECT '002') e");
         }
 
-        // Signs in as the project's user, selects the project and its scenarios on PROJECT's 대기질 모델 tab and works
-        // the dialog that the result button opens.
+        // Signs in as the project's user, selects the project and its scenarios on PROJECT's 대기질 모델 tab, works
+        // the dialog that the result button opens and closes it with its own button, after which the main window is
+        // usable again.
         static void Open(string user, string episode, string button, Action<Form> work, params string[] scenarios)
         {
             MainForm main = Ui.SignIn(user);
@@ -54,10 +55,13 @@ namespace LAMP.Tests
             DataGridView grid = Ui.Get<DataGridView>(model, "dgvScenario");
             foreach (string cd in scenarios) Select(grid, "SCENARIO_CD", cd);
             foreach (string cd in scenarios) Row(grid, "SCENARIO_CD", cd).Selected = true;
-            using (new Dialogs(f => { work(f); f.Close(); }))
-            {
-                Ui.Click(model, button);
-            }
+            Ui.Click(model, button);
+            Form f = main.OwnedForms.Single();
+            work(f);
+            Ui.Click(f, "btnExit");
+            Assert.True(f.IsDisposed);
+            Assert.Empty(main.OwnedForms);
+            Assert.True(main.Enabled);
             main.Close();
         }
 
@@ -133,6 +137,21 @@ namespace LAMP.Tests
                 Search(f, "향남(50001)");
                 Assert.Equal(new object[] { 15.0 }, Column("OBS_PM2_5"));
                 Assert.Equal(new[] { "15", "15", "0" }, Statis(f, "OBS_AVG", "MODEL_AVG", "MBIAS"));
+            });
+        }
+
+        // Mono selects the tree's first node itself when the tree takes focus; only a user's own selection ticks.
+        [Fact]
+        public void Detail_StationTree_TicksOnlyWhatTheUserSelects()
+        {
+            Rows();
+            Detail(f =>
+            {
+                TreeView trv = Ui.Get<TreeView>(f, "trv");
+                TreeNode station = trv.Nodes.Cast<TreeNode>().SelectMany(Leaves).First(n => n.Text == "향남(50001)");
+                Ui.Call(trv, "OnAfterSelect", new TreeViewEventArgs(trv.Nodes[0], TreeViewAction.Unknown));
+                Ui.Call(trv, "OnAfterSelect", new TreeViewEventArgs(station, TreeViewAction.ByMouse));
+                Assert.Equal(new[] { "향남(50001)" }, trv.Nodes.Cast<TreeNode>().SelectMany(Leaves).Where(n => n.Checked).Select(n => n.Text));
             });
         }
 
@@ -224,6 +243,12 @@ namespace LAMP.Tests
                 DataTable table = (DataTable)Ui.Get<DataGridView>(f, "dgvSA").DataSource;
                 Assert.Equal(new object[] { "화성", "40.0% ~ 40.0%", "20.0% ~ 20.0%" }, table.Rows[0].ItemArray);
                 Assert.Equal(new object[] { "국외", "0% ~ 0%", "0% ~ 0%" }, table.Rows[1].ItemArray);
+                // The table, filled while hidden, shows whole values once its tab and button show it.
+                Ui.Click(f, "SA");
+                Ui.Click(f, "btnSA");
+                foreach (DataGridViewRow r in Ui.Get<DataGridView>(f, "dgvSA").Rows)
+                    foreach (DataGridViewCell c in r.Cells)
+                        Assert.True(c.OwningColumn.Width >= TextRenderer.MeasureText(c.FormattedValue.ToString(), c.InheritedStyle.Font).Width, c.FormattedValue.ToString());
                 TChart areas = Ui.Get<TChart>(f, "chartAREA");
                 Assert.Equal(new[] { "화성", "국외" }, areas.Series.Select(x => x.Title));
                 Assert.Equal(new double?[] { 6, 6, null }, Enumerable.Range(0, areas.Series[0].Count).Select(i => areas.Series[0].YValues[i]));
