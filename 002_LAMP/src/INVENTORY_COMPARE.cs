@@ -439,6 +439,8 @@ namespace LAMP
                     dc.HeaderText = dc.HeaderText.Replace("_SUB", "");
                 }
             }
+            // Mono shares the fill width among the shown columns only when it lays a grid out again.
+            dgv1.PerformLayout(); dgv2.PerformLayout(); dgv3.PerformLayout();
 
             Cursor = Cursors.Default;
         }

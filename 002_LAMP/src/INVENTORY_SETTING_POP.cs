@@ -414,10 +414,10 @@ namespace LAMP
         /// </summary>
         private void trv_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            // Clicking a node toggles its check box, except when the selection change comes from
-            // expanding or collapsing.
-            if (e.Action != TreeViewAction.Expand &&
-                    e.Action != TreeViewAction.Collapse)
+            // Clicking a node (or selecting it by keyboard) toggles its check box; the selection
+            // the tree makes itself when it takes focus does not.
+            if (e.Action == TreeViewAction.ByMouse ||
+                    e.Action == TreeViewAction.ByKeyboard)
                 e.Node.Checked = !e.Node.Checked;
 
             // Clearing the selection lets a second click on the same node raise AfterSelect again

@@ -1009,6 +1009,12 @@ namespace LAMP
                 dgv.Columns[e.ColumnIndex].HeaderCell.Style.BackColor = Color.Yellow;
                 e.CellStyle.BackColor = Color.Silver;
                 e.CellStyle.SelectionBackColor = Color.Silver;
+                // Mono edits no cell of a read-only row: the row is unlocked and its other cells locked.
+                if (dgv.Rows[e.RowIndex].ReadOnly)
+                {
+                    dgv.Rows[e.RowIndex].ReadOnly = false;
+                    foreach (DataGridViewCell cell in dgv.Rows[e.RowIndex].Cells) cell.ReadOnly = cell.ColumnIndex != e.ColumnIndex;
+                }
                 dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].ReadOnly = false;
             }
         }

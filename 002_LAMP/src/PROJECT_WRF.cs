@@ -104,6 +104,8 @@ LEFT JOIN EPISODE_AREA ON EPISODE_INFO.EPISODE_AREA_CD = EPISODE_AREA.EPISODE_AR
                 }
             }
             dgv.Columns["프로젝트 이름"].Visible = true;
+            // Mono fills the grid's width with the shown column only when it lays the grid out again.
+            dgv.PerformLayout();
 
             dgv.Refresh();
         }

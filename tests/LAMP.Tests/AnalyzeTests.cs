@@ -246,9 +246,7 @@ namespace LAMP.Tests
                 // The table, filled while hidden, shows whole values once its tab and button show it.
                 Ui.Click(f, "SA");
                 Ui.Click(f, "btnSA");
-                foreach (DataGridViewRow r in Ui.Get<DataGridView>(f, "dgvSA").Rows)
-                    foreach (DataGridViewCell c in r.Cells)
-                        Assert.True(c.OwningColumn.Width >= TextRenderer.MeasureText(c.FormattedValue.ToString(), c.InheritedStyle.Font).Width, c.FormattedValue.ToString());
+                Ui.Readable(Ui.Get<DataGridView>(f, "dgvSA"));
                 TChart areas = Ui.Get<TChart>(f, "chartAREA");
                 Assert.Equal(new[] { "화성", "국외" }, areas.Series.Select(x => x.Title));
                 Assert.Equal(new double?[] { 6, 6, null }, Enumerable.Range(0, areas.Series[0].Count).Select(i => areas.Series[0].YValues[i]));

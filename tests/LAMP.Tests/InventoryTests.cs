@@ -43,16 +43,20 @@ namespace LAMP.Tests
             dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[column].Value.ToString() == value).Cells[column];
         }
 
-        /// <summary>Checks the node at this path of the tree popup and saves its choice.</summary>
+        /// <summary>
+        /// Clicks the node at each path of the tree popup and saves its choice. As the tree takes focus, Mono first
+        /// selects its first node itself, which ticks nothing.
+        /// </summary>
         static void Pick(Form pop, params string[][] paths)
         {
             TreeView trv = Ui.Get<TreeView>(pop, "trv");
+            Ui.Call(trv, "OnAfterSelect", new TreeViewEventArgs(trv.Nodes[0], TreeViewAction.Unknown));
             foreach (string[] path in paths)
             {
                 TreeNodeCollection nodes = trv.Nodes;
                 TreeNode node = null;
                 foreach (string name in path) { node = nodes[name]; nodes = node.Nodes; }
-                node.Checked = true;
+                Ui.Call(trv, "OnAfterSelect", new TreeViewEventArgs(node, TreeViewAction.ByMouse));
             }
             Ui.Click(pop, "Save");
         }
@@ -256,6 +260,7 @@ namespace LAMP.Tests
                 Select(Ui.Get<DataGridView>(f, "dgvInven2"), "INVENTORY_CD", "40012");
                 using (new Dialogs(pop => Pick(pop, new[] { "시험도6", "가시" }))) Ui.Click(f, "AREA");
                 Ui.Click(f, "Search");
+                foreach (string grid in new[] { "dgv1", "dgv2", "dgv3" }) Ui.Readable(Ui.Get<DataGridView>(f, grid));
                 shown = ((DataTable)Ui.Get<DataGridView>(f, "dgv1").DataSource).Rows.Cast<DataRow>().Single(r => r["MAIN_CATEGORY"].ToString() == "면대분류");
                 using (new Dialogs(Ui.FileAnswer(path))) Ui.Click(f, "EXCEL");
                 f.Close();
@@ -361,7 +366,15 @@ namespace LAMP.Tests
             using (new Dialogs(f =>
             {
                 INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
-                Ui.Get<DataGridView>(scenario, "dgvAmount").Rows[0].Cells["물량(대)"].Value = 10;
+                // Only the amount can be typed in, once the grid is drawn.
+                DataGridView amount = Ui.Get<DataGridView>(scenario, "dgvAmount");
+                amount.Refresh();
+                amount.CurrentCell = amount.Rows[0].Cells["중분류"];
+                Assert.False(amount.BeginEdit(true));
+                amount.CurrentCell = amount.Rows[0].Cells["물량(대)"];
+                Assert.True(amount.BeginEdit(true));
+                amount.EditingControl.Text = "10";
+                amount.EndEdit();
                 Ui.Click(scenario, "Search");
                 Assert.Equal(2, Ui.Get<DataGridView>(scenario, "dgv").Rows.Count);
                 Ui.Click(scenario, "Save");

@@ -202,6 +202,7 @@ namespace LAMP.Tests
             {
                 PROJECT_WRF wrf = Tab<PROJECT_WRF>("t4_wrf", "PROJECT_WRF");
                 DataGridView dgv = Ui.Get<DataGridView>(wrf, "dgv");
+                Ui.Readable(dgv);
                 Select(dgv, "EPISODE_CD", "30031");
                 using (Dialogs d = new Dialogs(ChooseServer("모델 서버 1")))
                 {

@@ -97,6 +97,15 @@ namespace LAMP.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Each shown column of the grid is wide enough for the text of each of its cells.</summary>
+        public static void Readable(DataGridView grid)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+                foreach (DataGridViewCell c in r.Cells)
+                    if (c.OwningColumn.Visible)
+                        Assert.True(c.OwningColumn.Width >= TextRenderer.MeasureText(c.FormattedValue.ToString(), c.InheritedStyle.Font).Width, grid.Name + " " + c.OwningColumn.Name + ": " + c.FormattedValue);
+        }
+
         /// <summary>Closes what an earlier test left open, as a fresh start of the program has nothing open.</summary>
         public static void CloseAll()
         {
