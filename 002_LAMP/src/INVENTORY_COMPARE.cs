@@ -571,7 +571,7 @@ namespace LAMP
                 query += "ON SUBSTR(INVENTORY_MOBILE_STATION.SCC, 9) = INVENTORY_INDUSTRY_FUEL_SREF.FUEL_CD\n";
                 query += "WHERE INVENTORY_MOBILE_STATION.INVENTORY_CD = '" + SqlText(inventory_cd1) + "'\n";
                 query += ") A\n";
-                query += "JOIN (\n";
+                query += "LEFT JOIN (\n";
                 query += "#면\n";
                 query += "SELECT INVENTORY_AREA.*\n";
                 query += "FROM INVENTORY_AREA \n";

@@ -82,7 +82,9 @@ namespace LAMP
         }
 
         /// <summary>
-        /// The groups are numbered 001, 002 … in list order (000, IC and BC are the model's own tags).
+        /// The groups are numbered 001, 002 … in list order, and end with the area and the sector
+        /// 국외: the model's own tags (000, IC and BC) are counted under the last of each, which the
+        /// analysis shows as 국외 (및 자연).
         /// </summary>
         private void Save_Click(object sender, EventArgs e)
         {
@@ -94,19 +96,29 @@ namespace LAMP
 
             PROJECT_SMOKE.DeleteWhere("EPISODE_SA", new List<string> { "EPISODE_CD" }, new List<object> { episode_cd });
 
+            List<string> areas = Groups(lstArea), emissions = Groups(lstEmission);
             int order = 0;
-            for (int i = 0; i < lstArea.Items.Count; i++)
+            for (int i = 0; i < areas.Count; i++)
             {
-                for (int j = 0; j < lstEmission.Items.Count; j++)
+                for (int j = 0; j < emissions.Count; j++)
                 {
                     PROJECT_SMOKE.InsertRow("EPISODE_SA",
                         new List<string> { "EPISODE_CD", "SA_AREA", "SA_AREA_NAME", "SA_EMISSION", "SA_EMISSION_NAME", "SA_ORDER" },
-                        new List<object> { episode_cd, (i + 1).ToString("000"), lstArea.Items[i].ToString(), (j + 1).ToString("000"), lstEmission.Items[j].ToString(), ++order });
+                        new List<object> { episode_cd, (i + 1).ToString("000"), areas[i], (j + 1).ToString("000"), emissions[j], ++order });
                 }
             }
 
             MessageBox.Show("기여도 분석 설정을 저장하였습니다.", "기여도 분석 설정");
             Close();
+        }
+
+        /// <summary>The list's groups, 국외 (a saved one loaded back among them) last.</summary>
+        private static List<string> Groups(ListBox lst)
+        {
+            List<string> groups = new List<string>();
+            foreach (object item in lst.Items) if (item.ToString() != "국외") groups.Add(item.ToString());
+            groups.Add("국외");
+            return groups;
         }
 
         private void btnClose_Click(object sender, EventArgs e)

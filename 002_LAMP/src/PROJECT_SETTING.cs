@@ -391,8 +391,8 @@ namespace LAMP
             {
                 if (MessageBox.Show("프로젝트 삭제시 수행 로그 및 시나리오가 전체 삭제 됩니다.\r\n" + Nm.Text + "을 삭제하겠습니까?", "프로젝트 삭제", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    // Project, scenarios and logs are removed by three separate statements keyed
-                    // on the same episode_cd.
+                    // Project, scenarios, logs and source-apportionment groups are removed by four
+                    // separate statements keyed on the same episode_cd.
                     string query = "DELETE FROM EPISODE_INFO WHERE EPISODE_CD='" + EscapeSql(episode_cd) + "'";
                     DBController.maria.Merge(query);
 
@@ -401,6 +401,8 @@ namespace LAMP
 
                     query = "DELETE FROM EPISODE_LOG WHERE EPISODE_CD='" + EscapeSql(episode_cd) + "'";
                     DBController.maria.Merge(query);
+
+                    PROJECT_SMOKE.DeleteWhere("EPISODE_SA", new System.Collections.Generic.List<string> { "EPISODE_CD" }, new System.Collections.Generic.List<object> { episode_cd });
 
                     updateProject();
                 }

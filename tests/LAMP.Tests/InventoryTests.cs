@@ -251,6 +251,7 @@ namespace LAMP.Tests
             Emission("INVENTORY_AREA", "40011", "S2", "0101", "나시", "면대분류", 20);
             Emission("INVENTORY_AREA", "40012", "S1", "0101", "가시", "면대분류", 4);
             Emission("INVENTORY_AREA", "40012", "S2", "0101", "나시", "면대분류", 5);
+            Emission("INVENTORY_AREA", "40011", "S1", "0102", "가시", "점대분류", 3);
             string path = Temp("t6_compare.xlsx");
             INVENTORY page = Page("t6_cmp");
             DataRow shown = null;
@@ -269,9 +270,10 @@ namespace LAMP.Tests
                 Ui.Click(page, "COMPARE");
             }
             Assert.Equal(new object[] { 10.0, 4.0, 6.0, 20.0, 8.0, 12.0 }, new[] { "SOx_1", "SOx_2", "SOx_SUB", "NOx_1", "NOx_2", "NOx_SUB" }.Select(c => shown[c]));
+            // The file, like the screen, has the source that only inventory 1 holds.
             IXLRow[] rows = Sheet(path).ToArray();
-            Assert.Equal(2, rows.Length);
-            Assert.Equal("면대분류", rows[1].Cell(1).GetString());
+            Assert.Equal(new[] { "면대분류", "점대분류" }, rows.Skip(1).Select(r => r.Cell(1).GetString()).OrderBy(x => x));
+            rows = rows.Where(r => r.Cell(1).GetString() != "점대분류").ToArray();
             Assert.Equal(6.0, rows[1].Cell(Array.FindIndex(rows[0].Cells().ToArray(), c => c.GetString() == "SOx_SUB") + 1).GetDouble());
             page.ParentForm.Close();
         }

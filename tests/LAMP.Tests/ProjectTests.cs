@@ -98,11 +98,12 @@ namespace LAMP.Tests
 
             Db.Exec("REPLACE INTO SCENARIO_INFO VALUES ('t4_prj', @p0, '30001', '지울 시나리오', NULL, NOW(), NULL)", cd);
             Db.Exec("REPLACE INTO EPISODE_LOG VALUES (@p0, '30001', '11001', NULL, NOW(), NULL, '10002')", cd);
+            Db.Exec("REPLACE INTO EPISODE_SA VALUES (@p0, '001', '화성', '001', '산업', 1)", cd);
             using (new Dialogs())
             {
                 Ui.Click(setting, "Delete");
             }
-            foreach (string table in new[] { "EPISODE_INFO", "SCENARIO_INFO", "EPISODE_LOG" })
+            foreach (string table in new[] { "EPISODE_INFO", "SCENARIO_INFO", "EPISODE_LOG", "EPISODE_SA" })
                 Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE EPISODE_CD = @p0", cd));
         }
 
@@ -187,7 +188,9 @@ namespace LAMP.Tests
             Assert.Equal(new[] { "기여도 분석 설정을 저장하였습니다." }, messages);
             Assert.Equal(new[] { "평택시", "화성시" }, searched);
             DataTable rows = Db.Table("SELECT SA_AREA, SA_AREA_NAME, SA_EMISSION, SA_EMISSION_NAME FROM EPISODE_SA WHERE EPISODE_CD = '30021' ORDER BY SA_ORDER");
-            Assert.Equal(new[] { "001 경기도/화성시 001 에너지산업 연소", "001 경기도/화성시 002 도로이동오염원" },
+            // The last area and sector, which take the model's own tags, are 국외.
+            Assert.Equal(new[] { "001 경기도/화성시 001 에너지산업 연소", "001 경기도/화성시 002 도로이동오염원", "001 경기도/화성시 003 국외",
+                                 "002 국외 001 에너지산업 연소", "002 국외 002 도로이동오염원", "002 국외 003 국외" },
                 rows.Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
 
