@@ -39,6 +39,20 @@ namespace LAMP.Tests
             Assert.True(hidden.IsDisposed);
         }
 
+        // The menu's images are placeholders: each shows where its button is, and the current page's looks different.
+        [Fact]
+        public void Menu_ShowsEachButton_AndWhichPageIsOn()
+        {
+            MainForm main = Ui.SignIn("t_start");
+            Ui.Click(main, "PROJECT");
+            System.Drawing.Bitmap on = (System.Drawing.Bitmap)Ui.Get<Button>(main, "PROJECT").BackgroundImage, off = (System.Drawing.Bitmap)Ui.Get<Button>(main, "DASHBOARD").BackgroundImage;
+            Assert.Equal(Ui.Get<Button>(main, "PROJECT").Size, on.Size);
+            Assert.Equal(255, off.GetPixel(0, 0).A);
+            Assert.Equal(0, off.GetPixel(off.Width / 2, off.Height / 2).A);
+            Assert.NotEqual(0, on.GetPixel(on.Width / 2, on.Height / 2).A);
+            main.Close();
+        }
+
         [Fact]
         public void Dashboard_ListsOnlyTheUsersProjects_WithTheScenariosModelStatus()
         {
