@@ -48,6 +48,8 @@ namespace LAMP
             // 
             this.pnlNew.Visible = false;
             this.dgvScenario.MultiSelect = true;
+            this.dgvScenario.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dgvScenario_MouseDown);
+            this.dgvScenario.MouseUp += new System.Windows.Forms.MouseEventHandler(this.dgvScenario_MouseUp);
             this.lblTitle.Text = "대기질 모델 수행";
             this.Controls.Add(this.pnlResult);
             this.Name = "PROJECT_MODEL";

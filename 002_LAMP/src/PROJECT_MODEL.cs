@@ -44,6 +44,22 @@ namespace LAMP
             new ANALYZE_DETAIL_SA(episode_cd, scenario_cd, Date("EPISODE_START_DATE"), Date("EPISODE_END_DATE"), project["EPISODE_1KM_NM"].ToString()).Show(TopLevelControl);
         }
 
+        // Mono's grid drops the other rows on a Ctrl+click and then unselects the clicked one, so the rows
+        // selected before it are kept here and the clicked one toggled, as a Ctrl+click does.
+        private System.Collections.Generic.List<DataGridViewRow> ctrlSelected;
+
+        private void dgvScenario_MouseDown(object sender, MouseEventArgs e)
+        {
+            ctrlSelected = ModifierKeys == Keys.Control ? dgvScenario.SelectedRows.Cast<DataGridViewRow>().ToList() : null;
+        }
+
+        private void dgvScenario_MouseUp(object sender, MouseEventArgs e)
+        {
+            if (ctrlSelected == null) return;
+            int clicked = dgvScenario.HitTest(e.X, e.Y).RowIndex;
+            foreach (DataGridViewRow r in dgvScenario.Rows) r.Selected = ctrlSelected.Contains(r) != (r.Index == clicked);
+        }
+
         // The two selected scenarios, the older one first.
         private void COMPARE_Click(object sender, EventArgs e)
         {
