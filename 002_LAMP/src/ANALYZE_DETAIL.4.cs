@@ -227,7 +227,9 @@ namespace LAMP
                 r2.Y = e.CellBounds.Y + e.CellBounds.Height / 2;
                 r2.Height = e.CellBounds.Height / 2;
                 e.PaintBackground(r2, true);
-                e.PaintContent(r2);
+                // Drawn into the lower half itself: Mono's PaintContent centres the text on the
+                // whole header, where the merged labels cover its upper part.
+                TextRenderer.DrawText(e.Graphics, e.FormattedValue.ToString(), e.CellStyle.Font, r2, e.CellStyle.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
                 e.Handled = true;
             }
         }
