@@ -746,6 +746,8 @@ namespace LAMP
             this.dataGridView2.Columns.Add("HDC1", "HDC1");
             this.dataGridView2.Columns.Add("HDC2", "HDC2");
             this.dataGridView2.Columns.Add("HDC3", "HDC3");
+            this.dataGridView2.Columns["PM2.5 농도 변화량"].FillWeight = 150F;
+            this.dataGridView2.Columns["조기 사망자수(명)"].FillWeight = 150F;
             this.dataGridView2.Location = new System.Drawing.Point(840, 525);
             this.dataGridView2.Name = "dataGridView2";
             this.dataGridView2.RowHeadersVisible = false;
