@@ -344,6 +344,8 @@ namespace LAMP
                 view.INVENTORY_MOBILE_CD = inventory_cd;
                 view.EPISODE_CD = MainForm.EPISODE_CD;
                 view.isCheckEmi = view.isCheckTBEmi = view.isCheckREmi = true;
+                // Borderless and nearly screen-sized: placed in the middle, not where the last window was.
+                view.StartPosition = FormStartPosition.CenterScreen;
                 view.FormClosed += new FormClosedEventHandler(MOBILE_Closed);
                 view.ShowDialog();                
             }

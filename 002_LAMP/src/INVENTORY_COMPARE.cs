@@ -192,7 +192,9 @@ namespace LAMP
             INVENTORY_SETTING_POP pop = new INVENTORY_SETTING_POP(Name, null);
             pop.Tag = btn.Name;
             pop.FormClosed += new FormClosedEventHandler(POP_Closed);
-            pop.ShowDialog();
+            // Over this form, not modal: the popup's 취소 disposes it, which under Mono leaves a
+            // modal popup's opener dead.
+            pop.Show(TopLevelControl);
         }
 
         /// <summary>

@@ -47,7 +47,9 @@ namespace LAMP
             INVENTORY_SETTING_POP pop = new INVENTORY_SETTING_POP(Name, null);
             pop.Tag = btn.Name;
             pop.FormClosed += new FormClosedEventHandler(POP_Closed);
-            pop.ShowDialog();
+            // Shown over this dialog rather than modally: under Mono the popup's 취소, which disposes
+            // it, would leave a modal popup's opener dead.
+            pop.Show(TopLevelControl);
         }
 
         private void POP_Closed(object sender, FormClosedEventArgs e)

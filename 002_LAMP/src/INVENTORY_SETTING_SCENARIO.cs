@@ -682,7 +682,9 @@ namespace LAMP
             INVENTORY_SETTING_POP P = new INVENTORY_SETTING_POP(this.Name, null);
             P.Tag = btn.Name;
             P.FormClosed += POP_Closed;
-            P.ShowDialog();
+            // Over this form, not modal: the popup's 취소 disposes it, which under Mono leaves a
+            // modal popup's opener dead.
+            P.Show(TopLevelControl);
 
         }
         private void POP_Closed(object sender, FormClosedEventArgs e)

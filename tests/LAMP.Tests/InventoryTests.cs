@@ -259,7 +259,8 @@ namespace LAMP.Tests
             {
                 Select(Ui.Get<DataGridView>(f, "dgvInven1"), "INVENTORY_CD", "40011");
                 Select(Ui.Get<DataGridView>(f, "dgvInven2"), "INVENTORY_CD", "40012");
-                using (new Dialogs(pop => Pick(pop, new[] { "시험도6", "가시" }))) Ui.Click(f, "AREA");
+                Ui.Click(f, "AREA");
+                Pick(ShownPopup(), new[] { "시험도6", "가시" });
                 Ui.Click(f, "Search");
                 foreach (string grid in new[] { "dgv1", "dgv2", "dgv3" }) Ui.Readable(Ui.Get<DataGridView>(f, grid));
                 shown = ((DataTable)Ui.Get<DataGridView>(f, "dgv1").DataSource).Rows.Cast<DataRow>().Single(r => r["MAIN_CATEGORY"].ToString() == "면대분류");
@@ -337,7 +338,8 @@ namespace LAMP.Tests
             {
                 INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
                 Assert.Equal("업종 저감_a4", Ui.Get<ListBox>(scenario, "lstScenario").SelectedItem);
-                using (new Dialogs(pop => Pick(pop, new[] { "철강" }, new[] { "화학" }))) Ui.Click(scenario, "CATEGORY");
+                Ui.Click(scenario, "CATEGORY");
+                Pick(ShownPopup(), new[] { "철강" }, new[] { "화학" });
                 Ui.Get<TextBox>(scenario, "SOX_RATE").Text = "0.2";
                 Ui.Get<TextBox>(scenario, "NOX_RATE").Text = "0.5";
                 Ui.Click(scenario, "Search");
