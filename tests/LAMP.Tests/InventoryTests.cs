@@ -61,11 +61,6 @@ namespace LAMP.Tests
             Ui.Click(pop, "Save");
         }
 
-        static INVENTORY_SETTING_POP ShownPopup()
-        {
-            return Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last();
-        }
-
         /// <summary>Region and source trees of the popup: 시험도6 with 가시 (AREA_CD 41001) and 나시 (41002).</summary>
         static void Trees()
         {
@@ -260,7 +255,7 @@ namespace LAMP.Tests
                 Select(Ui.Get<DataGridView>(f, "dgvInven1"), "INVENTORY_CD", "40011");
                 Select(Ui.Get<DataGridView>(f, "dgvInven2"), "INVENTORY_CD", "40012");
                 Ui.Click(f, "AREA");
-                Pick(ShownPopup(), new[] { "시험도6", "가시" });
+                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
                 Ui.Click(f, "Search");
                 foreach (string grid in new[] { "dgv1", "dgv2", "dgv3" }) Ui.Readable(Ui.Get<DataGridView>(f, grid));
                 shown = ((DataTable)Ui.Get<DataGridView>(f, "dgv1").DataSource).Rows.Cast<DataRow>().Single(r => r["MAIN_CATEGORY"].ToString() == "면대분류");
@@ -296,9 +291,9 @@ namespace LAMP.Tests
                 all = Ui.Get<INVENTORY_SETTING_ALL>(f, "all");
                 Assert.True(all.Visible);
                 Ui.Click(all, "AREA");
-                Pick(ShownPopup(), new[] { "시험도6", "가시" });
+                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
                 Ui.Click(all, "EMISSION");
-                Pick(ShownPopup(), new[] { "면대분류" });
+                Pick(Ui.ShownPopup(), new[] { "면대분류" });
                 Ui.Click(all, "Search");
                 Ui.Get<TextBox>(all, "All").Text = "0.5";
                 Ui.Click(all, "CalRate");
@@ -339,7 +334,7 @@ namespace LAMP.Tests
                 INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
                 Assert.Equal("업종 저감_a4", Ui.Get<ListBox>(scenario, "lstScenario").SelectedItem);
                 Ui.Click(scenario, "CATEGORY");
-                Pick(ShownPopup(), new[] { "철강" }, new[] { "화학" });
+                Pick(Ui.ShownPopup(), new[] { "철강" }, new[] { "화학" });
                 Ui.Get<TextBox>(scenario, "SOX_RATE").Text = "0.2";
                 Ui.Get<TextBox>(scenario, "NOX_RATE").Text = "0.5";
                 Ui.Click(scenario, "Search");
@@ -405,7 +400,7 @@ namespace LAMP.Tests
             {
                 INVENTORY_SETTING_POINT point = Ui.Get<INVENTORY_SETTING_POINT>(f, "point");
                 Ui.Click(point, "AREA");
-                Pick(ShownPopup(), new[] { "시험도6", "가시" });
+                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
                 Ui.Click(point, "Search");
                 DataGridView dgv = Ui.Get<DataGridView>(point, "dgv");
                 Assert.Equal(new[] { "사업장R1", "가 공장" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BUSINESS_NAME"].Value.ToString()));

@@ -156,11 +156,11 @@ namespace LAMP.Tests
                 Assert.IsType<INVENTORY_SA>(sa);
                 // The pickers open over the dialog; one closed by 취소 leaves its list as it was.
                 Ui.Click(sa, "SA_AREA");
-                INVENTORY_SETTING_POP area = Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last();
+                INVENTORY_SETTING_POP area = Ui.ShownPopup();
                 Ui.Click(area, "Cancel");
                 Assert.True(area.IsDisposed);
                 Ui.Click(sa, "SA_AREA");
-                area = Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last();
+                area = Ui.ShownPopup();
                 TreeView trv = Ui.Get<TreeView>(area, "trv");
                 Ui.Get<TextBox>(area, "txt").Text = "경기";
                 Ui.Click(area, "Search");
@@ -171,13 +171,13 @@ namespace LAMP.Tests
                 trv.Nodes[0].Nodes[1].Checked = true;
                 Ui.Click(area, "Save");
                 Ui.Click(sa, "EMISSION");
-                INVENTORY_SETTING_POP emission = Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last();
+                INVENTORY_SETTING_POP emission = Ui.ShownPopup();
                 trv = Ui.Get<TreeView>(emission, "trv");
                 trv.Nodes.Cast<TreeNode>().Single(n => n.Text == "도로이동오염원").Checked = true;
                 trv.Nodes.Cast<TreeNode>().Single(n => n.Text == "에너지산업 연소").Checked = true;
                 Ui.Click(emission, "Save");
                 Ui.Click(sa, "EMISSION");
-                Ui.Click(Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last(), "Cancel");
+                Ui.Click(Ui.ShownPopup(), "Cancel");
                 Assert.Equal(new[] { "에너지산업 연소", "도로이동오염원" }, Ui.Get<ListBox>(sa, "lstEmission").Items.Cast<string>());
                 using (Dialogs d = new Dialogs())
                 {

@@ -16,7 +16,7 @@ namespace LAMP.Tests
         /// <summary>Checks these top nodes of the shown tree popup and saves; returns the tree's leaf paths.</summary>
         static string[] Choose(params string[] tops)
         {
-            Form pop = Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last();
+            Form pop = Ui.ShownPopup();
             TreeView trv = Ui.Get<TreeView>(pop, "trv");
             string[] paths = Paths(trv.Nodes);
             foreach (string top in tops) trv.Nodes[top].Checked = true;

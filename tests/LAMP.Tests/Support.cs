@@ -106,6 +106,12 @@ namespace LAMP.Tests
                         Assert.True(c.OwningColumn.Width >= TextRenderer.MeasureText(c.FormattedValue.ToString(), c.InheritedStyle.Font).Width, grid.Name + " " + c.OwningColumn.Name + ": " + c.FormattedValue);
         }
 
+        /// <summary>The region/sector picker opened last, which its opener shows over itself.</summary>
+        public static INVENTORY_SETTING_POP ShownPopup()
+        {
+            return Application.OpenForms.OfType<INVENTORY_SETTING_POP>().Last();
+        }
+
         /// <summary>Closes what an earlier test left open, as a fresh start of the program has nothing open.</summary>
         public static void CloseAll()
         {
