@@ -145,7 +145,7 @@ namespace LAMP
             if (string.Compare("PM10", pollutant) == 0 || string.Compare("PM2_5", pollutant) == 0 || string.Compare("O3", pollutant) == 0 ||
                 string.Compare("NO2", pollutant) == 0 || string.Compare("SO2", pollutant) == 0 || string.Compare("CO", pollutant) == 0)
             {
-                strQuery = "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(*) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(*) * SUM(RMSE_P_O)), 3) AS RMSE\n";
+                strQuery = "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(MB_P_O) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(RMSE_P_O) * SUM(RMSE_P_O)), 3) AS RMSE\n";
                 strQuery += "FROM\n";
                 strQuery += "(SELECT TMS.DLOGDATE, POWER((MODEL.VAL - TMS.VAL), 2) AS P_O, POWER((ABS(MODEL.VAL - TMS.AVG_VAL) + ABS(TMS.VAL - TMS.AVG_VAL)), 2) AS P_O2,\n";
                 strQuery += "(MODEL.VAL - TMS.VAL) AS MB_P_O,\n";
@@ -193,7 +193,7 @@ namespace LAMP
                         RMSE1.Text = tDT.Rows[0][2].ToString();
                     }
 
-                strQuery = "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(*) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(*) * SUM(RMSE_P_O)), 3) AS RMSE\n";
+                strQuery = "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(MB_P_O) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(RMSE_P_O) * SUM(RMSE_P_O)), 3) AS RMSE\n";
                 strQuery += "FROM\n";
                 strQuery += "(SELECT TMS.DLOGDATE, POWER((MODEL.VAL - TMS.VAL), 2) AS P_O, POWER((ABS(MODEL.VAL - TMS.AVG_VAL) + ABS(TMS.VAL - TMS.AVG_VAL)), 2) AS P_O2,\n";
                 strQuery += "(MODEL.VAL - TMS.VAL) AS MB_P_O,\n";
@@ -244,7 +244,7 @@ namespace LAMP
             //기상은
             else
             {
-                strQuery = "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(*) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(*) * SUM(RMSE_P_O)), 3) AS RMSE\n";
+                strQuery = "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(MB_P_O) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(RMSE_P_O) * SUM(RMSE_P_O)), 3) AS RMSE\n";
                 strQuery += "FROM\n";
                 strQuery += "(SELECT SURFACE.DLOGDATE, POWER((MODEL.VAL - SURFACE.VAL), 2) AS P_O, POWER((ABS(MODEL.VAL - SURFACE.AVG_VAL) + ABS(SURFACE.VAL - SURFACE.AVG_VAL)), 2) AS P_O2,\n";
                 strQuery += "(MODEL.VAL - SURFACE.VAL) AS MB_P_O,\n";
