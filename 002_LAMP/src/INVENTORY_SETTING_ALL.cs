@@ -249,6 +249,9 @@ namespace LAMP
         //저장
         private void Save_Click(object sender, EventArgs e)
         {
+            //비율 모드 : 변경 배출량 계산
+            if (pnlRATE.Enabled) CalRate_Click(sender, e);
+
             //배출량 업데이트
             updateInven();
 
