@@ -26,16 +26,21 @@ namespace LAMP
         private static excel exInstance;
         public void SetCreateExcel(DataTable dt, string strFilePath)
         {
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
+            Workbooks excelWorkBooks = null;
+            Workbook excelWorkBook = null;
+            Worksheet worksheet = null;
+            Range range = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application excelApp = new Application();
+                excelApp = new Application();
 
                 // 엑셀 파일 생성
-                Workbook excelWorkBook = excelApp.Workbooks.Add(true);
+                excelWorkBooks = excelApp.Workbooks;
+                excelWorkBook = excelWorkBooks.Add(true);
 
-                Worksheet worksheet = (Worksheet)excelWorkBook.ActiveSheet;
+                worksheet = (Worksheet)excelWorkBook.ActiveSheet;
                  
-                Range range;
                 int idx = 2;
                 // With no rows, even the header is skipped and the saved sheet is blank.
                 if (dt.Rows.Count > 0)
@@ -76,6 +81,28 @@ namespace LAMP
             catch (Exception e)
             {
                 MessageBox.Show(e.Message.ToString());
+            }
+            finally
+            {
+                try
+                {
+                    if (excelWorkBook != null)
+                        excelWorkBook.Close(false);
+                }
+                catch { }
+                if (excelApp != null)
+                    excelApp.Quit();
+
+                if (range != null)
+                    releaseObject(range);
+                if (worksheet != null)
+                    releaseObject(worksheet);
+                if (excelWorkBook != null)
+                    releaseObject(excelWorkBook);
+                if (excelWorkBooks != null)
+                    releaseObject(excelWorkBooks);
+                if (excelApp != null)
+                    releaseObject(excelApp);
             }
         }
 

@@ -31,6 +31,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         object ActiveSheet { get; }
         Sheets Worksheets { get; }
+        void Close(object SaveChanges);
         void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword, object ReadOnlyRecommended, object CreateBackup,
             XlSaveAsAccessMode AccessMode, object ConflictResolution, object AddToMru, object TextCodepage, object TextVisualLayout, object Local);
     }
