@@ -60,7 +60,7 @@ namespace LAMP
             int g = 0;
             double v = 0;
             // TryParse reads the value with the current culture's number format.
-            if (Double.TryParse(value, out v))
+            if (vals != null && Double.TryParse(value, out v))
             {
                 for (int i = 1; i < vals.Length; i++) //vals의 맨 첫번째 항목은 없는 데이터 처리를 위해 0.0 추가된 상태
                 {
@@ -70,7 +70,7 @@ namespace LAMP
                         g = i;
                 }
             }
-            // Grade 0 is the neutral mark. It comes from unparsable text, negative values, or
+            // Grade 0 is the neutral mark. It comes from an unknown pollutant, unparsable text, negative values, or
             // values at or above the last bound (600 for PM10).
             return g;
         }
