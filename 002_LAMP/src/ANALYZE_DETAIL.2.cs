@@ -156,7 +156,7 @@ namespace LAMP
                 String.Compare("NO2", pollutant) == 0 || String.Compare("SO2", pollutant) == 0 || String.Compare("CO", pollutant) == 0)
             {
                 query =
-                "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(*) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(*) * SUM(RMSE_P_O)), 3) AS RMSE\n";
+                "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(MB_P_O) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(RMSE_P_O) * SUM(RMSE_P_O)), 3) AS RMSE\n";
                 query +=
                 "FROM\n";
                 query +=
@@ -226,7 +226,7 @@ namespace LAMP
             else
             {
                 query =
-                "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(*) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(*) * SUM(RMSE_P_O)), 3) AS RMSE\n";
+                "SELECT ROUND(1 - (SUM(P_O) / SUM(P_O2)), 3) AS IOA, ROUND((1 / COUNT(MB_P_O) * SUM(MB_P_O)), 3) AS MB, ROUND(SQRT(1 / COUNT(RMSE_P_O) * SUM(RMSE_P_O)), 3) AS RMSE\n";
                 query +=
                 "FROM\n";
                 query +=
