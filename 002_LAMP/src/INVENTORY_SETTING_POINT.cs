@@ -488,6 +488,9 @@ namespace LAMP
         // '수정 사항 반영' 버튼 클릭시
         private void Save_Click(object sender, EventArgs e)
         {
+            //비율 모드 : 변경 배출량 계산
+            if (pnlRATE.Enabled) CalRate_Click(sender, e);
+
             // updateInven runs first, while the total and result labels still hold the figures
             // from before the change. Search_Click at the end recomputes the totals, so the
             // differences below must be read before it runs.
