@@ -103,6 +103,11 @@ namespace LAMP.Tests
                 Assert.Equal(new double?[] { 12, 18 }, Points(f, 1).Distinct());
                 Assert.Equal(new[] { "15", "20", "10", "15", "18", "12", "0.938", "0", "2" }, Statis(f, "OBS_AVG", "OBS_MAX", "OBS_MIN", "MODEL_AVG", "MODEL_MAX", "MODEL_MIN", "IOA", "MBIAS", "RMSE"));
 
+                // Observed hours without a model result count in neither MB nor RMSE: day 1 alone, 12 against 10.
+                Db.Exec("DELETE FROM EPISODE_MODEL_RESULT WHERE EPISODE_CD = '50001' AND SCENARIO_CD = '50001' AND DLOGDATE > '2020-01-02'");
+                Search(f, "향남(50001)");
+                Assert.Equal(new[] { "2", "2" }, Statis(f, "MBIAS", "RMSE"));
+
                 ComboBox station = Ui.Get<ComboBox>(f, "cmbSTATION");
                 station.SelectedIndex = 1;
                 Search(f, "화성(50001)");
@@ -207,6 +212,10 @@ namespace LAMP.Tests
                 Assert.Equal(new double?[] { 11, 21 }, Points(f, 2).Distinct());
                 Assert.Equal(new[] { "15", "15", "16", "21", "11" }, Statis(f, "OBS_AVG", "MODEL_AVG", "MODEL2_AVG", "MODEL2_MAX", "MODEL2_MIN"));
                 Assert.Equal(new[] { "0.938", "0", "2", "0.99", "1", "1" }, Statis(f, "IOA1", "MBIAS1", "RMSE1", "IOA2", "MBIAS2", "RMSE2"));
+
+                Db.Exec("DELETE FROM EPISODE_MODEL_RESULT WHERE EPISODE_CD = '50001' AND SCENARIO_CD = '50001' AND DLOGDATE > '2020-01-02'");
+                Search(f, "향남(50001)");
+                Assert.Equal(new[] { "2", "2" }, Statis(f, "MBIAS1", "RMSE1"));
             }, "50001", "50002");
         }
 
