@@ -314,6 +314,22 @@ namespace LAMP.Tests
             Assert.Equal(code, Db.Scalar("SELECT INVENTORY_MODIFY_CD FROM INVENTORY_INFO WHERE INVENTORY_CD = '40021'"));
             Assert.Equal(code, SCENARIO_SETTING.modify_cd);
             Assert.Equal(new[] { "시도", "가시", "5" }, new[] { Sheet(path).First().Cell(4).GetString(), Sheet(path).Last().Cell(5).GetString(), Sheet(path).Last().Cell(13).GetString() });
+
+            // A rate saved without 계산 records its change too: 0.4 of 가시's SOx, 5 in the area and 5 at the point.
+            using (new Dialogs(f =>
+            {
+                all = Ui.Get<INVENTORY_SETTING_ALL>(f, "all");
+                Ui.Click(all, "AREA");
+                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
+                Ui.Click(all, "Search");
+                Ui.Get<TextBox>(all, "All").Text = "0.4";
+                Ui.Click(all, "Save");
+                Ui.Click(f, "btnExit");
+            }))
+            {
+                Ui.Click(page, "SETTING");
+            }
+            Assert.Equal(-6.0, Db.Scalar("SELECT SOX FROM INVENTORY_MODIFY WHERE INVENTORY_CD = '40021' ORDER BY INVENTORY_MODIFY_CD DESC LIMIT 1"));
             page.ParentForm.Close();
         }
 
@@ -417,6 +433,7 @@ namespace LAMP.Tests
             }
             Assert.Equal("NOx 20,SOx 5", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', POL, VAL) ORDER BY POL) FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("1 100 100,2 25 60", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PLANT_ID, SOX, NOX) ORDER BY PLANT_ID) FROM INVENTORY_INDUSTRY WHERE INVENTORY_CD = '40041'"));
+            Assert.Equal("-30 0", Db.Scalar("SELECT CONCAT_WS(' ', SOX, NOX) FROM INVENTORY_MODIFY WHERE INVENTORY_CD = '40041'"));
             page.ParentForm.Close();
         }
     }
