@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Installs and starts what the program and its tests need on this machine: Mono, MariaDB with
-# the lamp schema (002_LAMP/db/lamp.sql) and an Xvfb display :99. Source it, or run it.
+# the lamp schema (LAMP/db/lamp.sql) and an Xvfb display :99. Source it, or run it.
 # SCHEMA=reload drops the lamp database and creates it again from the script.
 set -e
 root=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
@@ -17,7 +17,7 @@ if [ -n "$need" ]; then
   apt-get update -qq && apt-get install -y -qq $need >/dev/null
 fi
 
-cnf="$root/002_LAMP/db/my.cnf"
+cnf="$root/LAMP/db/my.cnf"
 if ! mariadb-admin --defaults-file="$cnf" -uroot ping >/dev/null 2>&1; then
   mkdir -p /tmp/lamp-mariadb
   if [ ! -d /tmp/lamp-mariadb/data/mysql ]; then
@@ -33,10 +33,10 @@ sql() { mariadb --defaults-file="$cnf" -uroot "$@"; }
 sql -e "CREATE USER IF NOT EXISTS 'lamp'@'localhost' IDENTIFIED BY 'lamp'; CREATE USER IF NOT EXISTS 'lamp'@'127.0.0.1' IDENTIFIED BY 'lamp'; GRANT ALL ON lamp.* TO 'lamp'@'localhost'; GRANT ALL ON lamp.* TO 'lamp'@'127.0.0.1';"
 if [ "${SCHEMA:-}" = reload ]; then sql -e "DROP DATABASE IF EXISTS lamp"; fi
 if [ -z "$(sql -N -e "SHOW DATABASES LIKE 'lamp'")" ]; then
-  sql < "$root/002_LAMP/db/lamp.sql"
+  sql < "$root/LAMP/db/lamp.sql"
 fi
 
-export FONTCONFIG_FILE="$root/002_LAMP/fonts.conf"
+export FONTCONFIG_FILE="$root/LAMP/fonts.conf"
 if [ -z "${DISPLAY:-}" ]; then
   if ! pgrep -f "Xvfb :99" >/dev/null; then
     (Xvfb :99 -screen 0 1920x1080x24 -nolisten tcp >/tmp/lamp-xvfb.log 2>&1 &)

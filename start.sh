@@ -5,5 +5,5 @@ root=$(cd "$(dirname "$0")" && pwd)
 source "$root/setup.sh"
 export MONO_IOMAP=all
 cd "$root"
-dotnet build 002_LAMP/LAMP.csproj -v q
-exec mono 002_LAMP/bin/Debug/net48/LAMP.exe
+dotnet build LAMP/LAMP.csproj -v q
+exec mono LAMP/bin/Debug/net48/LAMP.exe
