@@ -536,7 +536,7 @@ INSERT INTO EPISODE_SERVER VALUES
 -- Analysis dialogs: the hours of 2010 to 2030, hour-ending (01:00 of the first day to 00:00 after the last).
 INSERT INTO E2M3_TIME SELECT TIMESTAMP '2010-01-01 01:00:00' + INTERVAL seq HOUR FROM seq_0_to_184079;
 
--- Road-mobile GIS editor (issue 7): vehicle classes, emission factors, sulfur content, wear factors.
+-- Road-mobile GIS editor: vehicle classes, emission factors, sulfur content, wear factors.
 INSERT INTO SS_EMI_CCFO VALUES
   ('0701010101', '07010101', 'C01', 0.6, '승용차', '소형', '휘발유', 2010, 2015, 1, 1, 1, 2),
   ('0701010201', '07010102', 'C01', 0.4, '승용차', '소형', '경유', 2016, 2020, 1, 1, 1, 2),
@@ -559,7 +559,7 @@ INSERT INTO SS_EEA_CLASSIFICATION VALUES
 INSERT INTO SS_MASS_FRACTION VALUES
   ('TIRE', 'PM10', 0.6), ('TIRE', 'PM2.5', 0.42), ('BREAK', 'PM10', 0.98), ('BREAK', 'PM2.5', 0.39), ('ROAD', 'PM10', 0.5), ('ROAD', 'PM2.5', 0.27);
 
--- Sample reference rows, so that a new user can do the inventory, scenario, road-mobile and analysis jobs (issues 4-7)
+-- Sample reference rows, so that a new user can do the inventory, scenario, road-mobile and analysis jobs
 -- from the start: 화성 (경기도 화성시, sigungu 41590, 수도권) and 여수 (전라남도 여수시, 46130, 남부권); the region code
 -- AREA_CD and the station code ST_CD are the sigungu code. Emissions in ton/year.
 -- Regions of the popup trees (AREA, SA_AREA) and of the industrial-complex sheets (AREA_CD).

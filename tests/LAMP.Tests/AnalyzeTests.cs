@@ -16,8 +16,8 @@ namespace LAMP.Tests
         // Temperature: observed 4 and 6 alternating on day 1, 6 and 8 on day 2; the model 6 / 8.
         static void Rows()
         {
-            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t5_an', '50001', '분석 시험', '10001', '10001', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
-            Db.Exec("REPLACE INTO SCENARIO_INFO (ID, EPISODE_CD, SCENARIO_CD, SCENARIO_NAME) VALUES ('t5_an', '50001', '50001', '기준'), ('t5_an', '50001', '50002', '삭감')");
+            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t_an', '50001', '분석 시험', '10001', '10001', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
+            Db.Exec("REPLACE INTO SCENARIO_INFO (ID, EPISODE_CD, SCENARIO_CD, SCENARIO_NAME) VALUES ('t_an', '50001', '50001', '기준'), ('t_an', '50001', '50002', '삭감')");
             Db.Exec("REPLACE INTO TMS_STATION (TMSID, SIDO, SIGUN, NAME, NX, NY) VALUES ('50001', '경기도', '화성시', '향남', 100, 100)");
             Db.Exec("REPLACE INTO SURFACE_STATION VALUES ('50001', '화성', '경기도 화성시 향남읍')");
             const string hour = "TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR";
@@ -33,8 +33,8 @@ namespace LAMP.Tests
         // contributions are 화성 산업 4, 화성 수송 2, 국외 산업 3, 국외 수송 1 (total 10); observed 10.
         static void SaRows()
         {
-            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t5_sa', '50002', '기여도 시험', '10001', '10002', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
-            Db.Exec("REPLACE INTO SCENARIO_INFO (ID, EPISODE_CD, SCENARIO_CD, SCENARIO_NAME) VALUES ('t5_sa', '50002', '50003', '기여도')");
+            Db.Exec("REPLACE INTO EPISODE_INFO (ID, EPISODE_CD, EPISODE_NAME, EPISODE_AREA_CD, EPISODE_TYPE_CD, EPISODE_START_DATE, EPISODE_END_DATE, MIN_NX_1KM, MAX_NX_1KM, MIN_NY_1KM, MAX_NY_1KM) VALUES ('t_an_sa', '50002', '기여도 시험', '10001', '10002', '2020-01-01', '2020-01-02', 87, 99, 49, 67)");
+            Db.Exec("REPLACE INTO SCENARIO_INFO (ID, EPISODE_CD, SCENARIO_CD, SCENARIO_NAME) VALUES ('t_an_sa', '50002', '50003', '기여도')");
             Db.Exec("REPLACE INTO EPISODE_SA VALUES ('50002', '001', '화성', '001', '산업', 1), ('50002', '001', '화성', '002', '수송', 2), ('50002', '002', '국외', '001', '산업', 3), ('50002', '002', '국외', '002', '수송', 4)");
             Db.Exec("REPLACE INTO TMS_STATION (TMSID, SIDO, SIGUN, NAME, NX, NY, DISTRICTNM, A_NAME, A_TYPE) VALUES ('131551', '경기도', '화성시', '송산', 100, 100, '화성시', '송산', '도시대기')");
             const string hour = "TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR";
@@ -73,7 +73,7 @@ namespace LAMP.Tests
             Application.DoEvents();
         }
 
-        static void Detail(Action<Form> work) => Open("t5_an", "50001", "ANALYZE", work, "50001");
+        static void Detail(Action<Form> work) => Open("t_an", "50001", "ANALYZE", work, "50001");
 
         // Ticks the station of this name in the dialog's tree and searches.
         static void Search(Form f, string station)
@@ -163,7 +163,7 @@ namespace LAMP.Tests
         [Fact]
         public void Detail_ExportsTheGridToExcel_WithTheHour()
         {
-            string file = Path.Combine(Path.GetTempPath(), "t5_export.xlsx");
+            string file = Path.Combine(Path.GetTempPath(), "t_an_export.xlsx");
             File.Delete(file);
             Rows();
             Detail(f =>
@@ -203,7 +203,7 @@ namespace LAMP.Tests
         public void Compare_DrawsTheSecondScenario_AndItsStatistics()
         {
             Rows();
-            Open("t5_an", "50001", "COMPARE", f =>
+            Open("t_an", "50001", "COMPARE", f =>
             {
                 Search(f, "향남(50001)");
                 TChart chart = Ui.Get<TChart>(f, "chart");
@@ -223,7 +223,7 @@ namespace LAMP.Tests
         public void Compare_HealthImpact_GivesPrematureDeathsAndDamageCosts()
         {
             Rows();
-            Open("t5_an", "50001", "COMPARE", f =>
+            Open("t_an", "50001", "COMPARE", f =>
             {
                 DataGridView grid = Ui.Get<DataGridView>(f, "dataGridView2");
                 grid.Rows.Add("0.01", "10", "1000", null, "1", "2", "3");
@@ -241,7 +241,7 @@ namespace LAMP.Tests
         public void Detail_OfAnSaProject_ShowsTheContributions()
         {
             SaRows();
-            Open("t5_sa", "50002", "ANALYZE", f =>
+            Open("t_an_sa", "50002", "ANALYZE", f =>
             {
                 Assert.True(Ui.Get<Button>(f, "SA").Visible);
                 Ui.Get<ComboBox>(f, "cmbTYPE").SelectedIndex = 1;
@@ -266,7 +266,7 @@ namespace LAMP.Tests
         public void Sa_ShowsTheUrbanStationsContributions()
         {
             SaRows();
-            Open("t5_sa", "50002", "SA", f =>
+            Open("t_an_sa", "50002", "SA", f =>
             {
                 Ui.Click(f, "btnSearch");
                 Assert.Equal(new[] { "화성 60", "국외 40" }, Slices(f, "chartPIEArea"));

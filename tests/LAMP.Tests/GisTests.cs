@@ -14,7 +14,7 @@ namespace LAMP.Tests
     {
         /// <summary>
         /// A project (zone 60000, whose 1 km bounds put NX 82..137, NY 298..353 on the map) and its inventory; three
-        /// test cells (6000101..6000103) with links T7L01..T7L03 in sigungu 69001 and their traffic; the gridded base
+        /// test cells (6000101..6000103) with links TL01..TL03 in sigungu 69001 and their traffic; the gridded base
         /// emissions of 69001 with its station; no saved scenario.
         /// </summary>
         static void Rows(string id, string cd)
@@ -24,20 +24,20 @@ namespace LAMP.Tests
             Db.Exec("REPLACE INTO INVENTORY_INFO (ID, INVENTORY_CD, INVENTORY_NAME, INVENTORY_CAPSS, INVENTORY_MODIFY_CD, INVENTORY_AREA_CD, INVENTORY_UPDATE_DATE) VALUES (@p0, @p1, '도로 배출량', '2016', '', '10001', NOW())", id, cd);
             foreach (string t in new[] { "SS_CCFO_USER_SELECT", "SS_CCFO_USER_TRAFFIC" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_MOBILE_CD = @p0", cd);
             foreach (string t in new[] { "INVENTORY_AREA", "INVENTORY_MOBILE", "INVENTORY_MOBILE_STATION" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_CD = @p0", cd);
-            Db.Exec("REPLACE INTO SS_KOREA_LINK VALUES (6000101, 'T7L01', 120, 340, 101, 1000), (6000102, 'T7L01', 121, 340, 101, 800), (6000102, 'T7L02', 121, 340, 103, 500), (6000103, 'T7L03', 122, 340, 103, 700)");
-            Db.Exec("REPLACE INTO SS_LINK_COORDINATE SELECT ID, NX, NY, LINK_ID, ROAD_RANK, '[[127,37],[127.01,37]]', 'Y' FROM SS_KOREA_LINK WHERE LINK_ID LIKE 'T7L%'");
-            Db.Exec("REPLACE INTO SS_TRAFFIC_LINK VALUES ('60000', 'T7L01', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 10000, 80), ('60000', 'T7L01', '69', '시험도', '69001', '시험시', '갑읍', 'C02', 2000, 70), " +
-                "('60000', 'T7L02', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 4000, 50), ('60000', 'T7L03', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 3000, 60)");
+            Db.Exec("REPLACE INTO SS_KOREA_LINK VALUES (6000101, 'TL01', 120, 340, 101, 1000), (6000102, 'TL01', 121, 340, 101, 800), (6000102, 'TL02', 121, 340, 103, 500), (6000103, 'TL03', 122, 340, 103, 700)");
+            Db.Exec("REPLACE INTO SS_LINK_COORDINATE SELECT ID, NX, NY, LINK_ID, ROAD_RANK, '[[127,37],[127.01,37]]', 'Y' FROM SS_KOREA_LINK WHERE LINK_ID LIKE 'TL%'");
+            Db.Exec("REPLACE INTO SS_TRAFFIC_LINK VALUES ('60000', 'TL01', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 10000, 80), ('60000', 'TL01', '69', '시험도', '69001', '시험시', '갑읍', 'C02', 2000, 70), " +
+                "('60000', 'TL02', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 4000, 50), ('60000', 'TL03', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 3000, 60)");
             Db.Exec("REPLACE INTO SS_KOREA_EMI VALUES (120, 340, '69001', '1007010101', 1, 100, 100, 10, 10, 1, 5), (130, 345, '69001', '1007010101', 2, 200, 200, 20, 20, 2, 10)");
             Db.Exec("DELETE FROM INVENTORY_MOBILE_ROAD_STCY WHERE SIGUN_CD = '69001'");
-            Db.Exec("INSERT INTO INVENTORY_MOBILE_ROAD_STCY (ST_CD, SIDO, SIGUN, SIGUN_CD) VALUES ('T7ST', '시험도', '시험시', '69001')");
+            Db.Exec("INSERT INTO INVENTORY_MOBILE_ROAD_STCY (ST_CD, SIDO, SIGUN, SIGUN_CD) VALUES ('TST', '시험도', '시험시', '69001')");
         }
 
-        /// <summary>Scenario 10001 of the inventory: cell 6000101, where 고속도로 휘발유 승용차 on T7L01 runs at 12000 instead of 6000.</summary>
+        /// <summary>Scenario 10001 of the inventory: cell 6000101, where 고속도로 휘발유 승용차 on TL01 runs at 12000 instead of 6000.</summary>
         static void Saved(string cd)
         {
             Db.Exec("INSERT INTO SS_CCFO_USER_SELECT VALUES (@p0, '10001', '6000101', 120, 340, '1, 2, 3')", cd);
-            Db.Exec("INSERT INTO SS_CCFO_USER_TRAFFIC VALUES (@p0, '10001', '고속도로', 101, 'T7L01', '07010101', '0701010101', '69001', NULL, NULL, 120, 340, '승용차', '소형', '휘발유', 2010, 2015, 'C01', 6000, 80, 1000, 12000, 80)", cd);
+            Db.Exec("INSERT INTO SS_CCFO_USER_TRAFFIC VALUES (@p0, '10001', '고속도로', 101, 'TL01', '07010101', '0701010101', '69001', NULL, NULL, 120, 340, '승용차', '소형', '휘발유', 2010, 2015, 'C01', 6000, 80, 1000, 12000, 80)", cd);
         }
 
         /// <summary>Signs in, chooses the project on the dashboard and the inventory on the INVENTORY page, then clicks
@@ -94,11 +94,11 @@ namespace LAMP.Tests
         [Fact]
         public void Editor_DrawsTheProjectsCells_ListsADrag_SavesAnEditedClass_LoadsItBackOnClick_AndRefusesASavedCell()
         {
-            Rows("t7_edit", "60001");
-            List<string> messages = Editor("t7_edit", "60001", (v, d) =>
+            Rows("t_edit", "60001");
+            List<string> messages = Editor("t_edit", "60001", (v, d) =>
             {
                 Assert.Equal(9, Ui.Get<List<string>>(v, "gisPolygonList").Count);
-                Assert.Contains(Ui.Get<List<string>>(v, "roadList"), s => s.StartsWith("addRoad(6000102, 121, 340, 'T7L02', 103, 'Y'"));
+                Assert.Contains(Ui.Get<List<string>>(v, "roadList"), s => s.StartsWith("addRoad(6000102, 121, 340, 'TL02', 103, 'Y'"));
                 Assert.False(Ui.Get<Control>(v, "loading").Visible);
 
                 Post(v, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000101\",\"nx\":120,\"ny\":340},{\"id\":\"16000102\",\"nx\":121,\"ny\":340}]}");
@@ -123,18 +123,18 @@ namespace LAMP.Tests
             });
             Assert.Equal(new[] { "중복되는 격자가 존재합니다. " }, messages);
             Assert.Equal(new[] { "6000101,120,340", "6000102,121,340" }, Db.Table("SELECT CONCAT_WS(',', ID, NX, NY) FROM SS_CCFO_USER_SELECT WHERE INVENTORY_MOBILE_CD = '60001' AND SELECT_CD = '10001' ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0]));
-            Assert.Equal(new object[] { 12000.0, 12000.0 }, Db.Table("SELECT USER_TRAFFIC FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = '60001' AND SCC_FUEL_CD = '0701010101' AND LINK_ID = 'T7L01'").Rows.Cast<DataRow>().Select(r => r[0]));
+            Assert.Equal(new object[] { 12000.0, 12000.0 }, Db.Table("SELECT USER_TRAFFIC FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = '60001' AND SCC_FUEL_CD = '0701010101' AND LINK_ID = 'TL01'").Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(8L, Db.Scalar("SELECT COUNT(*) FROM SS_CCFO_USER_TRAFFIC WHERE INVENTORY_MOBILE_CD = '60001'"));
         }
 
         [Fact]
         public void Editor_ComparesEmissionsBeforeAndAfter_ForTheClickedScenarioAndForAllSavedCells()
         {
-            Rows("t7_calc", "60002");
+            Rows("t_calc", "60002");
             Saved("60002");
             Db.Exec("INSERT INTO SS_CCFO_USER_SELECT VALUES ('60002', '10002', '6000103', 122, 340, '4, 5, 6')");
-            Db.Exec("INSERT INTO SS_CCFO_USER_TRAFFIC VALUES ('60002', '10002', '일반도로', 103, 'T7L03', '07010101', '0701010101', '69001', NULL, NULL, 122, 340, '승용차', '소형', '휘발유', 2010, 2015, 'C01', 1800, 60, 700, 900, 60)");
-            Editor("t7_calc", "60002", (v, d) =>
+            Db.Exec("INSERT INTO SS_CCFO_USER_TRAFFIC VALUES ('60002', '10002', '일반도로', 103, 'TL03', '07010101', '0701010101', '69001', NULL, NULL, 122, 340, '승용차', '소형', '휘발유', 2010, 2015, 'C01', 1800, 60, 700, 900, 60)");
+            Editor("t_calc", "60002", (v, d) =>
             {
                 Post(v, "{\"type\":\"click\",\"road\":[{\"id\":\"16000101\"}]}");
                 Ui.Click(v, "btn_calculate");
@@ -153,9 +153,9 @@ namespace LAMP.Tests
         [Fact]
         public void Editor_Reset_DeletesTheSavedScenarios_SoTheirCellsCanBeDraggedAgain()
         {
-            Rows("t7_reset", "60003");
+            Rows("t_reset", "60003");
             Saved("60003");
-            List<string> messages = Editor("t7_reset", "60003", (v, d) =>
+            List<string> messages = Editor("t_reset", "60003", (v, d) =>
             {
                 Ui.Click(v, "btn_reset");
                 Post(v, "{\"type\":\"drag\",\"road\":[{\"id\":\"16000101\",\"nx\":120,\"ny\":340}]}");
@@ -168,11 +168,11 @@ namespace LAMP.Tests
         [Fact]
         public void Editor_Save_AppliesTheScenariosToTheInventorysRoadEmissions()
         {
-            Rows("t7_apply", "60004");
+            Rows("t_apply", "60004");
             Saved("60004");
-            Db.Exec("INSERT INTO INVENTORY_AREA (INVENTORY_CD, ST_CD, SCC, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_SUB_CATEGORY, SOX, NOX, CO, PM10, VOC, NH3, PM2_5) VALUES ('60004', 'T7ST', '0701', '도로이동오염원', '승용차', '엔진가열', 1, 1, 1, 1, 1, 1, 1)");
+            Db.Exec("INSERT INTO INVENTORY_AREA (INVENTORY_CD, ST_CD, SCC, MAIN_CATEGORY, MIDDLE_CATEGORY, SUB_SUB_CATEGORY, SOX, NOX, CO, PM10, VOC, NH3, PM2_5) VALUES ('60004', 'TST', '0701', '도로이동오염원', '승용차', '엔진가열', 1, 1, 1, 1, 1, 1, 1)");
             Form applying = null;
-            List<string> messages = Editor("t7_apply", "60004", (v, d) => Ui.Click(v, "btn_save"), f => applying = f);
+            List<string> messages = Editor("t_apply", "60004", (v, d) => Ui.Click(v, "btn_save"), f => applying = f);
             Assert.IsType<SS_LOADING_MODAL2>(applying);
             Assert.Empty(messages);
 
@@ -183,17 +183,17 @@ namespace LAMP.Tests
             Assert.Equal(200.0, mobile.Rows[2]["NOX"]);
             Assert.NotEqual(100.0, mobile.Rows[0]["NOX"]);
             Assert.True((double)mobile.Rows[0]["PM10"] > 0);
-            Assert.Equal(Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60004'"), Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD = '60004' AND ST_CD = 'T7ST'"));
+            Assert.Equal(Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = '60004'"), Db.Scalar("SELECT SUM(NOX) FROM INVENTORY_MOBILE_STATION WHERE INVENTORY_CD = '60004' AND ST_CD = 'TST'"));
             Assert.Equal(0.0, Db.Scalar("SELECT SOX + NOX + CO + PM10 + VOC + NH3 + PM2_5 FROM INVENTORY_AREA WHERE INVENTORY_CD = '60004'"));
         }
 
         [Fact]
         public void MobileInventory_ListsNewModifyDelete_AndShowsBeforeAndAfterPerScc()
         {
-            Program.id = "t7_mob";
-            Db.Exec("DELETE FROM INVENTORY_MOBILE_INFO WHERE ID = 't7_mob'");
-            Db.Exec("REPLACE INTO INVENTORY_MOBILE_INFO VALUES ('t7_mob', '60011', '기존 도로', '개요', NOW())");
-            Db.Exec("REPLACE INTO SS_BASEROAD_EMI VALUES ('10001', 'T7L09', 'T7KSCC', '69001', '시험도', '시험시', 120, 340, 1, 2, 3, 4, 5, 6, 7), ('10001', 'T7L09', 'T7KSCC', '69001', '시험도', '시험시', 121, 340, 1, 2, 3, 4, 5, 6, 7)");
+            Program.id = "t_mob";
+            Db.Exec("DELETE FROM INVENTORY_MOBILE_INFO WHERE ID = 't_mob'");
+            Db.Exec("REPLACE INTO INVENTORY_MOBILE_INFO VALUES ('t_mob', '60011', '기존 도로', '개요', NOW())");
+            Db.Exec("REPLACE INTO SS_BASEROAD_EMI VALUES ('10001', 'TL09', 'TKSCC', '69001', '시험도', '시험시', 120, 340, 1, 2, 3, 4, 5, 6, 7), ('10001', 'TL09', 'TKSCC', '69001', '시험도', '시험시', 121, 340, 1, 2, 3, 4, 5, 6, 7)");
             Db.Exec("REPLACE INTO SS_KOREA_SIGUNGU_LCC VALUES ('69001', '시험도', '시험시')");
             INVENTORY_MOBILE form = new INVENTORY_MOBILE(null, new Button(), "화성");
             using (Dialogs d = new Dialogs())
@@ -208,7 +208,7 @@ namespace LAMP.Tests
                 Ui.Click(form, "New_Save");
                 Assert.Equal(new[] { "기존 도로", "새 도로" }, names());
                 string cd = dgv.Rows[1].Cells["INVENTORY_MOBILE_CD"].Value.ToString();
-                Func<object> sccRows = () => Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = @p0 AND KSCC = 'T7KSCC'", cd);
+                Func<object> sccRows = () => Db.Scalar("SELECT COUNT(*) FROM INVENTORY_MOBILE WHERE INVENTORY_CD = @p0 AND KSCC = 'TKSCC'", cd);
                 Assert.Equal(2L, sccRows());
 
                 Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
@@ -217,11 +217,11 @@ namespace LAMP.Tests
                 Assert.Equal("고친 개요", Db.Scalar("SELECT INVENTORY_MOBILE_DETAIL FROM INVENTORY_MOBILE_INFO WHERE INVENTORY_MOBILE_CD = @p0", cd));
                 Assert.Equal(2L, sccRows());
 
-                Db.Exec("UPDATE INVENTORY_MOBILE SET NOX = 5 WHERE INVENTORY_CD = @p0 AND KSCC = 'T7KSCC'", cd);
+                Db.Exec("UPDATE INVENTORY_MOBILE SET NOX = 5 WHERE INVENTORY_CD = @p0 AND KSCC = 'TKSCC'", cd);
                 Ui.Call(form, "dgv_CellClick", dgv, new DataGridViewCellEventArgs(0, 1));
                 Ui.Click(form, "ANAL");
                 SS_EMI_VIEW view = Application.OpenForms.OfType<SS_EMI_VIEW>().Single();
-                Func<string, DataGridViewRow> scc = g => Ui.Get<DataGridView>(view, g).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["kscc"].Value == "T7KSCC");
+                Func<string, DataGridViewRow> scc = g => Ui.Get<DataGridView>(view, g).Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["kscc"].Value == "TKSCC");
                 Assert.Equal(4.0, scc("dataGridView1").Cells["nox"].Value);
                 Assert.Equal(10.0, scc("dataGridView2").Cells["nox"].Value);
                 Assert.Equal("시험시", scc("dataGridView2").Cells["sigungu"].Value);

@@ -81,18 +81,13 @@ namespace LAMP.Tests
             return new XLWorkbook(path).Worksheet(1).RowsUsed();
         }
 
-        /// <summary>
-        /// Answers a file dialog with this file. Mono shows the dialog as a form whose owner is the
-        /// dialog, and it answers OK only through its own Open/Save button, so the path is typed into
-        /// its file-name box and the button pressed, as a user does.
-        /// </summary>
         [Fact]
         public void List_ShowsTheUsersInventories_SelectFillsTheFields_ApplyGoesToTheDashboard()
         {
-            Inventory("t6_list", "40001", "화성 기준");
-            Inventory("t6_list", "40002", "여수 저감", "10002");
-            Inventory("t6_other", "40003", "남의 배출량");
-            MainForm main = Ui.SignIn("t6_list");
+            Inventory("t_inv_list", "40001", "화성 기준");
+            Inventory("t_inv_list", "40002", "여수 저감", "10002");
+            Inventory("t_inv_other", "40003", "남의 배출량");
+            MainForm main = Ui.SignIn("t_inv_list");
             INVENTORY page = Ui.Page<INVENTORY>(main, "INVENTORY");
             DataGridView dgv = Ui.Get<DataGridView>(page, "dgv");
             Assert.Equal(new[] { "여수 저감", "화성 기준" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["배출량 명칭"].Value.ToString()));
@@ -112,8 +107,8 @@ namespace LAMP.Tests
         [Fact]
         public void NewMode_FromTheDashboard_ShowsCancel_WhichLeavesItForApply()
         {
-            Inventory("t6_mode", "40005", "모드");
-            MainForm main = Ui.SignIn("t6_mode");
+            Inventory("t_inv_mode", "40005", "모드");
+            MainForm main = Ui.SignIn("t_inv_mode");
             DASHBOARD dash = Ui.Page<DASHBOARD>(main, "DASHBOARD");
             Ui.Call(dash, "btnEmissionNew_Click", null, EventArgs.Empty);
             INVENTORY page = Ui.Get<Panel>(main, "contents").Controls.OfType<INVENTORY>().Single();
@@ -139,8 +134,8 @@ namespace LAMP.Tests
         [Fact]
         public void New_CopiesTheBaselinesAreaAndPointRows_IntoANewInventory()
         {
-            Db.Exec("DELETE FROM INVENTORY_INFO WHERE ID = 't6_new'");
-            INVENTORY page = Page("t6_new");
+            Db.Exec("DELETE FROM INVENTORY_INFO WHERE ID = 't_inv_new'");
+            INVENTORY page = Page("t_inv_new");
             Ui.Click(page, "New");
             Ui.Get<TextBox>(page, "Nm").Text = "새 배출량";
             Ui.Get<ComboBox>(page, "REGION").Text = "여수";
@@ -149,7 +144,7 @@ namespace LAMP.Tests
                 Ui.Click(page, "New_Save");
                 Assert.Equal(new[] { "배출량을 저장하였습니다." }, d.Messages);
             }
-            DataRow info = Db.Table("SELECT * FROM INVENTORY_INFO WHERE ID = 't6_new'").Rows.Cast<DataRow>().Single();
+            DataRow info = Db.Table("SELECT * FROM INVENTORY_INFO WHERE ID = 't_inv_new'").Rows.Cast<DataRow>().Single();
             Assert.Equal("새 배출량", info["INVENTORY_NAME"]);
             Assert.Equal("10002", info["INVENTORY_AREA_CD"]);
             string cd = info["INVENTORY_CD"].ToString();
@@ -167,8 +162,8 @@ namespace LAMP.Tests
         [Fact]
         public void Modify_SavesTheEditedFields()
         {
-            Inventory("t6_mod", "40006", "고칠 배출량");
-            INVENTORY page = Page("t6_mod");
+            Inventory("t_inv_mod", "40006", "고칠 배출량");
+            INVENTORY page = Page("t_inv_mod");
             Ui.Get<TextBox>(page, "Nm").Text = "고친 배출량";
             Ui.Get<ComboBox>(page, "REGION").Text = "여수";
             using (Dialogs d = new Dialogs())
@@ -185,7 +180,7 @@ namespace LAMP.Tests
         public void Delete_RemovesTheInventoryWithItsRows()
         {
             Clear("40007");
-            Inventory("t6_del", "40007", "지울 배출량");
+            Inventory("t_inv_del", "40007", "지울 배출량");
             Emission("INVENTORY_AREA", "40007", "S1", "0101", "가시", "면대분류", 1);
             Emission("INVENTORY_POINT", "40007", "S1", "0201", "가시", "점대분류", 1);
             PointDetail("40007", "R1", "1", "철강", "SOx", 1);
@@ -193,7 +188,7 @@ namespace LAMP.Tests
             Db.Exec("INSERT INTO INVENTORY_INDUSTRY (INVENTORY_CD, PLANT_ID) VALUES ('40007', '1')");
             Db.Exec("INSERT INTO INVENTORY_MOBILE (INVENTORY_CD, KSCC) VALUES ('40007', '1')");
             Db.Exec("INSERT INTO INVENTORY_MOBILE_STATION (INVENTORY_CD, ST_CD) VALUES ('40007', 'S1')");
-            INVENTORY page = Page("t6_del");
+            INVENTORY page = Page("t_inv_del");
             using (Dialogs d = new Dialogs())
             {
                 Ui.Click(page, "Delete");
@@ -208,17 +203,17 @@ namespace LAMP.Tests
         public void Industry_ImportsTheSheet_AndZeroesTheRegionsManufacturingAreaRows_OnlyOnceTheSheetIsRead()
         {
             Clear("40008");
-            Inventory("t6_ind", "40008", "산단");
+            Inventory("t_inv_ind", "40008", "산단");
             Db.Exec("INSERT INTO INVENTORY_AREA (INVENTORY_CD, ST_CD, SCC, SIGUN, MAIN_CATEGORY, SOX, NOX) VALUES ('40008', 'S1', '0101', '화성시', '제조업 연소', 7, 7), ('40008', 'S2', '0102', '화성시', '도로이동오염원', 9, 9)");
-            string path = Temp("t6_industry.xlsx");
+            string path = Temp("t_inv_industry.xlsx");
             using (XLWorkbook book = new XLWorkbook())
             {
                 IXLWorksheet sheet = book.Worksheets.Add("산단");
                 sheet.Cell(1, 1).InsertData(new[] { new object[] { "PLANT_ID", "BUSINESS_NAME", "AREA_CD", "SOx", "NOx" }, new object[] { 1, "가 공장", "41001", 1.5, 2 }, new object[] { 2, "나 공장", "41002", 3, 4 } });
                 book.SaveAs(path);
             }
-            INVENTORY page = Page("t6_ind");
-            string broken = Temp("t6_broken.xlsx");
+            INVENTORY page = Page("t_inv_ind");
+            string broken = Temp("t_inv_broken.xlsx");
             File.WriteAllText(broken, "not a workbook");
             using (new Dialogs(Ui.FileAnswer(broken)))
             {
@@ -240,15 +235,15 @@ namespace LAMP.Tests
         {
             Clear("40011"); Clear("40012");
             Trees();
-            Inventory("t6_cmp", "40011", "비교 가");
-            Inventory("t6_cmp", "40012", "비교 나");
+            Inventory("t_inv_cmp", "40011", "비교 가");
+            Inventory("t_inv_cmp", "40012", "비교 나");
             Emission("INVENTORY_AREA", "40011", "S1", "0101", "가시", "면대분류", 10);
             Emission("INVENTORY_AREA", "40011", "S2", "0101", "나시", "면대분류", 20);
             Emission("INVENTORY_AREA", "40012", "S1", "0101", "가시", "면대분류", 4);
             Emission("INVENTORY_AREA", "40012", "S2", "0101", "나시", "면대분류", 5);
             Emission("INVENTORY_AREA", "40011", "S1", "0102", "가시", "점대분류", 3);
-            string path = Temp("t6_compare.xlsx");
-            INVENTORY page = Page("t6_cmp");
+            string path = Temp("t_inv_compare.xlsx");
+            INVENTORY page = Page("t_inv_cmp");
             DataRow shown = null;
             using (new Dialogs(f =>
             {
@@ -279,12 +274,12 @@ namespace LAMP.Tests
         {
             Clear("40021");
             Trees();
-            Inventory("t6_all", "40021", "총량");
+            Inventory("t_inv_all", "40021", "총량");
             Emission("INVENTORY_AREA", "40021", "S1", "0101", "가시", "면대분류", 10);
             Emission("INVENTORY_AREA", "40021", "S2", "0101", "나시", "면대분류", 20);
             Emission("INVENTORY_POINT", "40021", "S1", "0102", "가시", "점대분류", 5);
-            string path = Temp("t6_total.xlsx");
-            INVENTORY page = Page("t6_all");
+            string path = Temp("t_inv_total.xlsx");
+            INVENTORY page = Page("t_inv_all");
             INVENTORY_SETTING_ALL all = null;
             using (new Dialogs(f =>
             {
@@ -339,12 +334,12 @@ namespace LAMP.Tests
             Clear("40031");
             Db.Exec("DELETE FROM INVENTORY_SCENARIO");
             Db.Exec("INSERT INTO INVENTORY_SCENARIO VALUES ('40001', '업종 저감', 'a4', '사업장', '0')");
-            Inventory("t6_scn", "40031", "시나리오");
+            Inventory("t_inv_scn", "40031", "시나리오");
             PointDetail("40031", "R1", "1", "철강", "SOx", 10);
             PointDetail("40031", "R1", "1", "철강", "NOx", 20);
             PointDetail("40031", "R2", "2", "화학", "SOx", 30);
             PointDetail("40031", "R3", "3", "기타", "SOx", 40);
-            INVENTORY page = Page("t6_scn");
+            INVENTORY page = Page("t_inv_scn");
             using (new Dialogs(f =>
             {
                 INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
@@ -375,9 +370,9 @@ namespace LAMP.Tests
             Db.Exec("DELETE FROM INVENTORY_SCENARIO_AMOUNT WHERE INVENTORY_SCENARIO_TYPE = 'b2'");
             Db.Exec("INSERT INTO INVENTORY_SCENARIO_AMOUNT VALUES ('b2', '북부6', '면대분류', '중', NULL, '연료', 1, 1, 1, 1, 1, 1, 1), ('b2', '남부6', '면대분류', '중', NULL, '연료', 2, 2, 2, 2, 2, 2, 2)");
             Db.Exec("REPLACE INTO INVENTORY_MOBILE_ROAD_STCY (ST_CD, RG) VALUES ('S61', '북부6'), ('S62', '남부6')");
-            Inventory("t6_amt", "40032", "물량");
+            Inventory("t_inv_amt", "40032", "물량");
             Db.Exec("INSERT INTO INVENTORY_AREA VALUES ('40032', 'S61', '0101', '시험도6', '가시', '갑구', '면대분류', '중', '소', '세', '연료', '세연료', 100, 100, 100, 100, 100, 100, 100), ('40032', 'S62', '0101', '시험도6', '나시', '갑구', '면대분류', '중', '소', '세', '연료', '세연료', 100, 100, 100, 100, 100, 100, 100)");
-            INVENTORY page = Page("t6_amt");
+            INVENTORY page = Page("t_inv_amt");
             using (new Dialogs(f =>
             {
                 INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
@@ -407,11 +402,11 @@ namespace LAMP.Tests
         {
             Clear("40041");
             Trees();
-            Inventory("t6_pt", "40041", "점오염원");
+            Inventory("t_inv_pt", "40041", "점오염원");
             PointDetail("40041", "R1", "1", "철강", "SOx", 10);
             PointDetail("40041", "R1", "1", "철강", "NOx", 20);
             Db.Exec("INSERT INTO INVENTORY_INDUSTRY (INVENTORY_CD, PLANT_ID, BUSINESS_NAME, AREA_CD, SOX, NOX) VALUES ('40041', '1', '나 공장', '41002', 100, 100), ('40041', '2', '가 공장', '41001', 50, 60)");
-            INVENTORY page = Page("t6_pt");
+            INVENTORY page = Page("t_inv_pt");
             using (new Dialogs(f =>
             {
                 INVENTORY_SETTING_POINT point = Ui.Get<INVENTORY_SETTING_POINT>(f, "point");

@@ -58,8 +58,8 @@ namespace LAMP.Tests
         [Fact]
         public void Project_IsCreated_RefusedWithoutName_ModifiedAndDeletedWithItsScenarios()
         {
-            Db.Exec("DELETE FROM EPISODE_INFO WHERE ID = 't4_prj'");
-            PROJECT_SETTING setting = Tab<PROJECT_SETTING>("t4_prj", "PROJECT_SETTING");
+            Db.Exec("DELETE FROM EPISODE_INFO WHERE ID = 't_prj'");
+            PROJECT_SETTING setting = Tab<PROJECT_SETTING>("t_prj", "PROJECT_SETTING");
             string[] messages = null;
             using (new Dialogs(f =>
             {
@@ -82,7 +82,7 @@ namespace LAMP.Tests
                 Ui.Click(setting, "New_Save");
             }
             Assert.Equal(new[] { "프로젝트 이름을 입력하세요.", "프로젝트를 생성하였습니다." }, messages);
-            DataRow row = Db.Table("SELECT * FROM EPISODE_INFO WHERE ID = 't4_prj'").Rows.Cast<DataRow>().Single();
+            DataRow row = Db.Table("SELECT * FROM EPISODE_INFO WHERE ID = 't_prj'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "새 프로젝트", "10002", "10002", "10002", new DateTime(2021, 3, 1), new DateTime(2021, 3, 5) },
                 new[] { row["EPISODE_NAME"], row["EPISODE_ZONE_CD"], row["EPISODE_AREA_CD"], row["EPISODE_TYPE_CD"], row["EPISODE_START_DATE"], row["EPISODE_END_DATE"] });
             string cd = row["EPISODE_CD"].ToString();
@@ -96,7 +96,7 @@ namespace LAMP.Tests
             }
             Assert.Equal("고친 프로젝트", Db.Scalar("SELECT EPISODE_NAME FROM EPISODE_INFO WHERE EPISODE_CD = @p0", cd));
 
-            Db.Exec("REPLACE INTO SCENARIO_INFO VALUES ('t4_prj', @p0, '30001', '지울 시나리오', NULL, NOW(), NULL)", cd);
+            Db.Exec("REPLACE INTO SCENARIO_INFO VALUES ('t_prj', @p0, '30001', '지울 시나리오', NULL, NOW(), NULL)", cd);
             Db.Exec("REPLACE INTO EPISODE_LOG VALUES (@p0, '30001', '11001', NULL, NOW(), NULL, '10002')", cd);
             Db.Exec("REPLACE INTO EPISODE_SA VALUES (@p0, '001', '화성', '001', '산업', 1)", cd);
             using (new Dialogs())
@@ -110,8 +110,8 @@ namespace LAMP.Tests
         [Fact]
         public void Domain_IsSetInTheGridDialog()
         {
-            Project("t4_dom", "30011", "영역 설정");
-            PROJECT_SETTING setting = Tab<PROJECT_SETTING>("t4_dom", "PROJECT_SETTING");
+            Project("t_prj_dom", "30011", "영역 설정");
+            PROJECT_SETTING setting = Tab<PROJECT_SETTING>("t_prj_dom", "PROJECT_SETTING");
             string[] messages = null;
             using (new Dialogs(f =>
             {
@@ -142,13 +142,13 @@ namespace LAMP.Tests
         [Fact]
         public void SaGroups_AreChosenInThePopup_WhoseSearchAndClearAllWork_AndSaved()
         {
-            Project("t4_sa", "30021", "기여도 프로젝트", "10002");
+            Project("t_prj_sa", "30021", "기여도 프로젝트", "10002");
             Db.Exec("DELETE FROM INVENTORY_INDUSTRY_ADM WHERE AREA_CD LIKE '3%' OR AREA_CD LIKE '9%'");
             Db.Exec("INSERT INTO INVENTORY_INDUSTRY_ADM (AREA_CD, SIDO, SIGUN, GU, SA_SIDO, SA_SIGUNGU) VALUES ('31001', '경기도', '화성시', '', '경기도', '화성시'), ('31002', '경기도', '평택시', '', '경기도', '평택시'), ('31003', '서울특별시', '중구', '', '서울특별시', '중구'), ('95001', '경기도', '제외', '', '경기도', '경기제외')");
             Db.Exec("DELETE FROM INVENTORY_CLASSIFY WHERE SCC LIKE '3%'");
             Db.Exec("INSERT INTO INVENTORY_CLASSIFY VALUES ('에너지산업 연소', '공공발전시설', '기력', '', '무연탄', '', '3001', ''), ('도로이동오염원', '승용차', '', '', '휘발유', '', '3002', '')");
 
-            PROJECT_SETTING setting = Tab<PROJECT_SETTING>("t4_sa", "PROJECT_SETTING");
+            PROJECT_SETTING setting = Tab<PROJECT_SETTING>("t_prj_sa", "PROJECT_SETTING");
             Assert.True(Ui.Get<Button>(setting, "SA").Enabled);
             string[] searched = null, messages = null;
             using (new Dialogs(sa =>
@@ -201,12 +201,12 @@ namespace LAMP.Tests
         public void WrfRun_IsRequestedOnTheChosenServer_AndRefusedWhileItIsBusy()
         {
             PROJECT_WRF.episode_server_cd = PROJECT_WRF.episode_server_name = null;
-            Project("t4_wrf", "30031", "기상 첫째");
-            Project("t4_wrf", "30032", "기상 둘째");
+            Project("t_prj_wrf", "30031", "기상 첫째");
+            Project("t_prj_wrf", "30032", "기상 둘째");
             FreeServers();
             try
             {
-                PROJECT_WRF wrf = Tab<PROJECT_WRF>("t4_wrf", "PROJECT_WRF");
+                PROJECT_WRF wrf = Tab<PROJECT_WRF>("t_prj_wrf", "PROJECT_WRF");
                 DataGridView dgv = Ui.Get<DataGridView>(wrf, "dgv");
                 Ui.Readable(dgv);
                 Select(dgv, "EPISODE_CD", "30031");
@@ -247,9 +247,9 @@ namespace LAMP.Tests
         [Fact]
         public void FileDown_OpensTheProjectsModelOutputFolder()
         {
-            Project("t4_down", "30041", "파일 다운");
+            Project("t_prj_down", "30041", "파일 다운");
             Directory.CreateDirectory(Properties.Settings.Default.modelPath + "30041/mcip/result");
-            PROJECT_WRF wrf = Tab<PROJECT_WRF>("t4_down", "PROJECT_WRF");
+            PROJECT_WRF wrf = Tab<PROJECT_WRF>("t_prj_down", "PROJECT_WRF");
             DataGridView domains = Ui.Get<DataGridView>(wrf, "dgvWRF");
             Assert.Equal("다운로드", domains.Rows[3].Cells["filedown"].Value);
             Ui.Call(wrf, "dgvWRF_CellContentClick", domains, new DataGridViewCellEventArgs(domains.Columns["filedown"].Index, 3));
@@ -259,14 +259,14 @@ namespace LAMP.Tests
         public void Scenario_IsCreatedFromAnInventory_ItsEmissionAndAirQualityRunsRequested_AndDeleted()
         {
             PROJECT_WRF.episode_server_cd = PROJECT_WRF.episode_server_name = null;
-            Project("t4_scn", "30051", "시나리오 프로젝트");
-            Db.Exec("DELETE FROM SCENARIO_INFO WHERE ID = 't4_scn'");
+            Project("t_prj_scn", "30051", "시나리오 프로젝트");
+            Db.Exec("DELETE FROM SCENARIO_INFO WHERE ID = 't_prj_scn'");
             FreeServers();
-            Db.Exec("REPLACE INTO INVENTORY_INFO (ID, INVENTORY_CD, INVENTORY_NAME) VALUES ('t4_scn', '30051', '사용자 배출량')");
+            Db.Exec("REPLACE INTO INVENTORY_INFO (ID, INVENTORY_CD, INVENTORY_NAME) VALUES ('t_prj_scn', '30051', '사용자 배출량')");
 
             try
             {
-                PROJECT project = Ui.Page<PROJECT>(Ui.SignIn("t4_scn"), "PROJECT");
+                PROJECT project = Ui.Page<PROJECT>(Ui.SignIn("t_prj_scn"), "PROJECT");
                 PROJECT_SMOKE smoke = Tab<PROJECT_SMOKE>(project, "PROJECT_SMOKE");
                 Assert.Equal("PROJECT_SMOKE", smoke.Name);
                 using (Dialogs d = new Dialogs(ChooseServer("모델 서버 2")))
@@ -278,7 +278,7 @@ namespace LAMP.Tests
                     Ui.Click(smoke, "RUN");
                     Assert.Equal(new[] { "시나리오 이름과 배출량을 선택하세요.", "모델 수행 요청 완료" }, d.Messages);
                 }
-                DataRow scenario = Db.Table("SELECT * FROM SCENARIO_INFO WHERE ID = 't4_scn'").Rows.Cast<DataRow>().Single();
+                DataRow scenario = Db.Table("SELECT * FROM SCENARIO_INFO WHERE ID = 't_prj_scn'").Rows.Cast<DataRow>().Single();
                 string cd = scenario["SCENARIO_CD"].ToString();
                 Assert.Equal(new object[] { "30051", "삭감 시나리오", "30051", "10002" }, new[] { scenario["EPISODE_CD"], scenario["SCENARIO_NAME"], scenario["INVENTORY_CD"], scenario["SCENARIO_SERVER_CD"] });
                 DataGridViewRow row = Ui.Get<DataGridView>(smoke, "dgvScenario").Rows.Cast<DataGridViewRow>().Single();
@@ -305,7 +305,7 @@ namespace LAMP.Tests
                 {
                     Ui.Click(smoke, "Delete");
                 }
-                Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM SCENARIO_INFO WHERE ID = 't4_scn'"));
+                Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM SCENARIO_INFO WHERE ID = 't_prj_scn'"));
                 Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM EPISODE_LOG WHERE EPISODE_CD = '30051'"));
                 Assert.Empty(Ui.Get<DataGridView>(smoke, "dgvScenario").Rows);
             }
@@ -319,8 +319,8 @@ namespace LAMP.Tests
         public void WeatherJobs_AreMadeModifiedSelectedAndDeleted()
         {
             MainForm.wrfNewFlag = false;
-            Db.Exec("DELETE FROM EPISODE_WEATHER_INFO WHERE ID = 't4_wx'");
-            MainForm main = Ui.SignIn("t4_wx");
+            Db.Exec("DELETE FROM EPISODE_WEATHER_INFO WHERE ID = 't_prj_wx'");
+            MainForm main = Ui.SignIn("t_prj_wx");
             WRF wrf = Ui.Page<WRF>(main, "WRF");
             Assert.True(MainForm.wrfNewFlag);
             Ui.Get<TextBox>(wrf, "Nm").Text = "겨울 기상";
@@ -331,7 +331,7 @@ namespace LAMP.Tests
                 Ui.Click(wrf, "New_Save");
                 Assert.Equal(new[] { "기상 모델을 저장하였습니다." }, d.Messages);
             }
-            DataRow row = Db.Table("SELECT * FROM EPISODE_WEATHER_INFO WHERE ID = 't4_wx'").Rows.Cast<DataRow>().Single();
+            DataRow row = Db.Table("SELECT * FROM EPISODE_WEATHER_INFO WHERE ID = 't_prj_wx'").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "겨울 기상", "10001", "10001", "10001", new DateTime(2021, 1, 1), new DateTime(2021, 1, 10) },
                 new[] { row["EPISODE_WEATHER_NAME"], row["EPISODE_AREA_CD"], row["EPISODE_SOURCE_CD"], row["EPISODE_RUN_CD"], row["EPISODE_WEATHER_START_DATE"], row["EPISODE_WEATHER_END_DATE"] });
             string cd = row["EPISODE_WEATHER_CD"].ToString();
@@ -353,7 +353,7 @@ namespace LAMP.Tests
             {
                 Ui.Click(wrf, "Delete");
             }
-            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM EPISODE_WEATHER_INFO WHERE ID = 't4_wx'"));
+            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM EPISODE_WEATHER_INFO WHERE ID = 't_prj_wx'"));
         }
     }
 }

@@ -27,8 +27,8 @@ namespace LAMP.Tests
         [Fact]
         public void NewUser_CreatesAnInventoryFromTheBaseline_AndChoosesItsRegionAndSectorInTheTotalControlTrees()
         {
-            Db.Exec("DELETE FROM INVENTORY_INFO WHERE ID = 't9_ref'");
-            INVENTORY page = Ui.Page<INVENTORY>(Ui.SignIn("t9_ref"), "INVENTORY");
+            Db.Exec("DELETE FROM INVENTORY_INFO WHERE ID = 't_ref'");
+            INVENTORY page = Ui.Page<INVENTORY>(Ui.SignIn("t_ref"), "INVENTORY");
             Ui.Click(page, "New");
             Ui.Get<TextBox>(page, "Nm").Text = "기준 배출량";
             using (new Dialogs()) Ui.Click(page, "New_Save");
@@ -56,7 +56,7 @@ namespace LAMP.Tests
                 Assert.Contains(sectors, p => p.StartsWith(main + @"\"));
             Assert.Equal(new[] { "화성시 승용차", "화성시 화물차" }, rows.Rows.Cast<DataRow>().Select(r => r["SIGUN"] + " " + r["MIDDLE_CATEGORY"]).OrderBy(s => s));
             page.ParentForm.Close();
-            string cd = Db.Scalar("SELECT INVENTORY_CD FROM INVENTORY_INFO WHERE ID = 't9_ref'").ToString();
+            string cd = Db.Scalar("SELECT INVENTORY_CD FROM INVENTORY_INFO WHERE ID = 't_ref'").ToString();
             foreach (string t in new[] { "INVENTORY_INFO", "INVENTORY_AREA", "INVENTORY_POINT", "INVENTORY_POINT_DETAIL" })
                 Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_CD = @p0", cd);
         }

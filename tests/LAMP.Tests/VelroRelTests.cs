@@ -12,7 +12,7 @@ namespace LAMP.Tests
 {
     public class VelroRelTests
     {
-        const string T = "velrorel_t7";
+        const string T = "velrorel_test";
         readonly MariaConnection maria = new MariaConnection("127.0.0.1", "3306", "lamp", "lamp", "lamp");
 
         public VelroRelTests()
