@@ -520,8 +520,7 @@ namespace LAMP
             DateTime Date = dtpMDate.Value.AddHours(-9);
             // The hour suffix has no leading zero, so hour 05 becomes "-5". The folder and the
             // file stamp always end in "00" for the shifted day.
-            string image = Properties.Settings.Default.modelPath.ToString() + episode_cd + "/" + scenario_cd + "/ncl/" + Date.ToString("yyyy") + "/" + Date.ToString("MM") + "/" + Date.ToString("dd00") + "/CMAQ." + imagePollutant + ".01KM." + Date.ToString("yyyyMMdd00") + "-" + int.Parse(Date.ToString("HH")).ToString() + ".png";
-            return image;
+            return Properties.Settings.Default.modelPath + episode_cd + "/" + scenario_cd + "/ncl/" + Date.ToString("yyyy") + "/" + Date.ToString("MM") + "/" + Date.ToString("dd00") + "/CMAQ." + imagePollutant + ".01KM." + Date.ToString("yyyyMMdd00") + "-" + int.Parse(Date.ToString("HH")).ToString() + ".png";
         }
 
         /// <summary>

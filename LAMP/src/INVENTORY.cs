@@ -269,8 +269,7 @@ namespace LAMP
 
             if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                DataTable dt = new DataTable();
-                dt = excel.Instance().ReadExcel(dialog.FileName, 0);
+                DataTable dt = excel.Instance().ReadExcel(dialog.FileName, 0);
                 this.Cursor = Cursors.WaitCursor;
                 string query;
                 

@@ -97,7 +97,6 @@ namespace LAMP
             // Clearing the source first lets the grid rebuild its columns from the new table.
             dgv.DataSource = null;
 
-            string plan_id = Program.id.ToString();
             string query = "SELECT ID, INVENTORY_MOBILE_CD, INVENTORY_MOBILE_NAME AS '배출량 명칭', DATE_FORMAT(INVENTORY_MOBILE_UPDATE_DATE, '%Y-%m-%d') AS '생성일자',\n";
             query += "INVENTORY_MOBILE_DETAIL AS '개요'\n";
             query += "FROM INVENTORY_MOBILE_INFO\n";

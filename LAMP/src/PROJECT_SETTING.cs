@@ -233,7 +233,6 @@ namespace LAMP
                         //수행된 기상모델만 표기
                         cmbPREWRF.Enabled = true;
                         cmbPREWRF.Items.Clear();
-                        string wrf_cd = dgv.Rows[index].Cells["EPISODE_WEATHER_CD"].Value.ToString();
                         string query4 = "SELECT CONCAT(EPISODE_NAME,'#',EPISODE_INFO.EPISODE_CD) FROM INVENTORY_INFO\n";
                         query4 += "LEFT JOIN EPISODE_LOG ON INVENTORY_INFO.EPISODE_CD = EPISODE_LOG.EPISODE_CD\n";
                         query4 += "LEFT JOIN EPISODE_INFO ON INVENTORY_INFO.EPISODE_CD = EPISODE_INFO.EPISODE_CD\n";

@@ -278,7 +278,7 @@ ELSE SCENARIO_SERVER_CD='" + Escape(server_cd) + "' END";
             {
                 if (episode_server_cd == null)
                 {
-                    DialogResult dialog = MessageBox.Show("서버를 선택하여 주십시요.", "서버 선택 에러");
+                    MessageBox.Show("서버를 선택하여 주십시요.", "서버 선택 에러");
                     SERVER.Select();
                 }
                 else
@@ -286,7 +286,7 @@ ELSE SCENARIO_SERVER_CD='" + Escape(server_cd) + "' END";
                     string chk = BusyRun(episode_server_cd);
                     if (chk != null)
                     {
-                        DialogResult dialog = MessageBox.Show("『" + chk + "』 수행중입니다. 다른 서버에서 수행 시키거나 수행중인 모델을 종료 시킨 후 수행바랍니다.", "모델 수행 에러");
+                        MessageBox.Show("『" + chk + "』 수행중입니다. 다른 서버에서 수행 시키거나 수행중인 모델을 종료 시킨 후 수행바랍니다.", "모델 수행 에러");
                         return;
                     }
                     else

@@ -75,9 +75,7 @@ namespace LAMP
             query += "WHERE ID = '" + EscapeSql(Program.id) + "'\n";
             query += "ORDER BY EPISODE_WEATHER_UPDATE_DATE DESC";
 
-            DataTable sampletable = DBController.maria.Select(query);
-
-            dgv.DataSource = sampletable;
+            dgv.DataSource = DBController.maria.Select(query);
 
             // Setting CurrentCell raises SelectionChanged, which loads that row into the fields.
             // With no rows the screen switches straight to new-entry mode.
@@ -240,10 +238,10 @@ namespace LAMP
             // distinct across the table. An empty table starts at 10001; if the highest is 10005
             // the new one is 10006.
             string query = "SELECT CASE WHEN MAX(EPISODE_WEATHER_CD) IS NOT NULL THEN MAX(EPISODE_WEATHER_CD)+1 ELSE '10001' END FROM EPISODE_WEATHER_INFO";
-            DataTable sampleTable = DBController.maria.Select(query);
-            if (sampleTable != null)
-                if (sampleTable.Rows.Count > 0)
-                    cd = sampleTable.Rows[0][0].ToString();
+            DataTable ctable = DBController.maria.Select(query);
+            if (ctable != null)
+                if (ctable.Rows.Count > 0)
+                    cd = ctable.Rows[0][0].ToString();
 
             // Without a code nothing is written. The message and mode reset after this block run
             // either way.

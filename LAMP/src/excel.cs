@@ -112,7 +112,7 @@ namespace LAMP
             var workbook = new XLWorkbook();
             // The file name without extension becomes the sheet name, so it must obey sheet-name
             // rules such as the 31-character limit.
-            var sheet = workbook.Worksheets.Add(dt, System.IO.Path.GetFileNameWithoutExtension(strFilePath));
+            workbook.Worksheets.Add(dt, System.IO.Path.GetFileNameWithoutExtension(strFilePath));
             workbook.SaveAs(strFilePath);
 
         }
@@ -140,8 +140,7 @@ namespace LAMP
         public DataTable ReadExcel(string strFilePath, string sheetName)
         {
             DataTable result = new DataTable();
-            string excelConnStr = String.Empty;
-            excelConnStr = "Provider=Microsoft.ACE.OLEDB.12.0;" + "Data Source=" + strFilePath
+            string excelConnStr = "Provider=Microsoft.ACE.OLEDB.12.0;" + "Data Source=" + strFilePath
             + ";Extended Properties='Excel 8.0;HDR=YES;';";
 
             OleDbConnection excelConn = new OleDbConnection(excelConnStr); excelConn.Open();

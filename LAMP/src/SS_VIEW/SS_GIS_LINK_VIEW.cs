@@ -1564,8 +1564,6 @@ namespace LAMP.SS_VIEW
 
             SELECT_CD = dt_select_cd.Rows[0].Field<string>("SELECT_CD");
 
-            dt_select_cd = new DataTable();
-
             query = " select id \r\n" +
                     "from ss_ccfo_user_select \r\n" +
                     "where INVENTORY_MOBILE_CD = '" + EscapeSql(INVENTORY_MOBILE_CD) + "' \r\n" +
