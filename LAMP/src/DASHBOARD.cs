@@ -340,18 +340,18 @@ namespace LAMP
 
             if (dgv.CurrentCell != null)
             {
-                int param = dgv.CurrentCell.RowIndex;
+                int index = dgv.CurrentCell.RowIndex;
 
-                if (param >= 0)
+                if (index >= 0)
                 { 
-                    MainForm.EPISODE_CD = dgv.Rows[param].Cells["EPISODE_CD"].Value.ToString(); 
-                    Nm.Text = dgv.Rows[param].Cells["프로젝트 이름"].Value.ToString();
-                    ZONE.Text = dgv.Rows[param].Cells["모델링 권역"].Value.ToString();
-                    AREA.Text = dgv.Rows[param].Cells["상세영역"].Value.ToString();
+                    MainForm.EPISODE_CD = dgv.Rows[index].Cells["EPISODE_CD"].Value.ToString(); 
+                    Nm.Text = dgv.Rows[index].Cells["프로젝트 이름"].Value.ToString();
+                    ZONE.Text = dgv.Rows[index].Cells["모델링 권역"].Value.ToString();
+                    AREA.Text = dgv.Rows[index].Cells["상세영역"].Value.ToString();
                     // ParseExact expects the yyyy-MM-dd text that DATE_FORMAT '%Y-%m-%d' produces
                     // in updateProject.
-                    dtpStartDate.Value = DateTime.ParseExact(dgv.Rows[param].Cells["모델 기간\r\n(START)"].Value.ToString(), "yyyy-MM-dd", null).Date;
-                    dtpEndDate.Value = DateTime.ParseExact(dgv.Rows[param].Cells["모델 기간\r\n(END)"].Value.ToString(), "yyyy-MM-dd", null).Date;
+                    dtpStartDate.Value = DateTime.ParseExact(dgv.Rows[index].Cells["모델 기간\r\n(START)"].Value.ToString(), "yyyy-MM-dd", null).Date;
+                    dtpEndDate.Value = DateTime.ParseExact(dgv.Rows[index].Cells["모델 기간\r\n(END)"].Value.ToString(), "yyyy-MM-dd", null).Date;
                 }
             }
 

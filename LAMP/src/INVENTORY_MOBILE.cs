@@ -87,7 +87,7 @@ namespace LAMP
             return "'" + EscapeSql(text) + "'";
         }
 
-        private void INVENTORY_INDUSTRY_Load(object sender, EventArgs e)
+        private void INVENTORY_MOBILE_Load(object sender, EventArgs e)
         {
             updateInventory();
         }
@@ -787,7 +787,7 @@ namespace LAMP
             this.Name = "INVENTORY_MOBILE";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "INVENTORY_MOBILE";
-            this.Load += new EventHandler(this.INVENTORY_INDUSTRY_Load);
+            this.Load += new EventHandler(this.INVENTORY_MOBILE_Load);
             ((ISupportInitialize)(this.dgv)).EndInit();
             ((ISupportInitialize)(this.btnExit)).EndInit();
             this.ResumeLayout(false);

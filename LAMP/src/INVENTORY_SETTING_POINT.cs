@@ -675,11 +675,11 @@ namespace LAMP
         // excel 버튼
         private void EXCEL_Click(object sender, EventArgs e)
         {
-            SaveFileDialog Save = new SaveFileDialog();
-            Save.Title = "Save an Data Excel File";
-            Save.Filter = "Excel 문서 (*.xlsx)|*.xlsx|All Files (*.*)|*.*";
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Title = "Save an Data Excel File";
+            dialog.Filter = "Excel 문서 (*.xlsx)|*.xlsx|All Files (*.*)|*.*";
 
-            if (Save.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 this.Cursor = Cursors.WaitCursor;
                 DataTable excels = new DataTable();
@@ -702,7 +702,7 @@ namespace LAMP
                     excels.Rows.Add(drow);
                 }
 
-                excel.Instance().exportExcel(excels, Save.FileName);
+                excel.Instance().exportExcel(excels, dialog.FileName);
 
                 this.Cursor = Cursors.Default;
             }

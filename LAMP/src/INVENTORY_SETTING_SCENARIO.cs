@@ -1026,7 +1026,7 @@ namespace LAMP
             rgFlag = true;
 
             double s, n, c, p, p5, v, nh3;
-            double k = 1, ck = 1;
+            double months = 1, percent = 1;
             SOX_VALUE.Text = null;
             NOX_VALUE.Text = null;
             CO_VALUE.Text = null;
@@ -1048,15 +1048,15 @@ namespace LAMP
 
                     break;
                 case "a2":
-                    if (double.TryParse(cmbMonth.Text.Replace("개월", ""), out k) && double.TryParse(txtPercent.Text, out ck))
+                    if (double.TryParse(cmbMonth.Text.Replace("개월", ""), out months) && double.TryParse(txtPercent.Text, out percent))
                     {
-                        if (double.TryParse(SOX.Text, out s)) SOX_VALUE.Text = string.Format("{0:N0}", (s * (k / 12)) * ck);
-                        if (double.TryParse(NOX.Text, out n)) NOX_VALUE.Text = string.Format("{0:N0}", (n * (k / 12)) * ck);
-                        if (double.TryParse(CO.Text, out c)) CO_VALUE.Text = string.Format("{0:N0}", (c * (k / 12)) * ck);
-                        if (double.TryParse(PM10.Text, out p)) PM10_VALUE.Text = string.Format("{0:N0}", (p * (k / 12)) * ck);
-                        if (double.TryParse(PM2_5.Text, out p5)) PM2_5_VALUE.Text = string.Format("{0:N0}", (p5 * (k / 12)) * ck);
-                        if (double.TryParse(VOC.Text, out v)) VOC_VALUE.Text = string.Format("{0:N0}", (v * (k / 12)) * ck);
-                        if (double.TryParse(NH3.Text, out nh3)) NH3_VALUE.Text = string.Format("{0:N0}", (nh3 * (k / 12)) * ck);
+                        if (double.TryParse(SOX.Text, out s)) SOX_VALUE.Text = string.Format("{0:N0}", (s * (months / 12)) * percent);
+                        if (double.TryParse(NOX.Text, out n)) NOX_VALUE.Text = string.Format("{0:N0}", (n * (months / 12)) * percent);
+                        if (double.TryParse(CO.Text, out c)) CO_VALUE.Text = string.Format("{0:N0}", (c * (months / 12)) * percent);
+                        if (double.TryParse(PM10.Text, out p)) PM10_VALUE.Text = string.Format("{0:N0}", (p * (months / 12)) * percent);
+                        if (double.TryParse(PM2_5.Text, out p5)) PM2_5_VALUE.Text = string.Format("{0:N0}", (p5 * (months / 12)) * percent);
+                        if (double.TryParse(VOC.Text, out v)) VOC_VALUE.Text = string.Format("{0:N0}", (v * (months / 12)) * percent);
+                        if (double.TryParse(NH3.Text, out nh3)) NH3_VALUE.Text = string.Format("{0:N0}", (nh3 * (months / 12)) * percent);
                     }
                     break;
                 case "a3":

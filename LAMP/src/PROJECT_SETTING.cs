@@ -514,8 +514,8 @@ namespace LAMP
         {
             // Stored so updateProject, called after the dialog closes, reselects this project.
             MainForm.EPISODE_CD = episode_cd;
-            LAMP.SS_VIEW.SS_27KM_GRID landUseView = new LAMP.SS_VIEW.SS_27KM_GRID(episode_cd, false);
-            landUseView.ShowDialog();
+            LAMP.SS_VIEW.SS_27KM_GRID domainView = new LAMP.SS_VIEW.SS_27KM_GRID(episode_cd, false);
+            domainView.ShowDialog();
             updateProject();
         }
     }
