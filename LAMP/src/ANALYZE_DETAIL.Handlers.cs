@@ -18,22 +18,22 @@ namespace LAMP
             chart.Series.Clear();
 
             // 새 차트 생성
-            Donut series3 = new Donut(chart.Chart);
-            series3.DonutPercent = 70;
-            series3.Circled = true;
+            Donut donut = new Donut(chart.Chart);
+            donut.DonutPercent = 70;
+            donut.Circled = true;
 
-            series3.Marks.Style = MarksStyles.LabelPercent;
-            series3.Marks.AutoPosition = true;
-            series3.Marks.MultiLine = true;
-            series3.Marks.Transparent = true;
-            series3.Marks.Font.Name = "나눔스퀘어라운드 Bold";
-            series3.Marks.Font.Bold = true;
-            series3.Marks.Brush.Visible = true;
-            series3.Marks.Brush.Solid = true;
-            series3.Marks.Brush.Color = Color.Black;
-            series3.MarksPie.InsideSlice = false;
-            series3.MarksPie.LegSize = 40;
-            series3.PercentFormat = "#,##0.#%";
+            donut.Marks.Style = MarksStyles.LabelPercent;
+            donut.Marks.AutoPosition = true;
+            donut.Marks.MultiLine = true;
+            donut.Marks.Transparent = true;
+            donut.Marks.Font.Name = "나눔스퀘어라운드 Bold";
+            donut.Marks.Font.Bold = true;
+            donut.Marks.Brush.Visible = true;
+            donut.Marks.Brush.Solid = true;
+            donut.Marks.Brush.Color = Color.Black;
+            donut.MarksPie.InsideSlice = false;
+            donut.MarksPie.LegSize = 40;
+            donut.PercentFormat = "#,##0.#%";
             // Only the first row is read. An empty table throws here.
             DataRow dr = dt.Rows[0];
             lbl.Text = dr[1].ToString();
@@ -48,14 +48,14 @@ namespace LAMP
                     // Names of 10 or more characters break after the tenth, so a 14-character name
                     // shows 10, a line break, then 4. Colour slot is column index minus 1, so
                     // column 2 takes slot 1.
-                    series3.Add(value, dc.ColumnName.Length < 10 ? dc.ColumnName : dc.ColumnName.Substring(0, 10) + "\n" + dc.ColumnName.Substring(10), area ? getColor(i - 1) : getEmiColor(i - 1));
+                    donut.Add(value, dc.ColumnName.Length < 10 ? dc.ColumnName : dc.ColumnName.Substring(0, 10) + "\n" + dc.ColumnName.Substring(10), area ? getColor(i - 1) : getEmiColor(i - 1));
                 }
                 i++;
             }
         }
         private void updateAreaChart(TChart chart, string[] areas, bool areaF, DataTable dt)
         {
-            Dictionary<string, Area> pollutantDic = new Dictionary<string, Area>();
+            Dictionary<string, Area> seriesByName = new Dictionary<string, Area>();
             chart.Series.Clear();
             chart.Zoom.Undo();
             chart.Axes.Left.Increment = 20;
@@ -84,22 +84,22 @@ namespace LAMP
             int cnt = 1;
             foreach (string area in areas)
             {
-                Area bar = new Area(chart.Chart);
-                bar.Title = area;
-                bar.HorizAxis = HorizontalAxis.Both;
-                bar.VertAxis = VerticalAxis.Both;
-                bar.Marks.Visible = false;
-                bar.Marks.Style = MarksStyles.Value;
-                bar.ValueFormat = "#,##0.##'%'";
-                bar.Marks.Transparent = true;
+                Area areaSeries = new Area(chart.Chart);
+                areaSeries.Title = area;
+                areaSeries.HorizAxis = HorizontalAxis.Both;
+                areaSeries.VertAxis = VerticalAxis.Both;
+                areaSeries.Marks.Visible = false;
+                areaSeries.Marks.Style = MarksStyles.Value;
+                areaSeries.ValueFormat = "#,##0.##'%'";
+                areaSeries.Marks.Transparent = true;
                 // Stack100 rescales every date so the series sum to 100%, which shows each area's
                 // share rather than its value.
-                bar.Stacked = CustomStack.Stack100;
-                bar.AreaLines.Visible = false;
-                bar.Color = areaF ? getColor(cnt++) : getEmiColor(cnt++);
+                areaSeries.Stacked = CustomStack.Stack100;
+                areaSeries.AreaLines.Visible = false;
+                areaSeries.Color = areaF ? getColor(cnt++) : getEmiColor(cnt++);
                 // Area names key the dictionary, so a duplicate name in areas throws
                 // ArgumentException.
-                pollutantDic.Add(area, bar);
+                seriesByName.Add(area, areaSeries);
             }
 
             int i = 0;
@@ -116,17 +116,17 @@ namespace LAMP
                         Object precent = row[j];
                         var key = column.ColumnName;
 
-                        if (pollutantDic.ContainsKey(key))
+                        if (seriesByName.ContainsKey(key))
                         {
                             if (double.TryParse(precent.ToString(), out double value))
                             {
-                                pollutantDic[key].Add(value, ((DateTime)row["DLOGDATE"]).ToString(dateFormat), areaF ? getColor(j - 2) : getEmiColor(j - 2));
+                                seriesByName[key].Add(value, ((DateTime)row["DLOGDATE"]).ToString(dateFormat), areaF ? getColor(j - 2) : getEmiColor(j - 2));
                             }
                             else
                             {
                                 // A non-numeric cell adds a null point. This keeps one point per
                                 // row in every series, so the stacks stay aligned by date.
-                                pollutantDic[key].Add(null, ((DateTime)row["DLOGDATE"]).ToString(dateFormat), areaF ? getColor(j - 2) : getEmiColor(j - 2));
+                                seriesByName[key].Add(null, ((DateTime)row["DLOGDATE"]).ToString(dateFormat), areaF ? getColor(j - 2) : getEmiColor(j - 2));
                             }
                         }
                     }

@@ -13,23 +13,23 @@ namespace LAMP
 
         private void updateStatis()
         {
-            string type = "%Y-%m-%d %T";
-            string gubun = "1";
+            string dateFormat = "%Y-%m-%d %T";
+            string subHour = "1";
 
             //연, 월, 일 다른경우 DATE FORMAT 변경 필요
-            if (string.Compare(cmbTYPE.Text, "연평균") == 0) { type = "%Y"; gubun = "1"; }
-            else if (string.Compare(cmbTYPE.Text, "월평균") == 0) { type = "%Y-%m"; gubun = "1"; }
-            else if (string.Compare(cmbTYPE.Text, "일평균") == 0) { type = "%Y-%m-%d"; gubun = "1"; }
+            if (string.Compare(cmbTYPE.Text, "연평균") == 0) { dateFormat = "%Y"; subHour = "1"; }
+            else if (string.Compare(cmbTYPE.Text, "월평균") == 0) { dateFormat = "%Y-%m"; subHour = "1"; }
+            else if (string.Compare(cmbTYPE.Text, "일평균") == 0) { dateFormat = "%Y-%m-%d"; subHour = "1"; }
 
             //통계값
-            string[] s1 = { "AVG", "MAX", "MIN" }; //평균, 최고, 최저
+            string[] statFuncs = { "AVG", "MAX", "MIN" }; //평균, 최고, 최저
 
             string[] strQueryArr = new string[3];
             string strQuery = "";
             DataTable tDT = null;
 
             int index = 0;
-            foreach (string s in s1)
+            foreach (string s in statFuncs)
             {
                 strQuery = "SELECT\n";
                 strQuery += "TMS.PM10 AS OBS_PM10, DATA.PM10 AS MODEL_PM10, DATA2.PM10 AS MODEL2_PM10, TMS.PM2_5 AS OBS_PM2_5, DATA.PM2_5 AS MODEL_PM2_5, DATA2.PM2_5 AS MODEL2_PM2_5,\n";
@@ -41,7 +41,7 @@ namespace LAMP
                 strQuery += "FROM\n";
                 strQuery += "(SELECT ROUND(" + s + "(PM10),0) AS PM10, ROUND(" + s + "(PM2_5),0) AS PM2_5, ROUND(" + s + "(O3),3) AS O3,\n";
                 strQuery += "ROUND(" + s + "(NO2),3) AS NO2, ROUND(" + s + "(CO),3) AS CO, ROUND(" + s + "(SO2),3) AS SO2 FROM\n";
-                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "') AS DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
+                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
                 strQuery += "ROUND(AVG(NO2),3) AS NO2, ROUND(AVG(CO),3) AS CO, ROUND(AVG(SO2),3) AS SO2 FROM\n";
                 strQuery += "(SELECT DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
                 strQuery += "ROUND(AVG(NO2),3) AS NO2, ROUND(AVG(CO),3) AS CO, ROUND(AVG(SO2),3) AS SO2\n";
@@ -51,11 +51,11 @@ namespace LAMP
                 strQuery += "AND A.DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T') \n";
                 strQuery += "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 strQuery += "GROUP BY DLOGDATE) A\n";
-                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "')) B) TMS,\n";
+                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) TMS,\n";
 
                 strQuery += "(SELECT ROUND(" + s + "(PM10),0) AS PM10, ROUND(" + s + "(PM2_5),0) AS PM2_5, ROUND(" + s + "(O3),3) AS O3,\n";
                 strQuery += "ROUND(" + s + "(NO2),3) AS NO2, ROUND(" + s + "(CO),3) AS CO, ROUND(" + s + "(SO2),3) AS SO2 FROM\n";
-                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "') AS DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
+                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
                 strQuery += "ROUND(AVG(NO2),3) AS NO2, ROUND(AVG(CO),3) AS CO, ROUND(AVG(SO2),3) AS SO2 FROM\n";
                 strQuery += "(SELECT DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
                 strQuery += "ROUND(AVG(NO2),3) AS NO2, ROUND(AVG(CO),3) AS CO, ROUND(AVG(SO2),3) AS SO2\n";
@@ -66,11 +66,11 @@ namespace LAMP
                 strQuery += "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 strQuery += "AND EPISODE_CD='" + EscapeSql(episode_cd) + "' AND SCENARIO_CD='" + EscapeSql(scenario_cd1) + "'\n";
                 strQuery += "GROUP BY DLOGDATE) A\n";
-                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "')) B) DATA,\n";
+                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) DATA,\n";
 
                 strQuery += "(SELECT ROUND(" + s + "(PM10),0) AS PM10, ROUND(" + s + "(PM2_5),0) AS PM2_5, ROUND(" + s + "(O3),3) AS O3,\n";
                 strQuery += "ROUND(" + s + "(NO2),3) AS NO2, ROUND(" + s + "(CO),3) AS CO, ROUND(" + s + "(SO2),3) AS SO2 FROM\n";
-                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "') AS DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
+                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
                 strQuery += "ROUND(AVG(NO2),3) AS NO2, ROUND(AVG(CO),3) AS CO, ROUND(AVG(SO2),3) AS SO2 FROM\n";
                 strQuery += "(SELECT DLOGDATE, ROUND(AVG(PM10),0) AS PM10, ROUND(AVG(PM2_5),0) AS PM2_5, ROUND(AVG(O3),3) AS O3,\n";
                 strQuery += "ROUND(AVG(NO2),3) AS NO2, ROUND(AVG(CO),3) AS CO, ROUND(AVG(SO2),3) AS SO2\n";
@@ -81,11 +81,11 @@ namespace LAMP
                 strQuery += "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 strQuery += "AND EPISODE_CD='" + EscapeSql(episode_cd) + "' AND SCENARIO_CD='" + EscapeSql(scenario_cd2) + "'\n";
                 strQuery += "GROUP BY DLOGDATE) A\n";
-                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "')) B) DATA2,\n";
+                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) DATA2,\n";
 
                 //WINDSPEED, TEMPERATURE, HUMIDITY
                 strQuery += "(SELECT ROUND(" + s + "(WINDSPEED), 1) AS WINDSPEED, ROUND(" + s + "(TEMPERATURE), 1) AS TEMPERATURE, ROUND(" + s + "(HUMIDITY), 0) AS HUMIDITY FROM\n";
-                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "') AS DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY FROM\n";
+                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY FROM\n";
                 strQuery += "(SELECT DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY\n";
                 strQuery += "FROM SURFACE A, SURFACE_STATION B\n";
                 strQuery += "WHERE A.AWSID = B.AWSID\n";
@@ -93,10 +93,10 @@ namespace LAMP
                 strQuery += "AND A.DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T') \n";
                 strQuery += "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 strQuery += "GROUP BY DLOGDATE) A\n";
-                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "')) B) SURFACE,\n";
+                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) SURFACE,\n";
 
                 strQuery += "(SELECT ROUND(" + s + "(WINDSPEED), 1) AS WINDSPEED, ROUND(" + s + "(TEMPERATURE), 1) AS TEMPERATURE, ROUND(" + s + "(HUMIDITY), 0) AS HUMIDITY FROM\n";
-                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "') AS DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY FROM\n";
+                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY FROM\n";
                 strQuery += "(SELECT DLOGDATE, ROUND(AVG(C_WS10), 1) AS WINDSPEED, ROUND(AVG(C_TA-273.15), 1) AS TEMPERATURE, ROUND(AVG(C_RH), 0) AS HUMIDITY\n";
                 strQuery += "FROM EPISODE_WEATHER_RESULT A, SURFACE_STATION B\n";
                 strQuery += "WHERE A.AWSID = B.AWSID\n";
@@ -105,10 +105,10 @@ namespace LAMP
                 strQuery += "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 strQuery += "AND EPISODE_CD='" + EscapeSql(episode_cd) + "' AND SCENARIO_CD='10000'\n";
                 strQuery += "GROUP BY DLOGDATE) A\n";
-                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "')) B) WRF1,\n";
+                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) WRF1,\n";
 
                 strQuery += "(SELECT ROUND(" + s + "(WINDSPEED), 1) AS WINDSPEED, ROUND(" + s + "(TEMPERATURE), 1) AS TEMPERATURE, ROUND(" + s + "(HUMIDITY), 0) AS HUMIDITY FROM\n";
-                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "') AS DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY FROM\n";
+                strQuery += "(SELECT DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "') AS DLOGDATE, ROUND(AVG(WINDSPEED), 1) AS WINDSPEED, ROUND(AVG(TEMPERATURE), 1) AS TEMPERATURE, ROUND(AVG(HUMIDITY), 0) AS HUMIDITY FROM\n";
                 strQuery += "(SELECT DLOGDATE, ROUND(AVG(C_WS10), 1) AS WINDSPEED, ROUND(AVG(C_TA-273.15), 1) AS TEMPERATURE, ROUND(AVG(C_RH), 0) AS HUMIDITY\n";
                 strQuery += "FROM EPISODE_WEATHER_RESULT A, SURFACE_STATION B\n";
                 strQuery += "WHERE A.AWSID = B.AWSID\n";
@@ -117,7 +117,7 @@ namespace LAMP
                 strQuery += "AND A.DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
                 strQuery += "AND EPISODE_CD='" + EscapeSql(episode_cd) + "' AND SCENARIO_CD='10000'\n";
                 strQuery += "GROUP BY DLOGDATE) A\n";
-                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + gubun + " HOUR), '" + type + "')) B) WRF2\n";
+                strQuery += "GROUP BY DATE_FORMAT(DATE_SUB(DLOGDATE, INTERVAL " + subHour + " HOUR), '" + dateFormat + "')) B) WRF2\n";
 
                 strQueryArr[index++] = strQuery;
             }
@@ -126,7 +126,7 @@ namespace LAMP
 
             tDT = DBController.maria.Select(strQuery);
             index = 0;
-            foreach (string status in s1)
+            foreach (string status in statFuncs)
             {
                 pnlStatis.Controls.Find("OBS_" + status, true)[0].Text = null;
                 pnlStatis.Controls.Find("MODEL_" + status, true)[0].Text = null;

@@ -537,7 +537,7 @@ namespace LAMP
             chart.Axes.Bottom.Labels.DateTimeFormat = "MM'.'dd'\n'HH':00'";
             chart.Axes.Bottom.Increment = Steema.TeeChart.Utils.GetDateTimeStep(Steema.TeeChart.DateTimeSteps.TwoHours);
 
-            //mall Series..
+            //Series..
             int cntSr = 1;
             // Area names must be unique, because Dictionary.Add throws on a duplicate key.
             foreach (string str in areas)
@@ -563,7 +563,7 @@ namespace LAMP
                 dic.Add(str, area);
             }
 
-            //mall DataSource
+            //DataSource
             int cnt = 0;
             foreach (DataRow dr in dt.Rows)
             {
@@ -573,20 +573,20 @@ namespace LAMP
                     if (cntSa > 2)
                     {
                         double val;
-                        string mall = dc.ColumnName;
+                        string seriesName = dc.ColumnName;
 
                         // Columns with no matching series, including the first three, are ignored.
-                        if (dic.ContainsKey(mall))
+                        if (dic.ContainsKey(seriesName))
                         {
                             if (double.TryParse(dr[cntSa].ToString(), out val))
                             {
-                                dic[mall].Add(val, dr["DLOGDATE"].ToString(), areaF ? getColor(cntSa - 2) : getEmiColor(cntSa - 2));
+                                dic[seriesName].Add(val, dr["DLOGDATE"].ToString(), areaF ? getColor(cntSa - 2) : getEmiColor(cntSa - 2));
                             }
                             else
                             {
                                 // A value-less point is still added, so every series keeps one
                                 // point per date and the stacks stay aligned.
-                                dic[mall].Add(null, dr["DLOGDATE"].ToString(), areaF ? getColor(cntSa - 2) : getEmiColor(cntSa - 2));
+                                dic[seriesName].Add(null, dr["DLOGDATE"].ToString(), areaF ? getColor(cntSa - 2) : getEmiColor(cntSa - 2));
                             }
                         }
                     }

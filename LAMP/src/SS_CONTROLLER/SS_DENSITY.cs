@@ -423,9 +423,9 @@ namespace LAMP.SS_CONTROLLER
 
 
         /// <summary>
-        /// The tmsId argument is sent as I_TMS_GROUP, and startDate is sent as I_TIME.
+        /// The tmsGroup argument is sent as I_TMS_GROUP, and startDate is sent as I_TIME.
         /// </summary>
-        public void Make_측정값8시간이동평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate)
+        public void Make_측정값8시간이동평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -439,7 +439,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_time.Value = startDate;
 
             MariaDb.cmd.Parameters.Add(p_episodeCd);
@@ -453,9 +453,9 @@ namespace LAMP.SS_CONTROLLER
         }
 
         /// <summary>
-        /// The tmsId argument is passed as I_TMS_GROUP.
+        /// The tmsGroup argument is passed as I_TMS_GROUP.
         /// </summary>
-        public void Make_측정값8시간일평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate)
+        public void Make_측정값8시간일평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -469,7 +469,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_time.Value = startDate;
 
             MariaDb.cmd.Parameters.Add(p_episodeCd);
@@ -483,9 +483,9 @@ namespace LAMP.SS_CONTROLLER
         }
 
         /// <summary>
-        /// The tmsId argument is passed as I_TMS_GROUP.
+        /// The tmsGroup argument is passed as I_TMS_GROUP.
         /// </summary>
-        public void Make_측정값일평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate)
+        public void Make_측정값일평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -499,7 +499,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_time.Value = startDate;
 
             MariaDb.cmd.Parameters.Add(p_episodeCd);
@@ -516,7 +516,7 @@ namespace LAMP.SS_CONTROLLER
         /// Takes a start and an end time, I_STIME and I_ETIME, where the other procedures take a
         /// single I_TIME.
         /// </summary>
-        public void Make_측정값연평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate, string endDate)
+        public void Make_측정값연평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate, string endDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -531,7 +531,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_startDate.Value = startDate;
             p_endDate.Value = endDate;
 
@@ -583,9 +583,9 @@ namespace LAMP.SS_CONTROLLER
 
 
         /// <summary>
-        /// The tmsId argument is passed as I_TMS_GROUP.
+        /// The tmsGroup argument is passed as I_TMS_GROUP.
         /// </summary>
-        public void Make_모델값8시간이동평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate)
+        public void Make_모델값8시간이동평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -599,7 +599,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_time.Value = startDate;
 
             MariaDb.cmd.Parameters.Add(p_episodeCd);
@@ -614,9 +614,9 @@ namespace LAMP.SS_CONTROLLER
 
 
         /// <summary>
-        /// The tmsId argument is passed as I_TMS_GROUP.
+        /// The tmsGroup argument is passed as I_TMS_GROUP.
         /// </summary>
-        public void Make_모델값8시간일평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate)
+        public void Make_모델값8시간일평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -630,7 +630,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_time.Value = startDate;
 
             MariaDb.cmd.Parameters.Add(p_episodeCd);
@@ -644,9 +644,9 @@ namespace LAMP.SS_CONTROLLER
         }
 
         /// <summary>
-        /// The tmsId argument is passed as I_TMS_GROUP.
+        /// The tmsGroup argument is passed as I_TMS_GROUP.
         /// </summary>
-        public void Make_모델값일평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate)
+        public void Make_모델값일평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -660,7 +660,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_time.Value = startDate;
 
             MariaDb.cmd.Parameters.Add(p_episodeCd);
@@ -677,7 +677,7 @@ namespace LAMP.SS_CONTROLLER
         /// <summary>
         /// Mirrors the measured yearly procedure, with I_STIME and I_ETIME.
         /// </summary>
-        public void Make_모델값연평균프로시저(string episodeCd, string scenarioCd, string tmsId, string startDate, string endDate)
+        public void Make_모델값연평균프로시저(string episodeCd, string scenarioCd, string tmsGroup, string startDate, string endDate)
         {
 
             MariaDb.cmd.Parameters.Clear();
@@ -692,7 +692,7 @@ namespace LAMP.SS_CONTROLLER
 
             p_episodeCd.Value = episodeCd;
             p_scenarioCd.Value = scenarioCd;
-            p_tmsGroup.Value = tmsId;
+            p_tmsGroup.Value = tmsGroup;
             p_startDate.Value = startDate;
             p_endDate.Value = endDate;
 

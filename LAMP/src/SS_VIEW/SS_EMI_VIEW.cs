@@ -382,65 +382,65 @@ namespace LAMP.SS_VIEW
 
             // Totals start at 0, so an empty or missing side contributes 0 and the difference
             // shows the other side alone. Before 120 with no after rows gives -120.0.
-            double sox1 = 0, sox2 = 0;
-            double nox1 = 0, nox2 = 0;
-            double co1 = 0, co2 = 0;
-            double pm10_1 = 0, pm10_2 = 0;
-            double voc1 = 0, voc2 = 0;
-            double nh31 = 0, nh32 = 0;
-            double pm25_1 = 0, pm25_2 = 0;
+            double soxA = 0, soxB = 0;
+            double noxA = 0, noxB = 0;
+            double coA = 0, coB = 0;
+            double pm10A = 0, pm10B = 0;
+            double vocA = 0, vocB = 0;
+            double nh3A = 0, nh3B = 0;
+            double pm25A = 0, pm25B = 0;
 
             if (dt_before.Rows.Count>0)
             {
-                sox2 = Convert.ToDouble(dt_before.Compute("SUM(SOx)", ""));
-                nox2 = Convert.ToDouble(dt_before.Compute("SUM(NOx)", ""));
-                co2 = Convert.ToDouble(dt_before.Compute("SUM(CO)", ""));
-                pm10_2 = Convert.ToDouble(dt_before.Compute("SUM(PM10)", ""));
-                voc2 = Convert.ToDouble(dt_before.Compute("SUM(VOC)", ""));
-                nh32 = Convert.ToDouble(dt_before.Compute("SUM(NH3)", ""));
-                pm25_2 = Convert.ToDouble(dt_before.Compute("SUM(PM2_5)", ""));
+                soxB = Convert.ToDouble(dt_before.Compute("SUM(SOx)", ""));
+                noxB = Convert.ToDouble(dt_before.Compute("SUM(NOx)", ""));
+                coB = Convert.ToDouble(dt_before.Compute("SUM(CO)", ""));
+                pm10B = Convert.ToDouble(dt_before.Compute("SUM(PM10)", ""));
+                vocB = Convert.ToDouble(dt_before.Compute("SUM(VOC)", ""));
+                nh3B = Convert.ToDouble(dt_before.Compute("SUM(NH3)", ""));
+                pm25B = Convert.ToDouble(dt_before.Compute("SUM(PM2_5)", ""));
 
                 // Totals are rounded to whole numbers while the differences below keep one
                 // decimal, so a shown difference can disagree with the two rounded totals. For
                 // example, 10.4 and 9.6 both show 10, yet the difference reads 0.8.
-                lbl_b_nox.Text = nox2.ToString("N0");
-                lbl_b_sox.Text = sox2.ToString("N0");
-                lbl_b_pm10.Text = pm10_2.ToString("N0");
-                lbl_b_voc.Text = voc2.ToString("N0");
-                lbl_b_co.Text = co2.ToString("N0");
-                lbl_b_nh3.Text = nh32.ToString("N0");
-                lbl_b_pm25.Text = pm25_2.ToString("N0");
+                lbl_b_nox.Text = noxB.ToString("N0");
+                lbl_b_sox.Text = soxB.ToString("N0");
+                lbl_b_pm10.Text = pm10B.ToString("N0");
+                lbl_b_voc.Text = vocB.ToString("N0");
+                lbl_b_co.Text = coB.ToString("N0");
+                lbl_b_nh3.Text = nh3B.ToString("N0");
+                lbl_b_pm25.Text = pm25B.ToString("N0");
             }
             
             if (dt_after!=null && dt_after.Rows.Count > 0)
             {
-                sox1 = Convert.ToDouble(dt_after.Compute("SUM(SOx)", ""));
-                nox1 = Convert.ToDouble(dt_after.Compute("SUM(NOx)", ""));
-                co1 = Convert.ToDouble(dt_after.Compute("SUM(CO)", ""));
-                pm10_1 = Convert.ToDouble(dt_after.Compute("SUM(PM10)", ""));
-                voc1 = Convert.ToDouble(dt_after.Compute("SUM(VOC)", ""));
-                nh31 = Convert.ToDouble(dt_after.Compute("SUM(NH3)", ""));
-                pm25_1 = Convert.ToDouble(dt_after.Compute("SUM(PM2_5)", ""));
+                soxA = Convert.ToDouble(dt_after.Compute("SUM(SOx)", ""));
+                noxA = Convert.ToDouble(dt_after.Compute("SUM(NOx)", ""));
+                coA = Convert.ToDouble(dt_after.Compute("SUM(CO)", ""));
+                pm10A = Convert.ToDouble(dt_after.Compute("SUM(PM10)", ""));
+                vocA = Convert.ToDouble(dt_after.Compute("SUM(VOC)", ""));
+                nh3A = Convert.ToDouble(dt_after.Compute("SUM(NH3)", ""));
+                pm25A = Convert.ToDouble(dt_after.Compute("SUM(PM2_5)", ""));
 
-                lbl_a_nox.Text = nox1.ToString("N0");
-                lbl_a_sox.Text = sox1.ToString("N0");
-                lbl_a_pm10.Text = pm10_1.ToString("N0");
-                lbl_a_voc.Text = voc1.ToString("N0");
-                lbl_a_co.Text = co1.ToString("N0");
-                lbl_a_nh3.Text = nh31.ToString("N0");
-                lbl_a_pm25.Text = pm25_1.ToString("N0");
+                lbl_a_nox.Text = noxA.ToString("N0");
+                lbl_a_sox.Text = soxA.ToString("N0");
+                lbl_a_pm10.Text = pm10A.ToString("N0");
+                lbl_a_voc.Text = vocA.ToString("N0");
+                lbl_a_co.Text = coA.ToString("N0");
+                lbl_a_nh3.Text = nh3A.ToString("N0");
+                lbl_a_pm25.Text = pm25A.ToString("N0");
 
             }
 
             // The difference is after minus before, so a positive value means the after state
             // emits more. After 1,250.4 and before 1,200 show 50.4.
-            lbl_nox.Text = (nox1 - nox2).ToString("N1");
-            lbl_sox.Text = (sox1 - sox2).ToString("N1");
-            lbl_pm10.Text = (pm10_1 - pm10_2).ToString("N1");
-            lbl_voc.Text = (voc1 - voc2).ToString("N1");
-            lbl_co.Text = (co1 - co2).ToString("N1");
-            lbl_nh3.Text = (nh31 - nh32).ToString("N1");
-            lbl_pm25.Text = (pm25_1 - pm25_2).ToString("N1");
+            lbl_nox.Text = (noxA - noxB).ToString("N1");
+            lbl_sox.Text = (soxA - soxB).ToString("N1");
+            lbl_pm10.Text = (pm10A - pm10B).ToString("N1");
+            lbl_voc.Text = (vocA - vocB).ToString("N1");
+            lbl_co.Text = (coA - coB).ToString("N1");
+            lbl_nh3.Text = (nh3A - nh3B).ToString("N1");
+            lbl_pm25.Text = (pm25A - pm25B).ToString("N1");
         }
 
         void SetDataGridViewHeaderCellAliment(DataGridView gv)

@@ -382,9 +382,9 @@ namespace LAMP.SS_VIEW
                 lbl_after_total.Text = totalA.ToString("N1");
 
                 // Red marks an increase, blue a decrease and black no change.
-                Color c3 = Color.FromArgb(209, 25, 25);
-                Color c4 = Color.FromArgb(25, 64, 209);
-                Color c5 = Color.FromArgb(0, 0, 0);
+                Color increaseColor = Color.FromArgb(209, 25, 25);
+                Color decreaseColor = Color.FromArgb(25, 64, 209);
+                Color unchangedColor = Color.FromArgb(0, 0, 0);
 
                 // The sign is read back from the rounded label text, so a difference that rounds
                 // to zero shows black. Convert.ToSingle accepts the group separators that N1 adds
@@ -392,67 +392,67 @@ namespace LAMP.SS_VIEW
                 // both compare equal to 0.
                 lbl_co.Text = (coA - coB).ToString("N1");
                 if (Convert.ToSingle(lbl_co.Text) > 0)
-                    lbl_co.ForeColor = c3;
+                    lbl_co.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_co.Text) == 0)
-                    lbl_co.ForeColor = c5;
+                    lbl_co.ForeColor = unchangedColor;
                 else
-                    lbl_co.ForeColor = c4;
+                    lbl_co.ForeColor = decreaseColor;
 
                 lbl_nox.Text = (noxA - noxB).ToString("N1");
                 if (Convert.ToSingle(lbl_nox.Text) > 0)
-                    lbl_nox.ForeColor = c3;
+                    lbl_nox.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_nox.Text) == 0)
-                    lbl_nox.ForeColor = c5;
+                    lbl_nox.ForeColor = unchangedColor;
                 else
-                    lbl_nox.ForeColor = c4;
+                    lbl_nox.ForeColor = decreaseColor;
 
                 lbl_sox.Text = (soxA - soxB).ToString("N3");
                 if (Convert.ToSingle(lbl_sox.Text) > 0)
-                    lbl_sox.ForeColor = c3;
+                    lbl_sox.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_sox.Text) == 0)
-                    lbl_sox.ForeColor = c5;
+                    lbl_sox.ForeColor = unchangedColor;
                 else
-                    lbl_sox.ForeColor = c4;
+                    lbl_sox.ForeColor = decreaseColor;
 
                 lbl_vocs.Text = (vocA - vocB).ToString("N1");
                 if (Convert.ToSingle(lbl_vocs.Text) > 0)
-                    lbl_vocs.ForeColor = c3;
+                    lbl_vocs.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_vocs.Text) == 0)
-                    lbl_vocs.ForeColor = c5;
+                    lbl_vocs.ForeColor = unchangedColor;
                 else
-                    lbl_vocs.ForeColor = c4;
+                    lbl_vocs.ForeColor = decreaseColor;
 
                 lbl_nh3.Text = (nh3A - nh3B).ToString("N1");
                 if (Convert.ToSingle(lbl_nh3.Text) > 0)
-                    lbl_nh3.ForeColor = c3;
+                    lbl_nh3.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_nh3.Text) == 0)
-                    lbl_nh3.ForeColor = c5;
+                    lbl_nh3.ForeColor = unchangedColor;
                 else
-                    lbl_nh3.ForeColor = c4;
+                    lbl_nh3.ForeColor = decreaseColor;
 
                 lbl_pm10.Text = (pm10A - pm10B).ToString("N1");
                 if (Convert.ToSingle(lbl_pm10.Text) > 0)
-                    lbl_pm10.ForeColor = c3;
+                    lbl_pm10.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_pm10.Text) == 0)
-                    lbl_pm10.ForeColor = c5;
+                    lbl_pm10.ForeColor = unchangedColor;
                 else
-                    lbl_pm10.ForeColor = c4;
+                    lbl_pm10.ForeColor = decreaseColor;
 
                 lbl_pm25.Text = (pm25A - pm25B).ToString("N1");
                 if (Convert.ToSingle(lbl_pm25.Text) > 0)
-                    lbl_pm25.ForeColor = c3;
+                    lbl_pm25.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_pm25.Text) == 0)
-                    lbl_pm25.ForeColor = c5;
+                    lbl_pm25.ForeColor = unchangedColor;
                 else
-                    lbl_pm25.ForeColor = c4;
+                    lbl_pm25.ForeColor = decreaseColor;
 
                 lbl_total.Text = (totalA - totalB).ToString("N1");
                 if (Convert.ToSingle(lbl_total.Text) > 0)
-                    lbl_total.ForeColor = c3;
+                    lbl_total.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_total.Text) == 0)
-                    lbl_total.ForeColor = c5;
+                    lbl_total.ForeColor = unchangedColor;
                 else
-                    lbl_total.ForeColor = c4;
+                    lbl_total.ForeColor = decreaseColor;
             }
             catch (Exception ex)
             {
@@ -626,73 +626,73 @@ namespace LAMP.SS_VIEW
                 totalA = soxA + noxA + coA + pm10A + vocA + nh3A + pm25A;
                 lbl_after_total.Text = totalA.ToString("N1");
 
-                Color c3 = Color.FromArgb(209, 25, 25);
-                Color c4 = Color.FromArgb(25, 64, 209);
-                Color c5 = Color.FromArgb(0, 0, 0);
+                Color increaseColor = Color.FromArgb(209, 25, 25);
+                Color decreaseColor = Color.FromArgb(25, 64, 209);
+                Color unchangedColor = Color.FromArgb(0, 0, 0);
 
                 lbl_co.Text = (coA - coB).ToString("N1");
                 if (Convert.ToSingle(lbl_co.Text) > 0)
-                    lbl_co.ForeColor = c3;
+                    lbl_co.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_co.Text) == 0)
-                    lbl_co.ForeColor = c5;
+                    lbl_co.ForeColor = unchangedColor;
                 else
-                    lbl_co.ForeColor = c4;
+                    lbl_co.ForeColor = decreaseColor;
 
                 lbl_nox.Text = (noxA - noxB).ToString("N1");
                 if (Convert.ToSingle(lbl_nox.Text) > 0)
-                    lbl_nox.ForeColor = c3;
+                    lbl_nox.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_nox.Text) == 0)
-                    lbl_nox.ForeColor = c5;
+                    lbl_nox.ForeColor = unchangedColor;
                 else
-                    lbl_nox.ForeColor = c4;
+                    lbl_nox.ForeColor = decreaseColor;
 
                 lbl_sox.Text = (soxA - soxB).ToString("N3");
                 if (Convert.ToSingle(lbl_sox.Text) > 0)
-                    lbl_sox.ForeColor = c3;
+                    lbl_sox.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_sox.Text) == 0)
-                    lbl_sox.ForeColor = c5;
+                    lbl_sox.ForeColor = unchangedColor;
                 else
-                    lbl_sox.ForeColor = c4;
+                    lbl_sox.ForeColor = decreaseColor;
 
                 lbl_vocs.Text = (vocA - vocB).ToString("N1");
                 if (Convert.ToSingle(lbl_vocs.Text) > 0)
-                    lbl_vocs.ForeColor = c3;
+                    lbl_vocs.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_vocs.Text) == 0)
-                    lbl_vocs.ForeColor = c5;
+                    lbl_vocs.ForeColor = unchangedColor;
                 else
-                    lbl_vocs.ForeColor = c4;
+                    lbl_vocs.ForeColor = decreaseColor;
 
                 lbl_nh3.Text = (nh3A - nh3B).ToString("N1");
                 if (Convert.ToSingle(lbl_nh3.Text) > 0)
-                    lbl_nh3.ForeColor = c3;
+                    lbl_nh3.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_nh3.Text) == 0)
-                    lbl_nh3.ForeColor = c5;
+                    lbl_nh3.ForeColor = unchangedColor;
                 else
-                    lbl_nh3.ForeColor = c4;
+                    lbl_nh3.ForeColor = decreaseColor;
 
                 lbl_pm10.Text = (pm10A - pm10B).ToString("N1");
                 if (Convert.ToSingle(lbl_pm10.Text) > 0)
-                    lbl_pm10.ForeColor = c3;
+                    lbl_pm10.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_pm10.Text) == 0)
-                    lbl_pm10.ForeColor = c5;
+                    lbl_pm10.ForeColor = unchangedColor;
                 else
-                    lbl_pm10.ForeColor = c4;
+                    lbl_pm10.ForeColor = decreaseColor;
 
                 lbl_pm25.Text = (pm25A - pm25B).ToString("N1");
                 if (Convert.ToSingle(lbl_pm25.Text) > 0)
-                    lbl_pm25.ForeColor = c3;
+                    lbl_pm25.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_pm25.Text) == 0)
-                    lbl_pm25.ForeColor = c5;
+                    lbl_pm25.ForeColor = unchangedColor;
                 else
-                    lbl_pm25.ForeColor = c4;
+                    lbl_pm25.ForeColor = decreaseColor;
 
                 lbl_total.Text = (totalA - totalB).ToString("N1");
                 if (Convert.ToSingle(lbl_total.Text) > 0)
-                    lbl_total.ForeColor = c3;
+                    lbl_total.ForeColor = increaseColor;
                 else if (Convert.ToSingle(lbl_total.Text) == 0)
-                    lbl_total.ForeColor = c5;
+                    lbl_total.ForeColor = unchangedColor;
                 else
-                    lbl_total.ForeColor = c4;
+                    lbl_total.ForeColor = decreaseColor;
             }
             catch (Exception ex)
             {
@@ -1190,9 +1190,9 @@ namespace LAMP.SS_VIEW
             loading.SetVisible(false);
         }
 
-        private void IncreaseCount(int count, int count2)
+        private void SetProgress(int count, int total)
         {
-            loading.SetProgressBar(Convert.ToInt32((Convert.ToSingle(count) / Convert.ToSingle(count2)) * 100));
+            loading.SetProgressBar(Convert.ToInt32((Convert.ToSingle(count) / Convert.ToSingle(total)) * 100));
         }
 
         private void GetMinMaxCoordi()
@@ -1453,14 +1453,14 @@ namespace LAMP.SS_VIEW
                         links.Add(link_id);
                 }
 
-                var link_grids = string.Join(",", links);
+                var linkIds = string.Join(",", links);
 
                 var check = string.Empty;
 
                 check = " select distinct link_id \n" +
                         "from ss_traffic_link \n" +
                         $"where inventory_mobile_cd = '{EscapeSql(ZONE_CD)}' \n" +
-                        $"and link_id in ({link_grids}) \n";
+                        $"and link_id in ({linkIds}) \n";
 
                 DataTable dt_check = SS_CONTROLLER.MariaDb.Select(check);
 

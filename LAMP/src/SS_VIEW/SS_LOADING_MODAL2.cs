@@ -47,7 +47,7 @@ namespace LAMP.SS_VIEW
 
         int moveCount = 1;
 
-        public SS_LOADING_MODAL2(string inventory_cd, string episode_cd, bool isCheck01, bool isCheck02, bool isCheck03)
+        public SS_LOADING_MODAL2(string inventory_cd, string episode_cd, bool isCheckEmi, bool isCheckTBEmi, bool isCheckREmi)
         {
             InitializeComponent();
 
@@ -59,9 +59,9 @@ namespace LAMP.SS_VIEW
             this.inventory_cd = inventory_cd;
             this.episode_cd = episode_cd;
 
-            this.isFCheck = isCheck01;
-            this.isTBCheck = isCheck02;
-            this.isRCheck = isCheck03;
+            this.isFCheck = isCheckEmi;
+            this.isTBCheck = isCheckTBEmi;
+            this.isRCheck = isCheckREmi;
 
             // These Graphics are drawn outside any Paint event, so whatever they draw is lost when
             // the panel repaints. For that reason timer1_Tick refreshes the panel and then redraws
@@ -301,7 +301,7 @@ namespace LAMP.SS_VIEW
             {
                 string sql = string.Empty;
                 List<string> sqls = new List<string>();
-                List<string> sqll = new List<string>();
+                List<string> selects = new List<string>();
                 // The value is escaped once here and used unchanged in every block below.
                 INVENTORY_MOBILE_CD = EscapeSql(INVENTORY_MOBILE_CD);
 
@@ -402,9 +402,9 @@ namespace LAMP.SS_VIEW
               $" GROUP BY sigungu_cd, kscc, nx, ny \n" +
               $" ) \n");
 
-                    // Each sqll entry must list its columns in this order, because the outer query
+                    // Each selects entry must list its columns in this order, because the outer query
                     // sums them by position in the UNION.
-                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, sox, nox, co, pm10, voc, nh3, pm2_5 \n" +
+                    selects.Add($"   SELECT sigungu_cd, kscc, nx, ny, sox, nox, co, pm10, voc, nh3, pm2_5 \n" +
                $"   FROM FUEL \n");
                 }
 
@@ -527,7 +527,7 @@ namespace LAMP.SS_VIEW
 
                     // Tire and brake rows supply only PM10 and PM2.5. Zeros fill the other
                     // pollutant positions so the columns line up with FUEL.
-                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
+                    selects.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
                $"   FROM TIRE \n" +
                $"   UNION ALL \n" +
                $"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
@@ -591,7 +591,7 @@ namespace LAMP.SS_VIEW
               $" GROUP BY sigungu_cd, kscc, nx, ny \n" +
               $" ) \n");
 
-                    sqll.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
+                    selects.Add($"   SELECT sigungu_cd, kscc, nx, ny, 0 AS sox, 0 AS nox, 0 AS co, pm10, 0 AS voc, 0 AS nh3, pm2_5 \n" +
                $"   FROM ROAD \n");
                 }
 
@@ -602,7 +602,7 @@ namespace LAMP.SS_VIEW
              $" {String.Join(", ", sqls)} \n" +
              $" SELECT '{INVENTORY_MOBILE_CD}', sigungu_cd, kscc, nx, ny, sum(sox), sum(nox), sum(co), sum(pm10), sum(voc), sum(nh3), sum(pm2_5) \n" +
              $" FROM ( \n" +
-             $" {String.Join(" UNION ALL \n", sqll)} \n" +
+             $" {String.Join(" UNION ALL \n", selects)} \n" +
              $" ) a \n" +
              $" GROUP BY sigungu_cd, kscc, nx, ny \n";
                 MariaDb.Insert(sql);
