@@ -93,16 +93,12 @@ namespace LAMP
                 if (excelApp != null)
                     excelApp.Quit();
 
-                if (range != null)
-                    releaseObject(range);
-                if (worksheet != null)
-                    releaseObject(worksheet);
-                if (excelWorkBook != null)
-                    releaseObject(excelWorkBook);
-                if (excelWorkBooks != null)
-                    releaseObject(excelWorkBooks);
-                if (excelApp != null)
-                    releaseObject(excelApp);
+                // releaseObject passes over an object never obtained, as ExportExcelSaveExit relies on.
+                releaseObject(range);
+                releaseObject(worksheet);
+                releaseObject(excelWorkBook);
+                releaseObject(excelWorkBooks);
+                releaseObject(excelApp);
             }
         }
 
