@@ -20,6 +20,8 @@ namespace LAMP
             Application.EnableVisualStyles();
             // Must run before any window is created, or Windows Forms throws.
             Application.SetCompatibleTextRenderingDefault(false);
+            // A failed database call reaches its window's handler; the message shows it and the window stays.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message, "오류");
             // On first run runPath is empty, so the startup folder is stored once and persisted;
             // later runs reuse the saved value.
             if("".Equals(Settings.Default.runPath))

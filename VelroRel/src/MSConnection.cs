@@ -74,6 +74,7 @@ namespace VelroRel
             catch(Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -123,6 +124,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -174,6 +176,7 @@ namespace VelroRel
             catch(Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -245,6 +248,7 @@ namespace VelroRel
             catch(Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -300,6 +304,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -412,6 +417,7 @@ namespace VelroRel
             catch(Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -456,6 +462,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -534,13 +541,19 @@ namespace VelroRel
                             cmd.Parameters.AddWithValue("@" + colName[i], (DateTime)colValue[i]);
                             break;
                         case valueType.Byte:
-                            cmd.Parameters.AddWithValue("@" + colName[i], (byte[])colValue[i]);
+                            if (colValue[i] != null)
+                                cmd.Parameters.AddWithValue("@" + colName[i], (byte[])colValue[i]);
+                            else
+                                cmd.Parameters.Add("@" + colName[i], SqlDbType.Image).Value = DBNull.Value;
                             break;
                         case valueType.Password:
                             cmd.Parameters.AddWithValue("@" + colName[i], (string)colValue[i]);
                             break;
                     }
-                    query = query.Replace("@" + colName[i], colType[i] == valueType.Password ? "****" : colValue[i].ToString());
+                    if (colValue[i] != null)
+                        query = query.Replace("@" + colName[i], colType[i] == valueType.Password ? "****" : colValue[i].ToString());
+                    else
+                        query = query.Replace("@" + colName[i], "NULL");
                 }
                 System.Diagnostics.Debug.WriteLine(query + "\r\n");
 
@@ -549,6 +562,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -617,6 +631,7 @@ namespace VelroRel
             catch(Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -663,6 +678,7 @@ namespace VelroRel
             catch(Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -707,6 +723,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 System.Diagnostics.Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {

@@ -82,6 +82,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -134,6 +135,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -187,6 +189,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -274,6 +277,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -338,6 +342,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -459,6 +464,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -548,7 +554,10 @@ namespace VelroRel
                         default:
                             break;
                     }
-                    query = query.Replace("@" + colName[i], colValue[i].ToString());
+                    if (colValue[i] != null)
+                        query = query.Replace("@" + colName[i], colValue[i].ToString());
+                    else
+                        query = query.Replace("@" + colName[i], "NULL");
                 }
                 Debug.WriteLine(query + "\r\n");
                 cmd.ExecuteNonQuery();
@@ -556,6 +565,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -606,6 +616,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -770,6 +781,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -859,6 +871,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -910,6 +923,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {

@@ -113,6 +113,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -167,6 +168,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -222,6 +224,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -310,6 +313,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -373,6 +377,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -484,6 +489,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -577,6 +583,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -623,6 +630,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -734,6 +742,8 @@ namespace VelroRel
 
                 query += ")";
                 comm.CommandText = query;
+                // Each placeholder occurs twice (ON and UPDATE, then VALUES) but is added once.
+                comm.BindByName = true;
 
 
 
@@ -789,6 +799,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -868,6 +879,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {
@@ -915,6 +927,7 @@ namespace VelroRel
             catch (Exception e)
             {
                 Debug.WriteLine(e.Message.ToString());
+                throw;
             }
             finally
             {

@@ -46,6 +46,7 @@ namespace Oracle.ManagedDataAccess.Client
     {
         public OracleConnection Connection { get; set; }
         public string CommandText { get; set; }
+        public bool BindByName { get; set; }
         public List<OracleParameter> Parameters { get; } = new List<OracleParameter>();
 
         public OracleDataReader ExecuteReader() { throw NotOpen(); }

@@ -102,62 +102,65 @@ namespace LAMP.Tests
             Assert.Empty(Rows());
         }
 
+        // A call that the server cannot answer reaches its caller as an exception.
+        static void Fails(Action call) { Assert.ThrowsAny<Exception>(call); }
+
         [Fact]
-        public void Maria_NoServer_ReadsGiveNothingAndWritesDoNothing()
+        public void Maria_NoServer_EachCallFails()
         {
             MariaConnection c = new MariaConnection("127.0.0.1", "1", "lamp", "lamp", "lamp");
-            Assert.Empty(c.SelectTable(T).Columns);
-            Assert.Empty(c.Select("SELECT * FROM " + T).Columns);
-            Assert.Null(c.Select(T, 0));
-            Assert.Empty(c.Select(T, L("CD"), L(MT.Int), L<object>(70001)).Columns);
-            Assert.Empty(c.Select(T, L("CD = 70001")).Columns);
-            c.Insert(T, L("CD"), L(MT.Int), L<object>(70009));
-            c.Update(T, L("NAME"), L(MT.String), L<object>("q"), L("CD"), L(MT.Int), L<object>(70001));
-            c.Merge("DELETE FROM " + T);
-            c.Merge(T, L("NAME"), L(MT.String), L<object>("q"), L("CD"), L(MT.Int), L<object>(70001));
-            c.Delete(T, L("CD"), L(MT.Int), L<object>(70001));
-            c.DeleteAll(T);
+            Fails(() => c.SelectTable(T));
+            Fails(() => c.Select("SELECT * FROM " + T));
+            Fails(() => c.Select(T, 0));
+            Fails(() => c.Select(T, L("CD"), L(MT.Int), L<object>(70001)));
+            Fails(() => c.Select(T, L("CD = 70001")));
+            Fails(() => c.Insert(T, L("CD"), L(MT.Int), L<object>(70009)));
+            Fails(() => c.Update(T, L("NAME"), L(MT.String), L<object>("q"), L("CD"), L(MT.Int), L<object>(70001)));
+            Fails(() => c.Merge("DELETE FROM " + T));
+            Fails(() => c.Merge(T, L("NAME"), L(MT.String), L<object>("q"), L("CD"), L(MT.Int), L<object>(70001)));
+            Fails(() => c.Delete(T, L("CD"), L(MT.Int), L<object>(70001)));
+            Fails(() => c.DeleteAll(T));
         }
 
         [Fact]
-        public void Ms_NoServer_ReadsGiveNothingAndWritesDoNothing_AndABlankFirstWhereIsSkipped()
+        public void Ms_NoServer_EachCallFails_AndABlankFirstWhereIsSkipped()
         {
             MsConnection c = new MsConnection("127.0.0.1", "1", "lamp", "lamp", "lamp");
             string log = Log(() =>
             {
-                Assert.Empty(c.Select(T, L("", "CD = 70001")).Columns);
-                Assert.Empty(c.SelectTable(T).Columns);
-                Assert.Empty(c.Select("SELECT * FROM " + T).Columns);
-                Assert.Null(c.Select(T, 0));
-                Assert.Empty(c.Select(T, L("CD"), L(MsConnection.valueType.Int), L<object>(70001)).Columns);
-                c.Insert("DELETE FROM " + T);
-                c.Insert(T, L("CD"), L(MsConnection.valueType.Int), L<object>(70009));
-                c.Update(T, L("NAME"), L(MsConnection.valueType.String), L<object>("q"), L("CD"), L(MsConnection.valueType.Int), L<object>(70001));
-                c.Merge("DELETE FROM " + T);
-                c.Delete(T, L("CD"), L(MsConnection.valueType.Int), L<object>(70001));
-                c.DeleteAll(T);
+                Fails(() => c.Select(T, L("", "CD = 70001")));
+                Fails(() => c.SelectTable(T));
+                Fails(() => c.Select("SELECT * FROM " + T));
+                Fails(() => c.Select(T, 0));
+                Fails(() => c.Select(T, L("CD"), L(MsConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.Insert("DELETE FROM " + T));
+                Fails(() => c.Insert(T, L("CD"), L(MsConnection.valueType.Int), L<object>(70009)));
+                Fails(() => c.Update(T, L("NAME"), L(MsConnection.valueType.String), L<object>("q"), L("CD"), L(MsConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.Merge("DELETE FROM " + T));
+                Fails(() => c.Delete(T, L("CD"), L(MsConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.DeleteAll(T));
             });
             Assert.Contains("SELECT * FROM " + T + "\nWHERE CD = 70001\n", log);
             Assert.DoesNotContain("WHERE AND", log);
         }
 
         [Fact]
-        public void Ora_NoServer_ReadsGiveNothingAndWritesDoNothing_AndTheSqlIsOracles()
+        public void Ora_NoServer_EachCallFails_AndTheSqlIsOracles()
         {
             OraConnection c = new OraConnection("127.0.0.1", "1", "lamp", "lamp", "lamp", true);
             string log = Log(() =>
             {
-                Assert.Empty(c.SelectTable(T).Columns);
-                Assert.Empty(c.Select("SELECT * FROM " + T).Columns);
-                Assert.Null(c.Select(T, 0));
-                Assert.Empty(c.Select(T, L("CD"), L(OraConnection.valueType.Int), L<object>(70001)).Columns);
-                Assert.Empty(c.Select(T, L("", "CD = 70001")).Columns);
-                c.Insert(T, L("CD"), L(OraConnection.valueType.Int), L<object>(70009));
-                c.Update(T, L("NAME"), L(OraConnection.valueType.String), L<object>("q"), L("CD"), L(OraConnection.valueType.Int), L<object>(70001));
-                c.Merge("DELETE FROM " + T);
-                c.Merge(T, L("NAME"), L(OraConnection.valueType.String), L<object>("q"), L("CD"), L(OraConnection.valueType.Int), L<object>(70001));
-                c.Delete(T, L("CD"), L(OraConnection.valueType.Int), L<object>(70001));
-                c.DeleteAll(T);
+                Fails(() => c.SelectTable(T));
+                Fails(() => c.Select("SELECT * FROM " + T));
+                Fails(() => c.Select(T, 0));
+                Fails(() => c.Select(T, L("CD"), L(OraConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.Select(T, L("", "CD = 70001")));
+                Fails(() => c.Insert(T, L("CD"), L(OraConnection.valueType.Int), L<object>(70009)));
+                Fails(() => c.Update(T, L("NAME"), L(OraConnection.valueType.String), L<object>("q"), L("CD"), L(OraConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.Merge("DELETE FROM " + T));
+                Fails(() => c.Merge(T, L("NAME"), L(OraConnection.valueType.String), L<object>("q"), L("CD"), L(OraConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.Delete(T, L("CD"), L(OraConnection.valueType.Int), L<object>(70001)));
+                Fails(() => c.DeleteAll(T));
             });
             Assert.Contains("The database is unavailable.", log);
             Assert.Contains("SELECT * FROM " + T + "\nWHERE CD = 70001\n", log);

@@ -116,6 +116,7 @@ namespace LAMP.SS_CONTROLLER
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
             finally
             {
