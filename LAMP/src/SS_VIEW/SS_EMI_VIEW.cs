@@ -61,8 +61,8 @@ namespace LAMP.SS_VIEW
         {
             SS_Common.ButtonCurserSetHands(Controls);
 
-            // Both tables load before InitializeGridView, which reads dt_before unconditionally
-            // and tolerates only dt_after being null. Any non-null TYPE selects the recalculated
+            // Both tables load before InitializeGridView, which stops early when dt_before is null
+            // and tolerates a null dt_after. Any non-null TYPE selects the recalculated
             // query, and its value is not examined.
             dt_before = GetEmissionBefore();
             if (TYPE == null)
@@ -341,6 +341,10 @@ namespace LAMP.SS_VIEW
             // right-aligned.
             SetDataGridViewCellAliment(dataGridView1, new int[1] { 0 });
 
+
+            // A failed before query leaves grid 1 without columns, so nothing below is set.
+            if (dataGridView1.Columns.Count <= 0)
+                return;
 
             // Column names are lower-cased above, since Mono looks them up case-sensitively, so "kscc"
             // finds KSCC. AREA_CD exists only in the before
