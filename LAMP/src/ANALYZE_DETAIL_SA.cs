@@ -248,9 +248,9 @@ namespace LAMP
             sql += "ROUND(AVG(" + pollutant + ") / AVG(AVG_" + pollutant + ") * 100, 1) AS VAL2\n";
             sql += "FROM\n";
             sql += "(SELECT DATA.*, DATA2.PM10 AS AVG_PM10, DATA2.PM25 AS AVG_PM25 FROM\n";
-            // Model rows with SA_AREA '000' are counted under the last area in SA_ORDER. areaList
-            // must not be empty, because Last() throws on an empty list.
-            sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END AS SA,\n";
+            // Model rows with SA_AREA '000', 'IC' or 'BC' are counted under the last area in SA_ORDER.
+            // areaList must not be empty, because Last() throws on an empty list.
+            sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_AREA = '000' OR SA_AREA = 'IC' OR SA_AREA = 'BC' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END AS SA,\n";
             sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
@@ -258,7 +258,7 @@ namespace LAMP
             sql += "AND EPISODE_CD='" + episode_cd + "' AND SCENARIO_CD='" + scenario_cd + "'\n";
             // Grouped per shifted hour, SA and station so that DATA2 can be joined on hour and
             // station.
-            sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END, B.TMSID) DATA\n";
+            sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_AREA = '000' OR SA_AREA = 'IC' OR SA_AREA = 'BC' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END, B.TMSID) DATA\n";
             sql += "LEFT JOIN\n";
             // DATA2 is the total over all SA rows for each shifted hour and station. It is the
             // denominator for the share in VAL2.
@@ -383,13 +383,13 @@ namespace LAMP
             sql += "ROUND(AVG(" + pollutant + ") / AVG(AVG_" + pollutant + ") * 100, 1) AS VAL2\n";
             sql += "FROM\n";
             sql += "(SELECT DATA.*, DATA2.PM10 AS AVG_PM10, DATA2.PM25 AS AVG_PM25 FROM\n";
-            sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END AS SA,\n";
+            sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE, CASE WHEN SA_AREA = '000' OR SA_AREA = 'IC' OR SA_AREA = 'BC' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END AS SA,\n";
             sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";
             sql += "WHERE DLOGDATE >= STR_TO_DATE('" + startDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += "AND DLOGDATE <= STR_TO_DATE('" + endDate.ToString("yyyy-MM-dd HH:00:00") + "', '%Y-%m-%d %T')\n";
             sql += where + "\n";
             sql += "AND EPISODE_CD='" + episode_cd + "' AND SCENARIO_CD='" + scenario_cd + "'\n";
-            sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_AREA = '000' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END, B.TMSID) DATA\n";
+            sql += "GROUP BY DATE_SUB(DLOGDATE, INTERVAL 1 HOUR), CASE WHEN SA_AREA = '000' OR SA_AREA = 'IC' OR SA_AREA = 'BC' THEN '" + EscapeSql(areaList.Last()) + "' ELSE SA_AREA END, B.TMSID) DATA\n";
             sql += "LEFT JOIN\n";
             sql += "(SELECT DATE_SUB(DLOGDATE, INTERVAL 1 HOUR) AS DLOGDATE,\n";
             sql += "B.TMSID, SUM(PM10) AS PM10, SUM(PM2_5) AS PM25 FROM EPISODE_MODEL_RESULT_SA LEFT JOIN TMS_STATION B ON EPISODE_MODEL_RESULT_SA.TMSID=B.TMSID\n";

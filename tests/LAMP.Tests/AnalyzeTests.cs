@@ -39,6 +39,7 @@ namespace LAMP.Tests
             Db.Exec("REPLACE INTO TMS_STATION (TMSID, SIDO, SIGUN, NAME, NX, NY, DISTRICTNM, A_NAME, A_TYPE) VALUES ('131551', '경기도', '화성시', '송산', 100, 100, '화성시', '송산', '도시대기')");
             const string hour = "TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR";
             Db.Exec($"REPLACE INTO TMS (TMSID, DLOGDATE, PM2_5) SELECT '131551', {hour}, 10 FROM seq_0_to_47");
+            Db.Exec("DELETE FROM EPISODE_MODEL_RESULT_SA WHERE EPISODE_CD = '50002' AND SA_AREA = 'BC'");
             Db.Exec($"REPLACE INTO EPISODE_MODEL_RESULT_SA (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION, PM2_5) SELECT '50002', '50003', '131551', {hour}, a.c, e.c, IF(a.c = '001', 4, 3) - IF(e.c = '001', 0, 2) FROM seq_0_to_47, (SELECT '001' c UNION SELECT '002') a, (SELECT '001' c UNION SELECT '002') e");
         }
 
@@ -259,6 +260,10 @@ namespace LAMP.Tests
                 TChart areas = Ui.Get<TChart>(f, "chartAREA");
                 Assert.Equal(new[] { "화성", "국외" }, areas.Series.Select(x => x.Title));
                 Assert.Equal(new double?[] { 6, 6, null }, Enumerable.Range(0, areas.Series[0].Count).Select(i => areas.Series[0].YValues[i]));
+                // The boundary's contribution counts under the last area, 국외 (4 an hour).
+                Db.Exec("INSERT INTO EPISODE_MODEL_RESULT_SA (EPISODE_CD, SCENARIO_CD, TMSID, DLOGDATE, SA_AREA, SA_EMISSION, PM2_5) SELECT '50002', '50003', '131551', TIMESTAMP '2020-01-01 01:00:00' + INTERVAL seq HOUR, 'BC', 'BC', 2 FROM seq_0_to_47");
+                Search(f, "송산(131551)");
+                Assert.Equal(new double?[] { 6, 6, null }, Enumerable.Range(0, areas.Series[1].Count).Select(i => areas.Series[1].YValues[i]));
             }, "50003");
         }
 
