@@ -26,6 +26,7 @@ namespace LAMP.Tests
             foreach (string t in new[] { "INVENTORY_AREA", "INVENTORY_MOBILE", "INVENTORY_MOBILE_STATION" }) Db.Exec("DELETE FROM " + t + " WHERE INVENTORY_CD = @p0", cd);
             Db.Exec("REPLACE INTO SS_KOREA_LINK VALUES (6000101, 'TL01', 120, 340, 101, 1000), (6000102, 'TL01', 121, 340, 101, 800), (6000102, 'TL02', 121, 340, 103, 500), (6000103, 'TL03', 122, 340, 103, 700)");
             Db.Exec("REPLACE INTO SS_LINK_COORDINATE SELECT ID, NX, NY, LINK_ID, ROAD_RANK, '[[127,37],[127.01,37]]', 'Y' FROM SS_KOREA_LINK WHERE LINK_ID LIKE 'TL%'");
+            Db.Exec("DELETE FROM SS_TRAFFIC_LINK WHERE INVENTORY_MOBILE_CD = '60099'");
             Db.Exec("REPLACE INTO SS_TRAFFIC_LINK VALUES ('60000', 'TL01', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 10000, 80), ('60000', 'TL01', '69', '시험도', '69001', '시험시', '갑읍', 'C02', 2000, 70), " +
                 "('60000', 'TL02', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 4000, 50), ('60000', 'TL03', '69', '시험도', '69001', '시험시', '갑읍', 'C01', 3000, 60)");
             Db.Exec("REPLACE INTO SS_KOREA_EMI VALUES (120, 340, '69001', '1007010101', 1, 100, 100, 10, 10, 1, 5), (130, 345, '69001', '1007010101', 2, 200, 200, 20, 20, 2, 10)");
@@ -141,6 +142,10 @@ namespace LAMP.Tests
                 double before = Label(v, "lbl_before_pm10"), after = Label(v, "lbl_after_pm10");
                 Assert.True(before > 0 && after > 0);
                 Assert.Equal(Math.Round(after - before, 1), Label(v, "lbl_pm10"));
+                // Another zone's traffic on the same link is not the project's.
+                Db.Exec("INSERT INTO SS_TRAFFIC_LINK VALUES ('60099', 'TL01', '69', '시험도', '69002', '시험시', '갑읍', 'C01', 30000, 80)");
+                Ui.Click(v, "btn_calculate");
+                Assert.Equal(before, Label(v, "lbl_before_pm10"));
 
                 Ui.Click(v, "btn_origin");
                 Assert.True(Label(v, "lbl_before_pm10") > before);

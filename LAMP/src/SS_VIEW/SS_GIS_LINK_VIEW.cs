@@ -1687,6 +1687,7 @@ namespace LAMP.SS_VIEW
                         $"                   SELECT link_id, emi_type, sigungu_cd, sido, sigungu, eubmyeon, traffic, speed \n" +
                         $"                   FROM ss_traffic_link \n" +
                         $"                   where link_id in ({links}) \n" +
+                        $"                   and INVENTORY_MOBILE_CD = '{EscapeSql(ZONE_CD)}' \n" +
                         $"                 ) r_a \n" +
                         $"                 LEFT JOIN \n" +
                         $"                 ( \n" +
@@ -1808,6 +1809,7 @@ namespace LAMP.SS_VIEW
                         $"             SELECT * \n" +
                         $"             FROM ss_traffic_link \n" +
                         $"             WHERE link_id in ({links}) \n" +
+                        $"             AND INVENTORY_MOBILE_CD = '{EscapeSql(ZONE_CD)}' \n" +
                         $"           ) b \n" +
                         $"           ON a.link_id = b.link_id \n" +
                         $"         ) ab \n" +
@@ -1906,6 +1908,7 @@ namespace LAMP.SS_VIEW
                         $"             SELECT * \n" +
                         $"             FROM ss_traffic_link \n" +
                         $"             WHERE link_id in ({links}) \n" +
+                        $"             AND INVENTORY_MOBILE_CD = '{EscapeSql(ZONE_CD)}' \n" +
                         $"           ) b \n" +
                         $"           ON a.link_id = b.link_id \n" +
                         $"         ) ab \n" +
@@ -1998,6 +2001,7 @@ namespace LAMP.SS_VIEW
                         $"             SELECT * \n" +
                         $"             FROM ss_traffic_link \n" +
                         $"             WHERE link_id in ({links}) \n" +
+                        $"             AND INVENTORY_MOBILE_CD = '{EscapeSql(ZONE_CD)}' \n" +
                         $"           ) b \n" +
                         $"           ON a.link_id = b.link_id \n" +
                         $"         ) ab \n" +
