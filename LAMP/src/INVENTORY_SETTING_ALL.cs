@@ -92,20 +92,20 @@ namespace LAMP
                 //비율 체크 박스 Off --> 배출량 값/배출량 연산
                 double sox, nox, co, pm10, pm2_5, voc, nh3;
                 double sox_, nox_, co_, pm10_, pm2_5_, voc_, nh3_;
-                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_)) SOX_.Text = string.Format("{0:N0}", sox_);
-                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_)) NOX_.Text = string.Format("{0:N0}", nox_);
-                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_)) CO_.Text = string.Format("{0:N0}", co_);
-                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_)) PM10_.Text = string.Format("{0:N0}", pm10_);
-                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_)) PM2_5_.Text = string.Format("{0:N0}", pm2_5_);
-                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_)) VOC_.Text = string.Format("{0:N0}", voc_);
-                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_)) NH3_.Text = string.Format("{0:N0}", nh3_);
-                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_)) SOX_RATE.Text = string.Format("{0:N5}", sox_ / sox);
-                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_)) NOX_RATE.Text = string.Format("{0:N5}", nox_ / nox);
-                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_)) CO_RATE.Text = string.Format("{0:N5}", co_ / co);
-                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_)) PM10_RATE.Text = string.Format("{0:N5}", pm10_ / pm10);
-                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_)) PM2_5_RATE.Text = string.Format("{0:N5}", pm2_5_ / pm2_5);
-                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_)) VOC_RATE.Text = string.Format("{0:N5}", voc_ / voc);
-                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_)) NH3_RATE.Text = string.Format("{0:N5}", nh3_ / nh3);
+                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_) && sox != 0) SOX_.Text = string.Format("{0:N0}", sox_);
+                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_) && nox != 0) NOX_.Text = string.Format("{0:N0}", nox_);
+                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_) && co != 0) CO_.Text = string.Format("{0:N0}", co_);
+                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_) && pm10 != 0) PM10_.Text = string.Format("{0:N0}", pm10_);
+                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_) && pm2_5 != 0) PM2_5_.Text = string.Format("{0:N0}", pm2_5_);
+                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_) && voc != 0) VOC_.Text = string.Format("{0:N0}", voc_);
+                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_) && nh3 != 0) NH3_.Text = string.Format("{0:N0}", nh3_);
+                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_) && sox != 0) SOX_RATE.Text = string.Format("{0:N5}", sox_ / sox);
+                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_) && nox != 0) NOX_RATE.Text = string.Format("{0:N5}", nox_ / nox);
+                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_) && co != 0) CO_RATE.Text = string.Format("{0:N5}", co_ / co);
+                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_) && pm10 != 0) PM10_RATE.Text = string.Format("{0:N5}", pm10_ / pm10);
+                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_) && pm2_5 != 0) PM2_5_RATE.Text = string.Format("{0:N5}", pm2_5_ / pm2_5);
+                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_) && voc != 0) VOC_RATE.Text = string.Format("{0:N5}", voc_ / voc);
+                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_) && nh3 != 0) NH3_RATE.Text = string.Format("{0:N5}", nh3_ / nh3);
             }
         }//완료
 

@@ -131,8 +131,7 @@ namespace LAMP
             sql += "SUM(IF(POL = 'PM2.5', VAL, 0)) AS PM2_5, REGISTRATION_NUMBER, CATEGORY_NAME, CATEGORY_NUM, '' AS PLANT_ID, 'INVENTORY_POINT_DETAIL' AS TABLE_NAME, LAT, LON\n";
             sql += "FROM INVENTORY_POINT_DETAIL\n";
             sql += "WHERE INVENTORY_CD = '" + SqlText(inventory_cd) + "'\n";
-            // updateInven matches point rows on these columns, except CATEGORY_NUM, together with
-            // INVENTORY_CD.
+            // updateInven matches point rows on these columns together with INVENTORY_CD.
             sql += "GROUP BY ST_CD, SCC, REGISTRATION_NUMBER, CATEGORY_NUM, TYPE_NUM\n";
 
             sql += "#산업\n";
@@ -309,26 +308,26 @@ namespace LAMP
                 double sox, nox, co, pm10, pm2_5, voc, nh3, sox_, nox_, co_, pm10_, pm2_5_, voc_, nh3_;
 
                 // Value mode shows the target itself as the result, but the total must still
-                // parse.
-                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_)) SOX_.Text = string.Format("{0:N0}", sox_);
-                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_)) NOX_.Text = string.Format("{0:N0}", nox_);
-                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_)) CO_.Text = string.Format("{0:N0}", co_);
-                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_)) PM10_.Text = string.Format("{0:N0}", pm10_);
-                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_)) PM2_5_.Text = string.Format("{0:N0}", pm2_5_);
-                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_)) VOC_.Text = string.Format("{0:N0}", voc_);
-                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_)) NH3_.Text = string.Format("{0:N0}", nh3_);
+                // parse and not be zero.
+                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_) && sox != 0) SOX_.Text = string.Format("{0:N0}", sox_);
+                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_) && nox != 0) NOX_.Text = string.Format("{0:N0}", nox_);
+                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_) && co != 0) CO_.Text = string.Format("{0:N0}", co_);
+                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_) && pm10 != 0) PM10_.Text = string.Format("{0:N0}", pm10_);
+                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_) && pm2_5 != 0) PM2_5_.Text = string.Format("{0:N0}", pm2_5_);
+                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_) && voc != 0) VOC_.Text = string.Format("{0:N0}", voc_);
+                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_) && nh3 != 0) NH3_.Text = string.Format("{0:N0}", nh3_);
 
                 // Value mode turns each target into a rate, target / total, and writes it into the
                 // rate box, because updateInven reads only the rate boxes. Example: a total of
-                // "2,000" and a target of 1500 give 0.75000. A zero total raises no exception,
-                // since this is floating-point division.
-                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_)) SOX_RATE.Text = string.Format("{0:N5}", sox_ / sox);
-                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_)) NOX_RATE.Text = string.Format("{0:N5}", nox_ / nox);
-                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_)) CO_RATE.Text = string.Format("{0:N5}", co_ / co);
-                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_)) PM10_RATE.Text = string.Format("{0:N5}", pm10_ / pm10);
-                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_)) PM2_5_RATE.Text = string.Format("{0:N5}", pm2_5_ / pm2_5);
-                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_)) VOC_RATE.Text = string.Format("{0:N5}", voc_ / voc);
-                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_)) NH3_RATE.Text = string.Format("{0:N5}", nh3_ / nh3);
+                // "2,000" and a target of 1500 give 0.75000. A zero total has no rate, so its box
+                // is left as it is and the pollutant's rows stay unchanged.
+                if (double.TryParse(SOX.Text, out sox) && double.TryParse(SOX_VALUE.Text, out sox_) && sox != 0) SOX_RATE.Text = string.Format("{0:N5}", sox_ / sox);
+                if (double.TryParse(NOX.Text, out nox) && double.TryParse(NOX_VALUE.Text, out nox_) && nox != 0) NOX_RATE.Text = string.Format("{0:N5}", nox_ / nox);
+                if (double.TryParse(CO.Text, out co) && double.TryParse(CO_VALUE.Text, out co_) && co != 0) CO_RATE.Text = string.Format("{0:N5}", co_ / co);
+                if (double.TryParse(PM10.Text, out pm10) && double.TryParse(PM10_VALUE.Text, out pm10_) && pm10 != 0) PM10_RATE.Text = string.Format("{0:N5}", pm10_ / pm10);
+                if (double.TryParse(PM2_5.Text, out pm2_5) && double.TryParse(PM2_5_VALUE.Text, out pm2_5_) && pm2_5 != 0) PM2_5_RATE.Text = string.Format("{0:N5}", pm2_5_ / pm2_5);
+                if (double.TryParse(VOC.Text, out voc) && double.TryParse(VOC_VALUE.Text, out voc_) && voc != 0) VOC_RATE.Text = string.Format("{0:N5}", voc_ / voc);
+                if (double.TryParse(NH3.Text, out nh3) && double.TryParse(NH3_VALUE.Text, out nh3_) && nh3 != 0) NH3_RATE.Text = string.Format("{0:N5}", nh3_ / nh3);
             }
         }
 
@@ -383,37 +382,38 @@ namespace LAMP
                     string TABLE_NAME = dr.Cells["TABLE_NAME"].Value.ToString();
                     string REGISTRATION_NUMBER = SqlText(dr.Cells["REGISTRATION_NUMBER"].Value.ToString());
                     string TYPE_NUM = SqlText(dr.Cells["TYPE_NUM"].Value.ToString());
+                    string CATEGORY_NUM = SqlText(dr.Cells["CATEGORY_NUM"].Value.ToString());
                     string sql = "";
                     if (string.Compare(TABLE_NAME, "INVENTORY_POINT_DETAIL") == 0)
                     {
                         // Point emissions are stored as one row per pollutant, so each pollutant
                         // needs its own UPDATE.
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + SOXRATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='SOx'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='SOx'";
                         DBController.maria.Merge(sql);
 
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + NOXRATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='NOx'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='NOx'";
                         DBController.maria.Merge(sql);
 
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + COXRATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='CO'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='CO'";
                         DBController.maria.Merge(sql);
 
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + PM10RATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='PM10'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='PM10'";
                         DBController.maria.Merge(sql);
 
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + PM2_5RATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='PM2.5'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='PM2.5'";
                         DBController.maria.Merge(sql);
 
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + VOCRATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='VOC'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='VOC'";
                         DBController.maria.Merge(sql);
 
                         sql = "UPDATE " + TABLE_NAME + " SET VAL=VAL*" + NH3RATE.ToString() + "\n";
-                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND POL='NH3'";
+                        sql += "WHERE INVENTORY_CD='" + INVENTORY_CD + "' AND ST_CD='" + ST_CD + "' AND SCC='" + SCC + "' AND REGISTRATION_NUMBER='" + REGISTRATION_NUMBER + "' AND TYPE_NUM='" + TYPE_NUM + "' AND CATEGORY_NUM='" + CATEGORY_NUM + "' AND POL='NH3'";
                         DBController.maria.Merge(sql);
                     }
                     else

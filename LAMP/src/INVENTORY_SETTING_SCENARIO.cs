@@ -475,6 +475,7 @@ namespace LAMP
                 string table = r.Cells["TABLE_NAME"].Value.ToString();
                 string registration_number = r.Cells["REGISTRATION_NUMBER"].Value.ToString();
                 string type = r.Cells["TYPE_NUM"].Value.ToString();
+                string category_num = r.Cells["CATEGORY_NUM"].Value.ToString();
                 string sox = r.Cells["SOX_AFTER"].Value.ToString();
                 string nox = r.Cells["NOX_AFTER"].Value.ToString();
                 string co = r.Cells["CO_AFTER"].Value.ToString();
@@ -487,31 +488,31 @@ namespace LAMP
                 if (string.Compare(table, "INVENTORY_POINT_DETAIL")==0)
                 {
                     query = "UPDATE " + table + " SET VAL=" + sox + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='SOx'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='SOx'";
                     DBController.maria.Merge(query);
 
                     query = "UPDATE " + table + " SET VAL=" + nox + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='NOx'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='NOx'";
                     DBController.maria.Merge(query);
 
                     query = "UPDATE " + table + " SET VAL=" + co + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='CO'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='CO'";
                     DBController.maria.Merge(query);
 
                     query = "UPDATE " + table + " SET VAL=" + pm10 + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='PM10'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='PM10'";
                     DBController.maria.Merge(query);
 
                     query = "UPDATE " + table + " SET VAL=" + voc + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='VOC'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='VOC'";
                     DBController.maria.Merge(query);
 
                     query = "UPDATE " + table + " SET VAL=" + nh3 + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='NH3'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='NH3'";
                     DBController.maria.Merge(query);
 
                     query = "UPDATE " + table + " SET VAL=" + pm2_5 + "\n";
-                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND POL='PM2.5'";
+                    query += "WHERE INVENTORY_CD='" + inventory_cd + "' AND ST_CD='" + st_cd + "' AND SCC='" + scc + "' AND REGISTRATION_NUMBER='" + registration_number + "' AND TYPE_NUM='" + type + "' AND CATEGORY_NUM='" + category_num + "' AND POL='PM2.5'";
                     DBController.maria.Merge(query);
                 }
                 else
@@ -1306,7 +1307,7 @@ namespace LAMP
                 joinQuery += "AND CATEGORY_NUM IN (" + string.Join(",", CATEGORY_NUM) + ")";
             }
 
-            joinQuery += "\nGROUP BY A.MAIN_CATEGORY, A.MIDDLE_CATEGORY, A.FUEL_CATEGORY";
+            joinQuery += "\nGROUP BY A.MAIN_CATEGORY, A.MIDDLE_CATEGORY, A.SUB_CATEGORY, A.FUEL_CATEGORY";
             if (rgFlag) joinQuery += ", B.RG";
             joinQuery += "\n) B ON A.MAIN_CATEGORY = B.MAIN_CATEGORY AND A.MIDDLE_CATEGORY = B.MIDDLE_CATEGORY AND A.SUB_CATEGORY = B.SUB_CATEGORY AND A.FUEL_CATEGORY = B.FUEL_CATEGORY\n";
             if (rgFlag) joinQuery += "AND A.RG=B.RG\n";

@@ -394,6 +394,33 @@ namespace LAMP.Tests
                 Ui.Click(page, "SCENARIO");
             }
             Assert.Equal("S61 90,S62 80", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', ST_CD, SOX) ORDER BY ST_CD) FROM INVENTORY_AREA WHERE INVENTORY_CD = '40032'"));
+
+            // A type by sub category: each sub category is reduced against its own total.
+            Db.Exec("UPDATE INVENTORY_SCENARIO SET INVENTORY_SCENARIO_TYPE = 'b3'");
+            Db.Exec("DELETE FROM INVENTORY_SCENARIO_AMOUNT WHERE INVENTORY_SCENARIO_TYPE = 'b3'");
+            Db.Exec("INSERT INTO INVENTORY_SCENARIO_AMOUNT VALUES ('b3', '북부6', '면대분류', '중', '소1', '연료', 1, 1, 1, 1, 1, 1, 1), ('b3', '북부6', '면대분류', '중', '소2', '연료', 1, 1, 1, 1, 1, 1, 1)");
+            Db.Exec("DELETE FROM INVENTORY_AREA WHERE INVENTORY_CD = '40032'");
+            Db.Exec("INSERT INTO INVENTORY_AREA VALUES ('40032', 'S61', '0101', '시험도6', '가시', '갑구', '면대분류', '중', '소1', '세', '연료', '세연료', 100, 100, 100, 100, 100, 100, 100), ('40032', 'S61', '0102', '시험도6', '가시', '갑구', '면대분류', '중', '소2', '세', '연료', '세연료', 50, 50, 50, 50, 50, 50, 50)");
+            using (new Dialogs(f =>
+            {
+                INVENTORY_SETTING_SCENARIO scenario = Ui.Get<INVENTORY_SETTING_SCENARIO>(f, "scenario");
+                DataGridView amount = Ui.Get<DataGridView>(scenario, "dgvAmount");
+                amount.Refresh();
+                foreach (DataGridViewRow r in amount.Rows)
+                {
+                    amount.CurrentCell = r.Cells["물량(대)"];
+                    amount.BeginEdit(true);
+                    amount.EditingControl.Text = (string)r.Cells["소분류"].Value == "소1" ? "10" : "20";
+                    amount.EndEdit();
+                }
+                Ui.Click(scenario, "Search");
+                Ui.Click(scenario, "Save");
+                Ui.Click(f, "btnExit");
+            }))
+            {
+                Ui.Click(page, "SCENARIO");
+            }
+            Assert.Equal("0101 90,0102 30", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', SCC, SOX) ORDER BY SCC) FROM INVENTORY_AREA WHERE INVENTORY_CD = '40032'"));
             page.ParentForm.Close();
         }
 
@@ -429,6 +456,29 @@ namespace LAMP.Tests
             Assert.Equal("NOx 20,SOx 5", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', POL, VAL) ORDER BY POL) FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("1 100 100,2 25 60", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PLANT_ID, SOX, NOX) ORDER BY PLANT_ID) FROM INVENTORY_INDUSTRY WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("-30 0", Db.Scalar("SELECT CONCAT_WS(' ', SOX, NOX) FROM INVENTORY_MODIFY WHERE INVENTORY_CD = '40041'"));
+
+            // By value: a second category of the same stack is its own row, and a pollutant whose total is 0 (CO) keeps
+            // its rows and records no change.
+            PointDetail("40041", "R1", "1", "철강", "SOx", 10);
+            Db.Exec("UPDATE INVENTORY_POINT_DETAIL SET CATEGORY_NUM = '2' WHERE INVENTORY_CD = '40041' AND VAL = 10");
+            using (new Dialogs(f =>
+            {
+                INVENTORY_SETTING_POINT point = Ui.Get<INVENTORY_SETTING_POINT>(f, "point");
+                Ui.Click(point, "AREA");
+                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
+                Ui.Click(point, "Search");
+                Ui.Get<RadioButton>(point, "rbtVALUE").Checked = true;
+                Ui.Get<TextBox>(point, "All2").Text = "20";
+                Ui.Click(point, "CalRate");
+                Ui.Click(point, "Save");
+                Ui.Click(f, "btnExit");
+            }))
+            {
+                Ui.Click(page, "POINT");
+            }
+            Assert.Equal("NOx 5,SOx 2.5,SOx 5", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', POL, VAL) ORDER BY POL, VAL) FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '40041'"));
+            Assert.Equal("1 100 100,2 12.5 15", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PLANT_ID, SOX, NOX) ORDER BY PLANT_ID) FROM INVENTORY_INDUSTRY WHERE INVENTORY_CD = '40041'"));
+            Assert.Equal("-20 -60 0", Db.Scalar("SELECT CONCAT_WS(' ', SOX, NOX, CO) FROM INVENTORY_MODIFY WHERE INVENTORY_CD = '40041' ORDER BY INVENTORY_MODIFY_CD DESC LIMIT 1"));
             page.ParentForm.Close();
         }
     }
