@@ -434,12 +434,25 @@ namespace LAMP.Tests
             PointDetail("40041", "R1", "1", "철강", "NOx", 20);
             Db.Exec("INSERT INTO INVENTORY_INDUSTRY (INVENTORY_CD, PLANT_ID, BUSINESS_NAME, AREA_CD, SOX, NOX) VALUES ('40041', '1', '나 공장', '41002', 100, 100), ('40041', '2', '가 공장', '41001', 50, 60)");
             INVENTORY page = Page("t_inv_pt");
-            using (new Dialogs(f =>
+            // Opens 점오염원, searches the area 시험도6 가시, works the dialog, saves and closes it.
+            void SaveInTheArea(Action<INVENTORY_SETTING_POINT> work)
             {
-                INVENTORY_SETTING_POINT point = Ui.Get<INVENTORY_SETTING_POINT>(f, "point");
-                Ui.Click(point, "AREA");
-                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
-                Ui.Click(point, "Search");
+                using (new Dialogs(f =>
+                {
+                    INVENTORY_SETTING_POINT point = Ui.Get<INVENTORY_SETTING_POINT>(f, "point");
+                    Ui.Click(point, "AREA");
+                    Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
+                    Ui.Click(point, "Search");
+                    work(point);
+                    Ui.Click(point, "Save");
+                    Ui.Click(f, "btnExit");
+                }))
+                {
+                    Ui.Click(page, "POINT");
+                }
+            }
+            SaveInTheArea(point =>
+            {
                 DataGridView dgv = Ui.Get<DataGridView>(point, "dgv");
                 Assert.Equal(new[] { "사업장R1", "가 공장" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BUSINESS_NAME"].Value.ToString()));
                 dgv.ClearSelection();
@@ -447,12 +460,7 @@ namespace LAMP.Tests
                 Assert.Equal(new[] { 0 }, dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
                 Ui.Get<TextBox>(point, "SOX_RATE").Text = "0.5";
                 Ui.Get<TextBox>(point, "NOX_RATE").Text = "절반";
-                Ui.Click(point, "Save");
-                Ui.Click(f, "btnExit");
-            }))
-            {
-                Ui.Click(page, "POINT");
-            }
+            });
             Assert.Equal("NOx 20,SOx 5", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', POL, VAL) ORDER BY POL) FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("1 100 100,2 25 60", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PLANT_ID, SOX, NOX) ORDER BY PLANT_ID) FROM INVENTORY_INDUSTRY WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("-30 0", Db.Scalar("SELECT CONCAT_WS(' ', SOX, NOX) FROM INVENTORY_MODIFY WHERE INVENTORY_CD = '40041'"));
@@ -461,21 +469,12 @@ namespace LAMP.Tests
             // its rows and records no change.
             PointDetail("40041", "R1", "1", "철강", "SOx", 10);
             Db.Exec("UPDATE INVENTORY_POINT_DETAIL SET CATEGORY_NUM = '2' WHERE INVENTORY_CD = '40041' AND VAL = 10");
-            using (new Dialogs(f =>
+            SaveInTheArea(point =>
             {
-                INVENTORY_SETTING_POINT point = Ui.Get<INVENTORY_SETTING_POINT>(f, "point");
-                Ui.Click(point, "AREA");
-                Pick(Ui.ShownPopup(), new[] { "시험도6", "가시" });
-                Ui.Click(point, "Search");
                 Ui.Get<RadioButton>(point, "rbtVALUE").Checked = true;
                 Ui.Get<TextBox>(point, "All2").Text = "20";
                 Ui.Click(point, "CalRate");
-                Ui.Click(point, "Save");
-                Ui.Click(f, "btnExit");
-            }))
-            {
-                Ui.Click(page, "POINT");
-            }
+            });
             Assert.Equal("NOx 5,SOx 2.5,SOx 5", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', POL, VAL) ORDER BY POL, VAL) FROM INVENTORY_POINT_DETAIL WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("1 100 100,2 12.5 15", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', PLANT_ID, SOX, NOX) ORDER BY PLANT_ID) FROM INVENTORY_INDUSTRY WHERE INVENTORY_CD = '40041'"));
             Assert.Equal("-20 -60 0", Db.Scalar("SELECT CONCAT_WS(' ', SOX, NOX, CO) FROM INVENTORY_MODIFY WHERE INVENTORY_CD = '40041' ORDER BY INVENTORY_MODIFY_CD DESC LIMIT 1"));
